@@ -1,0 +1,13 @@
+using Solvolix.Nursery.LLRP;
+using Solvolix.Nursery.ViewModels.LLRP;
+using Rg.Plugins.Popup.Extensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Solvolix.Nursery.Pages.LLRP
+{
+    public partial class AddReaderPage
+    {
+        
+    }
+}

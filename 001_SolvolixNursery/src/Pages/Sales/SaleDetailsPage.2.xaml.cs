@@ -1,0 +1,11 @@
+using Solvolix.Nursery.ViewModels.Sales;
+using MvvmCross.Forms.Presenters.Attributes;
+
+namespace Solvolix.Nursery.Pages.Sales
+{
+    [MvxContentPagePresentation]
+    public partial class SaleDetailsPage : BaseContentPage<SaleDetailsViewModel>
+    {
+
+    }
+}

@@ -1,0 +1,13 @@
+using Solvolix.Nursery.Data;
+using Solvolix.Nursery.Models;
+using Solvolix.Nursery.Services.API;
+using MvvmCross;
+using MvvmCross.Base;
+using Plugin.Settings.Abstractions;
+using Xamarin.Essentials;
+
+namespace Solvolix.Nursery.Services {
+	public interface IPhoneDialer {
+        void Open(string phoneNumber);
+	}
+}

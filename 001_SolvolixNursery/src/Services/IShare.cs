@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Solvolix.Nursery.Data;
+using MvvmCross.Base;
+using Plugin.Settings.Abstractions;
+using Xamarin.Essentials;
+
+namespace Solvolix.Nursery.Services {
+	public interface IShare {
+        Task RequestAsync(ShareFileRequest request);
+	}
+}

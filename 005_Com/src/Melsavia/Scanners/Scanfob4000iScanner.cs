@@ -1,0 +1,30 @@
+using Android.Runtime;
+using Android.Hardware.Usb;
+using Java.Interop;
+using System;
+
+namespace Com.Melsavia.Scanners
+{
+    [global::Android.Runtime.Register("com/melsavia/scanners/Scanfob4000iScanner", DoNotGenerateAcw = true)]
+    public class Scanfob4000iScanner : global::Com.Melsavia.Scanners.ScanfobScanner
+    {
+        /// <summary>
+        /// This hides ScanfobScanner's handle, so this type caches its own Java class.
+        /// </summary>
+        internal new static IntPtr java_class_handle;
+        internal static IntPtr class_ref
+        {
+            get { return JNIEnv.FindClass("com/melsavia/scanners/Scanfob4000iScanner", ref java_class_handle); }
+        }
+
+        /// <summary>
+        /// With these overrides, inherited calls dispatch normally only when the object is exactly
+        /// this type.
+        /// </summary>
+        protected override IntPtr ThresholdClass { get { return class_ref; } }
+
+        protected override global::System.Type ThresholdType { get { return typeof(Scanfob4000iScanner); } }
+
+        protected Scanfob4000iScanner(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
