@@ -60,6 +60,13 @@ namespace Solvolix.Nursery
             }
         }
 
+        public static class RFIDConstants
+        {
+            public const string ZONE = "Zone";
+            public const string ROW = "Row";
+            public const string PLANT = "Plant";
+        }
+
         public static class NurseryConfigKeys
         {
             public static string BatchUpdateFields { get => "batchUpdateCustomFieldsFilter"; }

@@ -19,6 +19,8 @@ namespace Solvolix.Nursery
         [Description("Reason")]
         LoginFailedReason,
         SaleId,
-        OrderId
+        OrderId,
+        InventoryItem,
+        Action
     }
 }

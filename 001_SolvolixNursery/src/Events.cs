@@ -43,6 +43,7 @@ namespace Solvolix.Nursery
         Zone_AddInventory,
         Zone_OpenInventory,
         Inventory_AddRFID,
-        Inventory_ClearRFID
+        Inventory_ClearRFID,
+        InventoryDetailOptions
     }
 }

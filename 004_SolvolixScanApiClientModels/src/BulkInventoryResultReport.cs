@@ -2,6 +2,7 @@ namespace SolvolixScan.ApiClient.Models
 {
     using Microsoft.Rest;
     using Newtonsoft.Json;
+    using Solvolix.Nursery.WebApi.Client.Models;
 
     /// <summary>
     /// A result containing both Trees and intentory information for supplied

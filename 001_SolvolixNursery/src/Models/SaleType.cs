@@ -6,6 +6,7 @@ namespace Solvolix.Nursery.Models
     public enum SaleType
     {
         Availability,
-        Estimate
+        Estimate,
+        TransplantSale
     }
 }

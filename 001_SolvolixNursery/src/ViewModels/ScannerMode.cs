@@ -19,5 +19,7 @@ namespace Solvolix.Nursery.ViewModels
         CreateInventory,
         [Description("Weight")]
         Weight,
+        [Description("Bulk")]
+        Bulk,
     }
 }

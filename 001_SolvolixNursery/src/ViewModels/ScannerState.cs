@@ -13,6 +13,7 @@ namespace Solvolix.Nursery.ViewModels
         Configuration,
         Lost,
         Stopped,
-        Unknown
+        Unknown,
+        NotConnected
     }
 }

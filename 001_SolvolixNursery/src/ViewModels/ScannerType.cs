@@ -6,6 +6,7 @@ namespace Solvolix.Nursery.ViewModels
     public enum ScannerType
     {
         RFID,
-        LLRP
+        LLRP,
+        TC51
     }
 }

@@ -476,7 +476,7 @@ namespace Solvolix.Nursery.WebApi.Client.Models
                 // ToDictionary throw ArgumentException, and a null element throws
                 // NullReferenceException. For example, two entries with id 5 throw, while ids 5
                 // and 7 give two keys.
-                return CustomFields?.ToDictionary(field => field.CustomFieldId, field => field);
+                return CustomFields?.ToDictionary(@field => @field.CustomFieldId, @field => @field);
             }
         }
     }

@@ -29,6 +29,17 @@ namespace Solvolix.Nursery.WebApi.Client.Models
             SortOrder = sortOrder;
         }
 
+        /// <summary>
+        /// Initializes a new instance of the SizeStatisticResponse class from a size value.
+        /// </summary>
+        public SizeStatisticResponse(string statisticValue, long id = 0, int? priceTypeId = default(int?), int? sortOrder = default(int?))
+        {
+            Value = statisticValue;
+            Id = id;
+            PriceTypeId = priceTypeId;
+            SortOrder = sortOrder;
+        }
+
         [JsonProperty(PropertyName = "id")]
         public long Id { get; set; }
 

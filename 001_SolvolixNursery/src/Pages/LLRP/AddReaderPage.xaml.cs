@@ -1,6 +1,5 @@
 using Solvolix.Nursery.LLRP;
 using Solvolix.Nursery.ViewModels.LLRP;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -18,7 +18,6 @@ using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Infrastructure.Security;
-using XamarinNetworkTools.Interfaces.Networking;
 using System.Reactive.Linq;
 using Microsoft.AppCenter.Crashes;
 using Solvolix.Nursery.Models.Configs;

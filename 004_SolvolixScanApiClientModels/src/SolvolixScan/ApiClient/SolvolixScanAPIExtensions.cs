@@ -1,4 +1,8 @@
 using SolvolixScan.ApiClient.Models;
+using ODataServiceDocument = Microsoft.OData.ODataServiceDocument;
+using SoftwareLicenseResponse = Solvolix.Nursery.WebApi.Client.Models.SoftwareLicenseResponse;
+using StatusResponse = Solvolix.Nursery.WebApi.Client.Models.StatusResponse;
+using ZoneHeaderResponse = Solvolix.Nursery.WebApi.Client.Models.ZoneHeaderResponse;
 
 namespace SolvolixScan.ApiClient
 {

@@ -1,7 +1,6 @@
 using System;
 using Android.Bluetooth;
 using Java.Lang;
-using Android.Util;
 using Android.Runtime;
 
 namespace Com.Melsavia.Scanners

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Util;
 
 namespace Com.Melsavia.Scanners
 {

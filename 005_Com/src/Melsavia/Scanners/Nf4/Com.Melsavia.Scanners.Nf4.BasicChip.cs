@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
+using JniArgumentValue = Android.Runtime.JValue;
 
 namespace Com.Melsavia.Scanners.Nf4 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melsavia.scanners.nf4']/class[@name='BasicChip']"

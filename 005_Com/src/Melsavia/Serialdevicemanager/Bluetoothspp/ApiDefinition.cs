@@ -10,13 +10,6 @@ namespace Com.Melsavia.Serialdevicemanager.Bluetoothspp {
 }
 
 namespace Com.Melsavia.Serialdevicemanager.Bluetoothspp {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.melsavia.serialdevicemanager.BluetoothSPP']/class[@name='SioDeviceAccessorSpp']"
-	[Register ("com/melsavia/serialdevicemanager/bluetoothspp/SioDeviceAccessorSpp", DoNotGenerateAcw=true)]
-	public abstract partial class SioDeviceAccessorSpp : global::Com.Melsavia.Serialdevicemanager.Devicemanager.AbstractSioDeviceAccessor, global::Com.Melsavia.Sio.Core.AbstractSioDeviceAccessor.IOnSioCoreListener {
-	}
-}
-
-namespace Com.Melsavia.Serialdevicemanager.Bluetoothspp {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melsavia.serialdevicemanager.BluetoothSPP']/class[@name='SioSerialIoListenerSpp']"
 	[Register ("com/melsavia/serialdevicemanager/bluetoothspp/SioSerialIoListenerSpp", DoNotGenerateAcw=true)]
 	public abstract partial class SioSerialIoListenerSpp : global::Java.Lang.Object, global::Com.Melsavia.Sio.Core.SioSerialIo.IListener {
@@ -440,27 +433,6 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Melsavia.Serialdevicemanager.Devicemanager.SioDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Java.Util.TimerTask> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetTaskStreamMonitor (p0, p1);
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.melsavia.serialdevicemanager.DeviceManager']/class[@name='SioDeviceAccessorSppImpl']/method[@name='setTaskStreamMonitor' and count(parameter)=2 and parameter[1][@type='com.melsavia.serialdevicemanager.devicemanager.SioDevice'] and parameter[2][@type='java.util.TimerTask']]"
-		[Register ("setTaskStreamMonitor", "(Lcom/melsavia/serialdevicemanager/devicemanager/SioDevice;Ljava/util/TimerTask;)V", "GetSetTaskStreamMonitor_Lcom_melsavia_serialdevicemanager_devicemanager_SioDevice_Ljava_util_TimerTask_Handler")]
-		protected override unsafe void SetTaskStreamMonitor (global::Com.Melsavia.Serialdevicemanager.Devicemanager.SioDevice p0, global::Java.Util.TimerTask p1)
-		{
-			// Lookup uses the exact JNI signature; any mismatch with the Java method would fail
-			// when this ID is resolved.
-			if (id_setTaskStreamMonitor_Lcom_melsavia_serialdevicemanager_devicemanager_SioDevice_Ljava_util_TimerTask_ == IntPtr.Zero)
-				id_setTaskStreamMonitor_Lcom_melsavia_serialdevicemanager_devicemanager_SioDevice_Ljava_util_TimerTask_ = JNIEnv.GetMethodID (class_ref, "setTaskStreamMonitor", "(Lcom/melsavia/serialdevicemanager/devicemanager/SioDevice;Ljava/util/TimerTask;)V");
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_setTaskStreamMonitor_Lcom_melsavia_serialdevicemanager_devicemanager_SioDevice_Ljava_util_TimerTask_, __args);
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTaskStreamMonitor", "(Lcom/melsavia/serialdevicemanager/devicemanager/SioDevice;Ljava/util/TimerTask;)V"), __args);
-			// Both wrappers are kept alive past the native call for the same reason as the other
-			// task setters.
-			GC.KeepAlive (p0);
-			GC.KeepAlive (p1);
 		}
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melsavia.serialdevicemanager.devicemanager']/class[@name='SioDeviceAccessorMainImpl']"
 	[global::Android.Runtime.Register ("com/melsavia/serialdevicemanager/devicemanager/SioDeviceAccessorMainImpl", DoNotGenerateAcw=true)]
-	public class SioDeviceAccessorMainImpl : global::Com.Melsavia.Serialdevicemanager.Devicemanager.SioDeviceAccessorMain {
+	public class SioDeviceAccessorMainImpl : global::Com.Melsavia.Serialdevicemanager.SioDeviceAccessorMain {
 		/// <summary>
 		/// This holds the cached global class reference that FindClass fills on first use. It is
 		/// shared by every method ID lookup below.

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
-	[global::Android.Runtime.RegisterAttribute ("com/melsavia/serialdevicemanager/devicemanager/SdmHandler", DoNotGenerateAcw=true)]
 	public partial class SdmHandler : global::Java.Lang.Object, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandler, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandlerDiscoverBle, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandlerDiscoverBluetooth, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISioUtils, global::Com.Melsavia.Siousblib.ISDMHandlerDiscoverUSB {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.melsavia.serialdevicemanager.devicemanager']/class[@name='SdmHandler']/method[@name='setConstantRead' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"

@@ -10,7 +10,6 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager
   /// <java-name>
   /// com/melsavia/serialdevicemanager/devicemanager/SdmHandler
   /// </java-name>
-  [global::Android.Runtime.Register ("com/melsavia/serialdevicemanager/devicemanager/SdmHandler", DoNotGenerateAcw=true)]
   public partial class SdmHandler : global::Java.Lang.Object, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandler, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandlerDiscoverBle, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISdmHandlerDiscoverBluetooth, global::Com.Melsavia.Serialdevicemanager.Devicemanager.ISioUtils, global::Com.Melsavia.Siousblib.ISDMHandlerDiscoverUSB {
 		/// <summary>
 		/// These hold cached JNI field IDs, one per Java field wrapped below. Each starts as
@@ -115,38 +114,23 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager
 		static IntPtr id_isHasPermissionWriteExternalStore;
 		static Delegate cb_isRooted;
 		static IntPtr id_isRooted;
-		static Delegate cb_isScanningBLE;
 		static IntPtr id_isScanningBLE;
-		static Delegate cb_isScanningBluetooth;
 		static IntPtr id_isScanningBluetooth;
 		static IntPtr id_getKnownDeviceList;
 		static IntPtr id_getLastConnectedAddresses;
 		static IntPtr id_getLastConnectedDeviceInCurSession;
-		static Delegate cb_getListLastConnected;
 		static IntPtr id_getListLastConnected;
-		static Delegate cb_getPhoneID;
 		static IntPtr id_getPhoneID;
-		static Delegate cb_getPhoneIDold;
 		static IntPtr id_getPhoneIDold;
-		static Delegate cb_getRegKey;
-		static Delegate cb_setRegKey_Ljava_lang_String_;
 		static IntPtr id_getRegKey;
 		static IntPtr id_setRegKey_Ljava_lang_String_;
-		static Delegate cb_getRegisterLevel;
 		static IntPtr id_getRegisterLevel;
-		static Delegate cb_getSDMVersionInfo;
 		static IntPtr id_getSDMVersionInfo;
-		static Delegate cb_getScannerCommonSettings;
 		static IntPtr id_getScannerCommonSettings;
-		static Delegate cb_BleNameToBleType_Ljava_lang_String_;
 		static IntPtr id_BleNameToBleType_Ljava_lang_String_;
-		static Delegate cb_ConnectLLRP_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_ConnectLLRP_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_ConnectSPP_Ljava_lang_String_;
 		static IntPtr id_ConnectSPP_Ljava_lang_String_;
-		static Delegate cb_InitDeinitBroadcast_ILjava_lang_String_;
 		static IntPtr id_InitDeinitBroadcast_ILjava_lang_String_;
-		static Delegate cb_SendInventoryScanCommand_I;
 		static IntPtr id_SendInventoryScanCommand_I;
 		static Delegate cb_addSdmCallback_Lcom_melsavia_serialdevicemanager_devicemanager_iSdmCallbacks_;
 		static IntPtr id_addSdmCallback_Lcom_melsavia_serialdevicemanager_devicemanager_iSdmCallbacks_;
@@ -376,7 +360,6 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager
 		static IntPtr id_updateUsbAdress_Landroid_hardware_usb_UsbDevice_;
 		static Delegate cb_writeAFI_Ljava_lang_String_B;
 		static IntPtr id_writeAFI_Ljava_lang_String_B;
-		static Delegate cb_writeEPC_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_writeEPC_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate cb_writeHidMode_Ljava_lang_String_IZLcom_melsavia_serialdevicemanager_ble_iHidModeCallback_;
 		static IntPtr id_writeHidMode_Ljava_lang_String_IZLcom_melsavia_serialdevicemanager_ble_iHidModeCallback_;

@@ -1,8 +1,5 @@
 using System;
-using Android.Nfc.CardEmulators;
-using Android.Nfc.Tech;
 using Android.Runtime;
-using Android.Util;
 using Java.Util;
 using static Com.Uhf.Api.Cls.Reader;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Android.OS;
 using Com.Uhf.Api.Cls;
-using Android.Util;
 
 namespace Com.Uhf.Api.Cls
 {

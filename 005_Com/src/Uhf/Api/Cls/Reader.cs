@@ -445,7 +445,6 @@ namespace Com.Uhf.Api.Cls {
 		static IntPtr id_KillTag_IarrayBS;
 		static Delegate cb_Lock180006BTag_IIIS;
 		static IntPtr id_Lock180006BTag_IIIS;
-		static Delegate cb_LockTag_IBSarrayBS;
 		static IntPtr id_LockTag_IBSarrayBS;
 		static Delegate cb_ParamGet_Lcom_uhf_api_cls_Reader_Mtr_Param_Ljava_lang_Object_;
 		static IntPtr id_ParamGet_Lcom_uhf_api_cls_Reader_Mtr_Param_Ljava_lang_Object_;

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Android.OS;
 using Com.Uhf.Api.Cls;
-using Android.Util;
 
 namespace Com.Uhf.Api.Cls
 {

@@ -77,7 +77,6 @@ namespace Net.Lingala.Zip4j.Unzip {
 			return cb_a_Lnet_lingala_zip4j_model_UnzipParameters_Ljava_lang_String_Lnet_lingala_zip4j_progress_ProgressMonitor_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLLLZ_V))]
 		[global::System.Security.SuppressUnmanagedCodeSecurity]
 		static unsafe void n_A_Lnet_lingala_zip4j_model_UnzipParameters_Ljava_lang_String_Lnet_lingala_zip4j_progress_ProgressMonitor_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, bool p3)
 		{

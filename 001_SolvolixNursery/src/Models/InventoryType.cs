@@ -1,0 +1,7 @@
+namespace Solvolix.Nursery.Models
+{
+    public enum InventoryType
+    {
+        Locator = 2
+    }
+}

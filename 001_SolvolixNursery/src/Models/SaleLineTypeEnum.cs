@@ -1,0 +1,7 @@
+namespace Solvolix.Nursery.Models
+{
+    public enum SaleLineTypeEnum
+    {
+        NewPlants = 1
+    }
+}

@@ -1,0 +1,6 @@
+namespace Solvolix.Nursery.Models
+{
+    public class SplitInventory
+    {
+    }
+}

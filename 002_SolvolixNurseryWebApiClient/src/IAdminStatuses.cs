@@ -1,0 +1,9 @@
+namespace Solvolix.Nursery.WebApi.Client
+{
+    /// <summary>
+    /// Administrative operations on statuses.
+    /// </summary>
+    public interface IAdminStatuses
+    {
+    }
+}

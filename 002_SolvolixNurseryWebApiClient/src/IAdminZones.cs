@@ -1,0 +1,9 @@
+namespace Solvolix.Nursery.WebApi.Client
+{
+    /// <summary>
+    /// Administrative operations on zones.
+    /// </summary>
+    public interface IAdminZones
+    {
+    }
+}

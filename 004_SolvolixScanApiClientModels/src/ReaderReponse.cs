@@ -1,0 +1,57 @@
+namespace SolvolixScan.ApiClient.Models
+{
+    using Newtonsoft.Json;
+
+    /// <summary>
+    /// A reader of the authenticated user.
+    /// </summary>
+    public class ReaderReponse
+    {
+        /// <summary>
+        /// Initializes a new instance of the ReaderReponse class.
+        /// </summary>
+        public ReaderReponse()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ReaderReponse class.
+        /// </summary>
+        public ReaderReponse(int id, int nurseryId, string ipaddress = default(string), string name = default(string), int? zoneId = default(int?), string statusId = default(string), string source = default(string), bool isOffline = default(bool))
+        {
+            Id = id;
+            NurseryId = nurseryId;
+            Ipaddress = ipaddress;
+            Name = name;
+            ZoneId = zoneId;
+            StatusId = statusId;
+            Source = source;
+            IsOffline = isOffline;
+        }
+
+        [JsonProperty(PropertyName = "id")]
+        public int Id { get; set; }
+
+        [JsonProperty(PropertyName = "nursery_id")]
+        public int NurseryId { get; set; }
+
+        [JsonProperty(PropertyName = "ipaddress")]
+        public string Ipaddress { get; set; }
+
+        [JsonProperty(PropertyName = "name")]
+        public string Name { get; set; }
+
+        [JsonProperty(PropertyName = "zone_id")]
+        public int? ZoneId { get; set; }
+
+        [JsonProperty(PropertyName = "status_id")]
+        public string StatusId { get; set; }
+
+        [JsonProperty(PropertyName = "source")]
+        public string Source { get; set; }
+
+        [JsonProperty(PropertyName = "is_offline")]
+        public bool IsOffline { get; set; }
+
+    }
+}

@@ -1,0 +1,150 @@
+// Stands in for the Java.* part of Mono.Android (the bound java.lang / java.util / java.io / java.nio
+// classes of the Xamarin.Android runtime) as far as 005_Com names them. A wrapper only holds its
+// JNI handle; there is no Java VM here, so whatever would reach one throws.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    public class Object : IJavaObject
+    {
+        IntPtr handle;
+
+        public Object (IntPtr handle, JniHandleOwnership transfer)
+        {
+            this.handle = handle;
+        }
+
+        public IntPtr Handle => handle;
+
+        protected virtual IntPtr ThresholdClass => IntPtr.Zero;
+
+        protected virtual Type ThresholdType => typeof (Object);
+
+        protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+        }
+
+        public void Dispose ()
+        {
+            Dispose (true);
+            GC.SuppressFinalize (this);
+        }
+
+        protected virtual void Dispose (bool disposing)
+        {
+            handle = IntPtr.Zero;
+        }
+
+        public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
+            where T : class, IJavaObject
+            => throw NoJvm.Fail ();
+
+        public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
+            where T : class, IJavaObject
+            => throw NoJvm.Fail ();
+    }
+
+    public abstract class Enum : Object
+    {
+        protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public sealed class Byte : Object
+    {
+        Byte (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public sealed class Integer : Object
+    {
+        Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public sealed class Float : Object
+    {
+        Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public class Thread : Object
+    {
+        protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        public interface IUncaughtExceptionHandler : IJavaObject
+        {
+        }
+    }
+
+    public interface IRunnable : IJavaObject
+    {
+    }
+
+    public interface ICloneable : IJavaObject
+    {
+    }
+
+    public interface IComparable : IJavaObject
+    {
+    }
+}
+
+namespace Java.Util
+{
+    public class Timer : Java.Lang.Object
+    {
+        protected Timer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
+    {
+        protected TimerTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public class ArrayList : Java.Lang.Object
+    {
+        protected ArrayList (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public class Vector : Java.Lang.Object
+    {
+        protected Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public class Stack : Vector
+    {
+        protected Stack (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public interface IComparator : IJavaObject
+    {
+    }
+}
+
+namespace Java.IO
+{
+    public class File : Java.Lang.Object
+    {
+        protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+}
+
+namespace Java.Nio
+{
+    public abstract class ByteBuffer : Java.Lang.Object
+    {
+        protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+}
+
+namespace Org.Json
+{
+    public class JSONArray : Java.Lang.Object
+    {
+        protected JSONArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+
+    public class JSONObject : Java.Lang.Object
+    {
+        protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+    }
+}
