@@ -47,7 +47,8 @@ namespace Acr.UserDialogs
 
         public override string ToString()
         {
-            return $"[{Kind}] {Title} {Message}" + (Answer == null ? string.Empty : $" -> {Answer}");
+            var text = string.Join(" - ", new[] { Title, Message }.Where(x => !string.IsNullOrEmpty(x)));
+            return $"[{Kind}] {text}" + (Answer == null ? string.Empty : $" -> {Answer}");
         }
     }
 

@@ -10,6 +10,11 @@ namespace Java.Lang
     {
         IntPtr handle;
 
+        public Object ()
+        {
+            throw NoJvm.Fail ();
+        }
+
         public Object (IntPtr handle, JniHandleOwnership transfer)
         {
             this.handle = handle;

@@ -16,6 +16,8 @@ using SQLite;
 
 namespace Solvolix.Nursery.Repositories
 {
+    using RalmeBex = Solvolix.Nursery.Infrastructure.DataAccess.RalmeBex;
+
     /// <summary>
     /// Base for repositories that serve entities from the local SQLite cache and fall back to a
     /// server fetch when the cache has nothing usable.

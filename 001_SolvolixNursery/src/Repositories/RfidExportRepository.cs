@@ -19,6 +19,8 @@ using TreeResponse = Solvolix.Nursery.WebApi.Client.Models.TreeResponse;
 
 namespace Solvolix.Nursery.Repositories
 {
+    using RalmeBex = Solvolix.Nursery.Infrastructure.DataAccess.RalmeBex;
+
     /// <summary>
     /// Resolves scanned RFID tags into bundle results by joining server encodings with trees, zones
     /// and statuses.

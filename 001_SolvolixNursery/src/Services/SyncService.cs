@@ -13,6 +13,8 @@ using System.Threading.Tasks;
 
 namespace Solvolix.Nursery.Services
 {
+    using RalmeBex = Solvolix.Nursery.Infrastructure.DataAccess.RalmeBex;
+
     /// <summary>
     /// Switches between online mode and offline ("speed") mode by downloading repository data into
     /// the local cache or deleting it.

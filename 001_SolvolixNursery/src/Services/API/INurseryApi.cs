@@ -12,7 +12,7 @@ namespace Solvolix.Nursery.Services.API
     public interface INurseryApi
     {
         [Get("/api/nursery")]
-        Task<Nursery> GetNursery();
+        Task<Models.Nursery> GetNursery();
 
         [Get("/api/nursery/config?api-version=2.0")]
         Task<JToken> GetNurseryConfig();

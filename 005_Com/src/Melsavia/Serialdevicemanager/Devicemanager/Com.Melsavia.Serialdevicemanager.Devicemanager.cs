@@ -30,7 +30,7 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmCallbacks'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmCallbacks'.");
 			return handle;
 		}
 
@@ -204,7 +204,7 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmCallbacksDiscoverBle'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmCallbacksDiscoverBle'.");
 			return handle;
 		}
 
@@ -335,7 +335,7 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmDexCallback'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.melsavia.serialdevicemanager.devicemanager.iSdmDexCallback'.");
 			return handle;
 		}
 
