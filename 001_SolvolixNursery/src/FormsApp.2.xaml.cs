@@ -5,15 +5,9 @@ using Xamarin.Forms.Xaml;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Pages;
-using Solvolix.Nursery.Views;
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Extensions.Configuration;
-using Solvolix.Nursery.Mvvm;
 using Solvolix.Nursery.ViewModels;
-using Solvolix.Shared.XForms;
-using Solvolix.Nursery.Service;
-using Solvolix.Nursery.Infrastructure.Services;
-using Solvolix.Shared.Checkpoints.Infrastructure;
 using Microsoft.AppCenter.Analytics;
 
 namespace Solvolix.Nursery

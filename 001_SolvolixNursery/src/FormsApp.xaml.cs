@@ -12,7 +12,6 @@ using Microsoft.Extensions.Configuration;
 using Xamarin.Essentials;
 
 using Solvolix.Nursery.Services;
-using Solvolix.Shared.Configuration;
 using Solvolix.Nursery.Configuration;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.ViewModels;
@@ -20,7 +19,6 @@ using System.IO;
 
 namespace Solvolix.Nursery
 {    
-    [Xamarin.Forms.Xaml.XamlFilePath("FormsApp.xaml")]
     public partial class FormsApp : Application
     {
         private readonly IMvxLog _logger;
@@ -45,6 +43,8 @@ namespace Solvolix.Nursery
             userSettings.LogUserInfo();
 
             InitializeComponent();
+            // The page frame (scanner bar, no-network banner) that BaseContentPage applies.
+            Resources["PageTemplate"] = new ControlTemplate(LoadPageTemplate);
 
             // Runs after InitializeComponent, so App Center is started before the migration and
             // before any crash callback is registered.

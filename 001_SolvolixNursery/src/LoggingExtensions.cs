@@ -27,6 +27,11 @@ namespace Solvolix.Nursery
             });
         }
 
+        public static void WriteMethodEnter(this IMvxLog logger, [CallerMemberName] string methodName = null, MvxLogLevel level = MvxLogLevel.Debug)
+        {
+            logger.Log(level, () => $"Method Enter: {methodName}");
+        }
+
         public static void LogMethodExit<T>(this IMvxLog logger, T @this, [CallerMemberName] string methodName = null, MvxLogLevel level = MvxLogLevel.Debug)
         {
             logger.Log(level, () =>

@@ -59,8 +59,6 @@ namespace Android.Runtime
         public JValue (short value) { this.value = value; }
         public JValue (int value) { this.value = value; }
         public JValue (long value) { this.value = value; }
-        public JValue (float value) { this.value = BitConverter.SingleToInt32Bits (value); }
-        public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
         public JValue (IntPtr value) { this.value = (long) value; }
         public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
     }
@@ -132,27 +130,12 @@ namespace Android.Runtime
         public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
         public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => throw NoJvm.Fail ();
-        public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
-        public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
         public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
@@ -161,25 +144,12 @@ namespace Android.Runtime
         public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
         public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => throw NoJvm.Fail ();
-        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
-        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
-        public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) => throw NoJvm.Fail ();
-        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => throw NoJvm.Fail ();
-        public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => throw NoJvm.Fail ();
         public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => throw NoJvm.Fail ();
@@ -189,33 +159,19 @@ namespace Android.Runtime
         public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => throw NoJvm.Fail ();
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => throw NoJvm.Fail ();
         public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, sbyte val) => throw NoJvm.Fail ();
         public static char GetCharField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, char val) => throw NoJvm.Fail ();
         public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val) => throw NoJvm.Fail ();
         public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => throw NoJvm.Fail ();
         public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => throw NoJvm.Fail ();
         public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => throw NoJvm.Fail ();
         public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
         public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) => throw NoJvm.Fail ();
-        public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) => throw NoJvm.Fail ();
-        public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => throw NoJvm.Fail ();
-        public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) => throw NoJvm.Fail ();
     }
 
     public static class JavaArray<T>

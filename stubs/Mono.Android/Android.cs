@@ -13,7 +13,6 @@ namespace Android.Content
 
     public class Intent : Java.Lang.Object
     {
-        protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -33,12 +32,10 @@ namespace Android.App
 
     public sealed class Notification : Java.Lang.Object
     {
-        Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public sealed class NotificationChannel : Java.Lang.Object
     {
-        NotificationChannel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -60,7 +57,6 @@ namespace Android.Views.Accessibility
 {
     public sealed class AccessibilityEvent : Java.Lang.Object
     {
-        AccessibilityEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -73,7 +69,6 @@ namespace Android.Widget
 
     public class TextView : Java.Lang.Object
     {
-        protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -81,17 +76,14 @@ namespace Android.Bluetooth
 {
     public sealed class BluetoothAdapter : Java.Lang.Object
     {
-        BluetoothAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public sealed class BluetoothDevice : Java.Lang.Object
     {
-        BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public class BluetoothGattCharacteristic : Java.Lang.Object
     {
-        protected BluetoothGattCharacteristic (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -99,7 +91,6 @@ namespace Android.Bluetooth.LE
 {
     public class ScanResult : Java.Lang.Object
     {
-        protected ScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -107,7 +98,6 @@ namespace Android.Hardware.Usb
 {
     public class UsbDevice : Java.Lang.Object
     {
-        protected UsbDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -115,12 +105,10 @@ namespace Android.Nfc
 {
     public sealed class NdefMessage : Java.Lang.Object
     {
-        NdefMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public sealed class NdefRecord : Java.Lang.Object
     {
-        NdefRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -141,7 +129,6 @@ namespace Android.OS
 
     public sealed class Message : Java.Lang.Object
     {
-        Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -149,7 +136,6 @@ namespace Android.Graphics
 {
     public sealed class Bitmap : Java.Lang.Object
     {
-        Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -157,6 +143,5 @@ namespace Android.Net
 {
     public abstract class Uri : Java.Lang.Object
     {
-        protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

@@ -1,6 +1,7 @@
-// Stands in for the Java.* part of Mono.Android (the bound java.lang / java.util / java.io / java.nio
-// classes of the Xamarin.Android runtime) as far as 005_Com names them. A wrapper only holds its
-// JNI handle; there is no Java VM here, so whatever would reach one throws.
+// Stands in for the Java.* and Org.Json part of Mono.Android (the bound java.lang, java.util,
+// java.io, java.nio and org.json classes of the Xamarin.Android runtime) as far as 005_Com names
+// them. A wrapper only holds its JNI handle; there is no Java VM here, so whatever would reach one
+// throws.
 using System;
 using Android.Runtime;
 
@@ -58,23 +59,18 @@ namespace Java.Lang
 
     public sealed class Byte : Object
     {
-        Byte (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public sealed class Integer : Object
     {
-        Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public sealed class Float : Object
     {
-        Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public class Thread : Object
     {
-        protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
         public interface IUncaughtExceptionHandler : IJavaObject
         {
         }
@@ -97,12 +93,10 @@ namespace Java.Util
 {
     public class Timer : Java.Lang.Object
     {
-        protected Timer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public abstract class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
     {
-        protected TimerTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public class ArrayList : Java.Lang.Object
@@ -112,12 +106,10 @@ namespace Java.Util
 
     public class Vector : Java.Lang.Object
     {
-        protected Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public class Stack : Vector
     {
-        protected Stack (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public interface IComparator : IJavaObject
@@ -129,7 +121,6 @@ namespace Java.IO
 {
     public class File : Java.Lang.Object
     {
-        protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -137,7 +128,6 @@ namespace Java.Nio
 {
     public abstract class ByteBuffer : Java.Lang.Object
     {
-        protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }
 
@@ -145,11 +135,9 @@ namespace Org.Json
 {
     public class JSONArray : Java.Lang.Object
     {
-        protected JSONArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 
     public class JSONObject : Java.Lang.Object
     {
-        protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     }
 }

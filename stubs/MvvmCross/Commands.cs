@@ -12,10 +12,9 @@ namespace MvvmCross.Commands
         void RaiseCanExecuteChanged();
     }
 
-    public interface IMvxCommand<T> : ICommand
+    public interface IMvxCommand<T> : IMvxCommand
     {
         void Execute(T parameter);
-        void RaiseCanExecuteChanged();
     }
 
     public interface IMvxAsyncCommand : IMvxCommand
@@ -51,9 +50,9 @@ namespace MvvmCross.Commands
         }
 
         /// <summary>Runs an asynchronous execution without waiting; a failure is logged.</summary>
-        protected static void Observe(Task task)
+        protected static void Observe(Func<Task> execute)
         {
-            MvxNotifyTask.Create(task, ex => MvxNotifyTask.LogError("Command failed", ex));
+            MvxNotifyTask.Create(execute, ex => MvxNotifyTask.LogError("Command failed", ex));
         }
     }
 
@@ -85,18 +84,20 @@ namespace MvvmCross.Commands
     {
         readonly Action<T> _execute;
 
-        public MvxCommand(Action<T> execute, Func<T, bool> canExecute = null)
-            : base(canExecute == null ? null : (Func<object, bool>)(p => canExecute(Cast<T>(p))))
+        public MvxCommand(Action<T> execute)
+            : base(null)
         {
             _execute = execute;
         }
 
+        public void Execute()
+        {
+            Execute(default(T));
+        }
+
         public void Execute(T parameter)
         {
-            if (CanExecute(parameter))
-            {
-                _execute(parameter);
-            }
+            _execute(parameter);
         }
 
         void ICommand.Execute(object parameter)
@@ -122,7 +123,7 @@ namespace MvvmCross.Commands
 
         public void Execute(object parameter)
         {
-            Observe(ExecuteAsync(parameter));
+            Observe(() => ExecuteAsync(parameter));
         }
 
         public async Task ExecuteAsync(object parameter = null)
@@ -138,28 +139,25 @@ namespace MvvmCross.Commands
     {
         readonly Func<T, Task> _execute;
 
-        public MvxAsyncCommand(Func<T, Task> execute, Func<T, bool> canExecute = null)
-            : base(canExecute == null ? null : (Func<object, bool>)(p => canExecute(Cast<T>(p))))
+        public MvxAsyncCommand(Func<T, Task> execute)
+            : base(null)
         {
             _execute = execute;
         }
 
+        public void Execute()
+        {
+            Execute(default(T));
+        }
+
         public void Execute(T parameter)
         {
-            Observe(ExecuteAsync(parameter));
+            Observe(() => _execute(parameter));
         }
 
         void ICommand.Execute(object parameter)
         {
             Execute(Cast<T>(parameter));
-        }
-
-        public async Task ExecuteAsync(object parameter = null)
-        {
-            if (CanExecute(parameter))
-            {
-                await _execute(Cast<T>(parameter));
-            }
         }
     }
 }

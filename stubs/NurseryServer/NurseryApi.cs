@@ -57,7 +57,7 @@ namespace NurseryServer
                 {
                     throw new ApiError(500, "Zone name already exists", null, "Zone name already exists");
                 }
-                CheckRfidFree(s, (string)zone["rfid"], null);
+                CheckTags(s, new[] { (string)zone["rfid"] }, null);
                 zone["id"] = null;
                 zone["nursery"] = s.One("nursery")["id"];
                 s.Add("zones", zone);
@@ -71,7 +71,7 @@ namespace NurseryServer
                 {
                     throw new ApiError(500, "Zone name already exists", null, "Zone name already exists");
                 }
-                CheckRfidFree(s, (string)c.Object["rfid"], zone);
+                CheckTags(s, new[] { (string)c.Object["rfid"] }, zone);
                 Store.Merge(zone, c.Object, "inventoryCount");
                 AddRows(s, zone);
                 return null;
@@ -88,7 +88,7 @@ namespace NurseryServer
             r.Map("PUT", "/api/row", c =>
             {
                 var row = s.Get("rows", (int?)c.Object["id"]);
-                CheckRfidFree(s, (string)c.Object["rfid"], row);
+                CheckTags(s, new[] { (string)c.Object["rfid"] }, row);
                 row["rfid"] = c.Object["rfid"];
                 return s.Row(row);
             });
@@ -110,10 +110,7 @@ namespace NurseryServer
             r.Map("DELETE", "/api/inventory/{id:int}", c =>
             {
                 var inv = s.Get("inventory", c.Int("id"));
-                if (s.SaleTreeOf(inv) != null)
-                {
-                    throw Conflict("Inventory attached to a sale cannot be deleted", "00001");
-                }
+                if (s.SaleTreeOf(inv) != null) throw Conflict("Inventory attached to a sale cannot be deleted", "00001");
                 s.Remove("inventory", inv["id"]);
                 s["statistics"].RemoveAll(x => Store.Same(x["inventoryId"], inv["id"]));
                 foreach (var group in s["inventory_group"])
@@ -138,10 +135,7 @@ namespace NurseryServer
             // ---- inventory groups ---------------------------------------------------------------
             r.Map("POST", "/api/inventory_group", c =>
             {
-                if (string.IsNullOrWhiteSpace((string)c.Object["name"]))
-                {
-                    throw BadRequest("name is required");
-                }
+                if (string.IsNullOrWhiteSpace((string)c.Object["name"])) throw BadRequest("name is required");
                 var group = s.Add("inventory_group", new JObject { ["name"] = c.Object["name"], ["active"] = true, ["nurseryId"] = s.One("nursery")["id"], ["inventoryIds"] = new JArray() });
                 AddToGroup(s, group, (c.Object["inventoryIds"] as JArray)?.Select(x => (int)x) ?? new int[0]);
                 return group;
@@ -159,10 +153,7 @@ namespace NurseryServer
             {
                 IEnumerable<JObject> groups = s["inventory_group"].Where(g => c.QueryBool("all", true) || (bool?)g["active"] != false);
                 var ids = c.Queries("inventoryIds");
-                if (ids.Length > 0)
-                {
-                    groups = groups.Where(g => g["inventoryIds"].Any(x => ids.Contains(x.ToString())));
-                }
+                if (ids.Length > 0) groups = groups.Where(g => g["inventoryIds"].Any(x => ids.Contains(x.ToString())));
                 if (c.QueryInt("zoneId") is int zoneId)
                 {
                     var inZone = s["inventory"].Where(i => Store.Same(i["zoneId"], zoneId)).Select(i => i["id"].ToString()).ToList();
@@ -177,10 +168,7 @@ namespace NurseryServer
             }, V2);
             r.Map("POST", "/api/inventory_group/changesplitinventorystatus", c =>
             {
-                foreach (var id in c.Array)
-                {
-                    Store.SetStatus(s.Get("inventory", (int)id), Store.StatusPlanted);
-                }
+                foreach (var id in c.Array) Store.SetStatus(s.Get("inventory", (int)id), Store.StatusPlanted);
                 return null;
             }, V2);
             r.Map("GET", "/api/inventory_group/getgrouplist", c =>
@@ -199,10 +187,7 @@ namespace NurseryServer
             });
             r.Map("POST", "/api/bulksearch/report", c =>
             {
-                foreach (JObject report in c.Array)
-                {
-                    Report(s, report);
-                }
+                foreach (JObject report in c.Array) Report(s, report);
                 return null;
             });
             r.Map("GET", "/api/epc/info/{epc}", c =>
@@ -230,10 +215,7 @@ namespace NurseryServer
             r.Map("GET", "/api/inventory/{inventoryId:int}/statistics", c =>
             {
                 var stats = s["statistics"].Where(x => Store.Same(x["inventoryId"], c.Int("inventoryId"))).OrderBy(x => (string)x["date"]).ToList();
-                if (c.QueryBool("latest", false))
-                {
-                    stats = stats.GroupBy(x => x["statisticType"].ToString()).Select(g => g.Last()).ToList();
-                }
+                if (c.QueryBool("latest", false)) stats = stats.GroupBy(x => x["statisticType"].ToString()).Select(g => g.Last()).ToList();
                 return stats.Select(s.Statistic).ToList();
             }, V2);
             r.Map("POST", "/api/statistics", c => s.Statistic(AddStatistic(s, c.Object)), V2);
@@ -267,10 +249,7 @@ namespace NurseryServer
             r.Map("POST", "/api/StatisticTypeValue", c =>
             {
                 s.Get("statistictype", (int?)c.Object["statistic_type"]);
-                if (string.IsNullOrWhiteSpace((string)c.Object["value"]))
-                {
-                    throw BadRequest("value is required");
-                }
+                if (string.IsNullOrWhiteSpace((string)c.Object["value"])) throw BadRequest("value is required");
                 return s.Add("statistictypevalue", new JObject { ["value"] = c.Object["value"], ["statistic_type"] = c.Object["statistic_type"] });
             });
             r.Map("DELETE", "/api/StatisticTypeValue/{id:int}", c => s.Remove("statistictypevalue", c.Int("id")) ? null : throw new ApiError(404, "Value not found"));
@@ -279,10 +258,7 @@ namespace NurseryServer
             r.Map("GET", "/api/status", c => s["status"].Where(x => c.QueryBool("prereq", true) || x["prerequisiteStatusId"]?.Type is null or JTokenType.Null).ToList());
             r.Map("POST", "/api/status", c =>
             {
-                if (string.IsNullOrWhiteSpace((string)c.Object["name"]))
-                {
-                    throw BadRequest("name is required");
-                }
+                if (string.IsNullOrWhiteSpace((string)c.Object["name"])) throw BadRequest("name is required");
                 var status = (JObject)c.Object.DeepClone();
                 status["id"] = null;
                 status["isEditable"] = true;
@@ -292,19 +268,13 @@ namespace NurseryServer
             r.Map("PUT", "/api/status/{statusId:int}", c =>
             {
                 var status = s.Get("status", c.Int("statusId"));
-                if ((bool?)status["isEditable"] == false)
-                {
-                    throw Conflict("Status is not editable", "00001");
-                }
+                if ((bool?)status["isEditable"] == false) throw Conflict("Status is not editable", "00001");
                 Store.Merge(status, c.Object, "isEditable", "nursery");
                 return null;
             });
             r.Map("DELETE", "/api/status/{statusId:int}", c =>
             {
-                if (s["inventory"].Any(i => Store.Same(i["statusId"], c.Int("statusId"))))
-                {
-                    throw Conflict("Status is used by inventory", "00001");
-                }
+                if (s["inventory"].Any(i => Store.Same(i["statusId"], c.Int("statusId")))) throw Conflict("Status is used by inventory", "00001");
                 return s.Remove("status", c.Int("statusId")) ? null : throw new ApiError(404, "Status not found");
             });
             r.Map("GET", "/api/statuses", c => s["status"].Where(x => c.QueryBool("includePrereq", true) || x["prerequisiteStatusId"]?.Type is null or JTokenType.Null)
@@ -341,11 +311,11 @@ namespace NurseryServer
             r.Map("GET", "/api/blob/download/{blobId}/{isTree?}", c =>
             {
                 var blob = s.Get("blob", c.Route("blobId"));
-                return new RawReply { Bytes = s.Files[(string)blob["id"]], ContentType = (string)blob["type"] };
+                return new RawReply { Bytes = s.Files.GetValueOrDefault((string)blob["id"]) ?? new byte[0], ContentType = (string)blob["type"] };
             });
 
             // ---- readers and weight scales ---------------------------------------------------------
-            r.Map("GET", "/api/reader", c => s["reader"].Where(x => c.Query("source") == null || (string)x["source"] == c.Query("source")).ToList());
+            r.Map("GET", "/api/reader", c => s["reader"].Where(x => string.IsNullOrEmpty(c.Query("source")) || (string)x["source"] == c.Query("source")).ToList());
             r.Map("POST", "/api/reader", c =>
             {
                 var reader = (JObject)c.Object.DeepClone();
@@ -404,34 +374,14 @@ namespace NurseryServer
         public static JObject Inv(Store s, Call c, JObject inv)
         {
             var view = s.Inventory(inv);
-            if (view == null)
-            {
-                throw new ApiError(404, "Inventory not found");
-            }
+            if (view == null) throw new ApiError(404, "Inventory not found");
             int include = c.QueryInt("include") ?? 0;
             string[] parts = { "sale", "lastStats", "customFields", "previousLocation", "rfidMetadata" };
             for (int bit = 0; bit < parts.Length; bit++)
             {
-                if ((include & (1 << bit)) == 0)
-                {
-                    view.Remove(parts[bit]);
-                }
+                if ((include & (1 << bit)) == 0) view.Remove(parts[bit]);
             }
             return view;
-        }
-
-        /// <summary>A tag may mark one zone, row or inventory item only.</summary>
-        private static void CheckRfidFree(Store s, string rfid, JObject self)
-        {
-            if (string.IsNullOrEmpty(rfid))
-            {
-                return;
-            }
-            var owner = s["zones"].Concat(s["rows"]).Concat(s["inventory"]).FirstOrDefault(x => x != self && (string)x["rfid"] == rfid);
-            if (owner != null)
-            {
-                throw Conflict($"RFID {rfid} is already in use", "00003", new JObject { ["rfid"] = rfid });
-            }
         }
 
         private static void AddRows(Store s, JObject zone)
@@ -480,10 +430,7 @@ namespace NurseryServer
 
         private static void Validate(Store s, JObject request)
         {
-            if (s.Find("zones", request["zoneId"]) == null)
-            {
-                throw BadRequest("zoneId does not name a zone");
-            }
+            if (s.Find("zones", request["zoneId"]) == null) throw BadRequest("zoneId does not name a zone");
             if (request["statusId"] != null && (int?)request["statusId"] != 0 && s.Find("status", request["statusId"]) == null)
             {
                 throw BadRequest("statusId does not name a status");
@@ -494,6 +441,7 @@ namespace NurseryServer
             }
         }
 
+        /// <summary>A tag may mark one zone, row or inventory item only: 409 with code 00003 per tag in use.</summary>
         private static void CheckTags(Store s, IEnumerable<string> rfids, JObject self)
         {
             var taken = rfids.Where(t => !string.IsNullOrEmpty(t) && s["zones"].Concat(s["rows"]).Concat(s["inventory"]).Any(x => x != self && (string)x["rfid"] == t)).ToList();
@@ -508,10 +456,7 @@ namespace NurseryServer
             if (size is JObject newSize)
             {
                 var copy = (JObject)newSize.DeepClone();
-                if (((long?)copy["id"] ?? 0) == 0)
-                {
-                    copy["id"] = s.NewId();
-                }
+                if (((long?)copy["id"] ?? 0) == 0) copy["id"] = s.NewId();
                 inv["size"] = copy;
             }
         }
@@ -530,20 +475,14 @@ namespace NurseryServer
             foreach (var tag in tags)
             {
                 var inv = new JObject();
-                foreach (var field in InventoryFields)
-                {
-                    inv[field] = request[field]?.DeepClone();
-                }
+                foreach (var field in InventoryFields) inv[field] = request[field]?.DeepClone();
                 inv["rfid"] = tag;
                 inv["statusId"] = (int?)request["statusId"] is int status && status != 0 ? status : Store.StatusPlanted;
                 inv["cnt"] = (int?)request["cnt"] ?? 1;
                 inv["createdDate"] = inv["modifiedDate"] = Store.Now;
                 ApplySize(s, inv, request["newSize"]);
                 s.Add("inventory", inv);
-                if (request["geolocation"] is JObject geo)
-                {
-                    SaveGeolocation(s, inv, geo);
-                }
+                if (request["geolocation"] is JObject geo) SaveGeolocation(s, inv, geo);
                 created.Add(inv);
             }
             return created;
@@ -554,42 +493,21 @@ namespace NurseryServer
             Validate(s, request);
             CheckTags(s, new[] { (string)request["rfid"] }, inv);
             s.Move(inv, request);
-            foreach (var field in InventoryFields.Append("rfid").Where(f => request.ContainsKey(f)))
-            {
-                inv[field] = request[field]?.DeepClone();
-            }
+            foreach (var field in InventoryFields.Append("rfid").Where(f => request.ContainsKey(f))) inv[field] = request[field]?.DeepClone();
             Store.SetStatus(inv, request["statusId"]);
             ApplySize(s, inv, request["newSize"]);
-            if (request["geolocation"] is JObject geo)
-            {
-                SaveGeolocation(s, inv, geo);
-            }
+            if (request["geolocation"] is JObject geo) SaveGeolocation(s, inv, geo);
             inv["modifiedDate"] = Store.Now;
         }
 
         private static IEnumerable<JObject> Filter(Store s, JObject f)
         {
             IEnumerable<JObject> items = s["inventory"];
-            if ((int?)f["zoneId"] is int zoneId)
-            {
-                items = items.Where(i => Store.Same(i["zoneId"], zoneId));
-            }
-            if ((int?)f["row"] is int row)
-            {
-                items = items.Where(i => Store.Same(i["rowNumber"], row));
-            }
-            if ((int?)f["treeId"] is int treeId)
-            {
-                items = items.Where(i => Store.Same(i["treeId"], treeId));
-            }
-            if (f["ids"] is JArray ids && ids.Count > 0)
-            {
-                items = items.Where(i => ids.Any(x => Store.Same(x, i["id"])));
-            }
-            if (f["status"] is JArray statuses && statuses.Count > 0)
-            {
-                items = items.Where(i => statuses.Any(x => Store.Same(x, i["statusId"])));
-            }
+            if ((int?)f["zoneId"] is int zoneId) items = items.Where(i => Store.Same(i["zoneId"], zoneId));
+            if ((int?)f["row"] is int row) items = items.Where(i => Store.Same(i["rowNumber"], row));
+            if ((int?)f["treeId"] is int treeId) items = items.Where(i => Store.Same(i["treeId"], treeId));
+            if (f["ids"] is JArray ids && ids.Count > 0) items = items.Where(i => ids.Any(x => Store.Same(x, i["id"])));
+            if (f["status"] is JArray statuses && statuses.Count > 0) items = items.Where(i => statuses.Any(x => Store.Same(x, i["statusId"])));
             foreach (JObject field in f["customFields"] as JArray ?? new JArray())
             {
                 items = items.Where(i => (i["customFields"] as JArray)?.Any(v => Store.Same(v["customFieldId"], field["id"]) && Store.Same(v["value"], (string)field["value"])) == true);
@@ -610,10 +528,7 @@ namespace NurseryServer
 
         private static IEnumerable<JObject> InRange(IEnumerable<JObject> items, JToken range, string field)
         {
-            if (range is not JObject r)
-            {
-                return items;
-            }
+            if (range is not JObject r) return items;
             var low = (DateTime?)r["lowerBound"];
             var high = (DateTime?)r["upperBound"];
             return items.Where(i => DateTime.TryParse((string)i[field], out var d) && (low == null || d >= low) && (high == null || d <= high));
@@ -632,10 +547,7 @@ namespace NurseryServer
             bool rowsForward = zig.StartsWith("NextRow"), plantsForward = zig.EndsWith("NextPlant");
             var items = s["inventory"].Where(i => Store.Same(i["zoneId"], zoneId)).ToList();
             var rows = items.Select(i => (int)i["rowNumber"]).Append(current != null ? (int)current["rowNumber"] : c.QueryInt("row") ?? 0).Distinct().OrderBy(x => x).ToList();
-            if (!rowsForward)
-            {
-                rows.Reverse();
-            }
+            if (!rowsForward) rows.Reverse();
             (int, int, int) Key(int row, int col, int id)
             {
                 int rank = rows.IndexOf(row);
@@ -679,10 +591,7 @@ namespace NurseryServer
             }
             parent["cnt"] = have - count;
             Store.SetStatus(parent, request["parentStatusId"]);
-            if ((bool?)request["clearParentRFID"] == true)
-            {
-                parent["rfid"] = null;
-            }
+            if ((bool?)request["clearParentRFID"] == true) parent["rfid"] = null;
             parent["modifiedDate"] = Store.Now;
             var views = created.Select(x => Inv(s, c, x)).ToList();
             return new JObject { ["created"] = new JArray(views), ["parent"] = Inv(s, c, parent), ["newInventory"] = views[0], ["oldInventory"] = Inv(s, c, parent) };
@@ -702,19 +611,13 @@ namespace NurseryServer
                 var changes = new JObject();
                 foreach (var field in new[] { "zoneId", "treeId", "rowNumber", "cnt", "plantedDate", "salableDate", "cost", "take", "vendorId", "comments", "customFields" })
                 {
-                    if (request[field] != null && request[field].Type != JTokenType.Null)
-                    {
-                        changes[field] = request[field].DeepClone();
-                    }
+                    if (request[field] != null && request[field].Type != JTokenType.Null) changes[field] = request[field].DeepClone();
                 }
                 s.Move(inv, changes);
                 Store.Merge(inv, changes);
                 Store.SetStatus(inv, request["statusId"]);
                 ApplySize(s, inv, request["newSize"]);
-                if (request["geolocations"]?[id.ToString()] is JObject geo)
-                {
-                    SaveGeolocation(s, inv, geo);
-                }
+                if (request["geolocations"]?[id.ToString()] is JObject geo) SaveGeolocation(s, inv, geo);
                 inv["modifiedDate"] = Store.Now;
                 result.Add(new JObject { ["inventory_id"] = id, ["success"] = true, ["messages"] = new JArray() });
             }
@@ -730,10 +633,7 @@ namespace NurseryServer
                 (request["StatusId"]?.Type is null or JTokenType.Null || Store.Same(i["statusId"], request["StatusId"])) &&
                 (request["PriceTypeId"]?.Type is null or JTokenType.Null || Store.Same(i["size"]?["priceTypeId"], request["PriceTypeId"]))).ToList();
             bool byZone = (bool?)request["OrderByZone"] == true, byStatus = (bool?)request["OrderByStatus"] == true;
-            if (!byZone && !byStatus)
-            {
-                return items.Sum(i => (int?)i["cnt"] ?? 0);
-            }
+            if (!byZone && !byStatus) return items.Sum(i => (int?)i["cnt"] ?? 0);
             return items.GroupBy(i => string.Join(" - ", new[]
                 {
                     byZone ? (string)s.Find("zones", i["zoneId"])?["name"] : null, byStatus ? (string)s.Find("status", i["statusId"])?["name"] : null
@@ -786,14 +686,8 @@ namespace NurseryServer
                 s.Move(inv, changes);
                 Store.Merge(inv, changes);
             }
-            if (report["size"] is JObject size && size["value"] != null && size["value"].Type != JTokenType.Null)
-            {
-                ApplySize(s, inv, size);
-            }
-            if (report["geolocation"] is JObject geo)
-            {
-                SaveGeolocation(s, inv, geo);
-            }
+            if (report["size"] is JObject size && size["value"] != null && size["value"].Type != JTokenType.Null) ApplySize(s, inv, size);
+            if (report["geolocation"] is JObject geo) SaveGeolocation(s, inv, geo);
             inv["lastScannedDate"] = inv["modifiedDate"] = Store.Now;
         }
 
@@ -865,10 +759,7 @@ namespace NurseryServer
 
         private static List<JObject> Upload(Store s, Call c, string owner, JToken ownerId)
         {
-            if (c.Form == null || c.Form.Files.Count == 0)
-            {
-                throw BadRequest("A file is required");
-            }
+            if (c.Form == null || c.Form.Files.Count == 0) throw BadRequest("A file is required");
             var blobs = new List<JObject>();
             foreach (var file in c.Form.Files)
             {

@@ -4,12 +4,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -108,7 +108,7 @@ namespace NurseryServer
         public JToken Body;
         public IFormCollection Form;
 
-        public string Route(string key) => Http.Request.RouteValues.TryGetValue(key, out var v) ? WebUtility.UrlDecode(v?.ToString()) : null;
+        public string Route(string key) => Http.Request.RouteValues.TryGetValue(key, out var v) ? v?.ToString() : null;
         public int Int(string key) => int.TryParse(Route(key), out var v) ? v : throw new ApiError(400, $"'{key}' must be a number");
         public string Query(string key) => Http.Request.Query.TryGetValue(key, out var v) ? v.FirstOrDefault() : null;
         public string[] Queries(string key) => Http.Request.Query[key].SelectMany(x => x.Split(',')).Where(x => x.Length > 0).ToArray();
@@ -149,10 +149,7 @@ namespace NurseryServer
                         throw new ApiError(400, $"The HTTP resource does not support the API version '{asked}'.");
                     }
                     var call = new Call { Http = ctx };
-                    if (ctx.Request.HasFormContentType)
-                    {
-                        call.Form = await ctx.Request.ReadFormAsync();
-                    }
+                    if (ctx.Request.HasFormContentType) call.Form = await ctx.Request.ReadFormAsync();
                     else
                     {
                         var text = await new StreamReader(ctx.Request.Body).ReadToEndAsync();
@@ -166,10 +163,8 @@ namespace NurseryServer
                 catch (ApiError e)
                 {
                     ctx.Response.StatusCode = e.Status;
-                    if (e.Reason != null)
-                    {
-                        ctx.Features.Get<IHttpResponseFeature>().ReasonPhrase = e.Reason;
-                    }
+                    ctx.Response.ContentType = null;
+                    if (e.Reason != null) ctx.Features.Get<IHttpResponseFeature>().ReasonPhrase = e.Reason;
                     await WriteJson(ctx, e.Content);
                     return;
                 }
@@ -199,10 +194,7 @@ namespace NurseryServer
                     break;
                 case RawReply raw:
                     ctx.Response.StatusCode = raw.Status;
-                    if (raw.Location != null)
-                    {
-                        ctx.Response.Headers["Location"] = raw.Location;
-                    }
+                    if (raw.Location != null) ctx.Response.Headers["Location"] = raw.Location;
                     if (raw.Bytes != null)
                     {
                         ctx.Response.ContentType = raw.ContentType ?? "application/octet-stream";
@@ -215,9 +207,9 @@ namespace NurseryServer
             }
         }
 
-        public static Task WriteJson(HttpContext ctx, object value, string contentType = "application/json; charset=utf-8")
+        public static Task WriteJson(HttpContext ctx, object value)
         {
-            ctx.Response.ContentType = contentType;
+            ctx.Response.ContentType ??= "application/json; charset=utf-8";
             return ctx.Response.WriteAsync(JsonConvert.SerializeObject(value));
         }
     }

@@ -36,10 +36,7 @@ namespace NurseryServer
             r.Map("DELETE", "/api/sale", c =>
             {
                 var sale = s.Get("sale", (int?)c.Object["id"]);
-                foreach (var line in s["saletreeline"].Where(l => Store.Same(l["sale_id"], sale["id"])).ToList())
-                {
-                    DeleteLine(s, line);
-                }
+                foreach (var line in s["saletreeline"].Where(l => Store.Same(l["sale_id"], sale["id"])).ToList()) DeleteLine(s, line);
                 s.Remove("sale", sale["id"]);
                 return null;
             });
@@ -85,10 +82,7 @@ namespace NurseryServer
                 var saleTree = s["saletree"].FirstOrDefault(t => Store.Same(t["sale_tree_line_id"], request["sale_tree_line"]) && Store.Same(t["inventory_id"], request["current_inventory"]))
                     ?? throw new ApiError(404, "The current inventory is not on this sale line");
                 var substitute = s.Get("inventory", (int?)request["substitute_inventory"]);
-                if (s.SaleTreeOf(substitute) != null)
-                {
-                    throw NurseryApi.Conflict("The substitute is already on a sale", "00001");
-                }
+                if (s.SaleTreeOf(substitute) != null) throw NurseryApi.Conflict("The substitute is already on a sale", "00001");
                 var current = s.Get("inventory", saleTree["inventory_id"]);
                 current["statusId"] = request["sub_status"]?.Type == JTokenType.Integer ? request["sub_status"] : current["previousStatusId"] ?? Store.StatusPlanted;
                 saleTree["inventory_id"] = substitute["id"];
@@ -98,10 +92,7 @@ namespace NurseryServer
             r.Map("PUT", "/api/saletree", c =>
             {
                 var saleTree = s.Get("saletree", (int?)c.Object["id"]);
-                if (c.Object["hmethod"] != null)
-                {
-                    saleTree["hmethod"] = c.Object["hmethod"];
-                }
+                if (c.Object["hmethod"] != null) saleTree["hmethod"] = c.Object["hmethod"];
                 return SaleTree(s, saleTree, true);
             });
             r.Map("DELETE", "/api/saletree/{id:int}", c => { DeleteSaleTree(s, s.Get("saletree", c.Int("id"))); return null; });
@@ -122,10 +113,7 @@ namespace NurseryServer
             copy.Remove("sale_tree_line");
             copy["customer_id"] ??= sale["customer"]?["id"];
             copy.Remove("customer");
-            if (s.Find("customer", copy["customer_id"]) == null)
-            {
-                throw NurseryApi.BadRequest("customer_id does not name a customer");
-            }
+            if (s.Find("customer", copy["customer_id"]) == null) throw NurseryApi.BadRequest("customer_id does not name a customer");
             return copy;
         }
 
@@ -167,12 +155,10 @@ namespace NurseryServer
             var view = (JObject)saleTree.DeepClone();
             var inv = s.Find("inventory", saleTree["inventory_id"]);
             view["inventory"] = inv == null ? null : s.InventoryV1(inv);
-            view["display_name"] = $"{s.Find("trees", inv?["treeId"])?["name"]} {inv?["size"]?["value"]}".Trim();
+            var tree = s.Find("trees", inv?["treeId"]);
+            view["display_name"] = $"{tree?["displayName"] ?? tree?["name"]} {inv?["size"]?["value"]}".Trim();
             view["display_quantity"] = inv?["cnt"]?.ToString();
-            if (withLine)
-            {
-                view["sale_tree_line"] = Line(s, s.Get("saletreeline", saleTree["sale_tree_line_id"]), false);
-            }
+            if (withLine) view["sale_tree_line"] = Line(s, s.Get("saletreeline", saleTree["sale_tree_line_id"]), false);
             return view;
         }
 
@@ -184,10 +170,7 @@ namespace NurseryServer
         {
             var sale = s.Get("sale", (int?)request["sale"]);
             var inv = s.Get("inventory", (int?)request["inventory_id"]);
-            if (s.SaleTreeOf(inv) != null)
-            {
-                throw NurseryApi.Conflict("The inventory is already on a sale", "00001");
-            }
+            if (s.SaleTreeOf(inv) != null) throw NurseryApi.Conflict("The inventory is already on a sale", "00001");
             var size = (string)inv["size"]?["value"];
             var line = s.Find("saletreeline", (int?)request["line_id"] > 0 ? request["line_id"] : null)
                 ?? s["saletreeline"].FirstOrDefault(l => Store.Same(l["sale_id"], sale["id"]) && Store.Same(l["tree_id"], inv["treeId"]) &&
@@ -219,10 +202,7 @@ namespace NurseryServer
 
         private static void DeleteLine(Store s, JObject line)
         {
-            foreach (var saleTree in s["saletree"].Where(t => Store.Same(t["sale_tree_line_id"], line["id"])).ToList())
-            {
-                DeleteSaleTree(s, saleTree);
-            }
+            foreach (var saleTree in s["saletree"].Where(t => Store.Same(t["sale_tree_line_id"], line["id"])).ToList()) DeleteSaleTree(s, saleTree);
             s.Remove("saletreeline", line["id"]);
         }
     }

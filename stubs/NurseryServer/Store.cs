@@ -29,16 +29,10 @@ namespace NurseryServer
             using var reader = new JsonTextReader(File.OpenText(seedPath)) { DateParseHandling = DateParseHandling.None };
             foreach (var prop in JObject.Load(reader).Properties())
             {
-                if (prop.Value is JArray array)
-                {
-                    store.sets[prop.Name] = array.OfType<JObject>().ToList();
-                }
-                else if (prop.Value is JObject obj)
-                {
-                    store.singles[prop.Name] = obj;
-                }
+                if (prop.Value is JArray array) store.sets[prop.Name] = array.OfType<JObject>().ToList();
+                else if (prop.Value is JObject obj) store.singles[prop.Name] = obj;
             }
-            store.nextId = store.sets.Values.SelectMany(x => x).Select(x => (int?)x["id"] ?? 0).DefaultIfEmpty(0).Max();
+            store.nextId = store.sets.Values.SelectMany(x => x).Select(x => int.TryParse(x["id"]?.ToString(), out var id) ? id : 0).DefaultIfEmpty(0).Max();
             return store;
         }
 
@@ -85,10 +79,7 @@ namespace NurseryServer
         /// <summary>A zone (the app's Zone model) with its live inventory count.</summary>
         public JObject Zone(JObject zone)
         {
-            if (zone == null)
-            {
-                return null;
-            }
+            if (zone == null) return null;
             var view = (JObject)zone.DeepClone();
             view["inventoryCount"] = this["inventory"].Where(i => Same(i["zoneId"], zone["id"])).Sum(i => (int?)i["cnt"] ?? 0);
             return view;
@@ -105,10 +96,7 @@ namespace NurseryServer
         /// <summary>A row with its zone's name.</summary>
         public JObject Row(JObject row)
         {
-            if (row == null)
-            {
-                return null;
-            }
+            if (row == null) return null;
             var view = (JObject)row.DeepClone();
             view["zone_name"] = Find("zones", row["zoneId"])?["name"];
             return view;
@@ -159,10 +147,7 @@ namespace NurseryServer
         /// </summary>
         public JObject Inventory(JObject inv)
         {
-            if (inv == null)
-            {
-                return null;
-            }
+            if (inv == null) return null;
             var view = (JObject)inv.DeepClone();
             var zone = Find("zones", inv["zoneId"]);
             var row = RowOf(inv);

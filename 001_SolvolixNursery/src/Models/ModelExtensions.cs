@@ -9,6 +9,18 @@ namespace Solvolix.Nursery.Models
 {
     public static class ModelExtensions
     {
+        public static bool IsPlant(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.PLANT;
+        public static bool IsRow(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.ROW;
+        public static bool IsZone(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.ZONE;
+
+        public static bool IsPlant(this InventoryLight inventory) => inventory?.zone1?.rfid_type == Constants.RFIDConstants.PLANT;
+        public static bool IsRow(this InventoryLight inventory) => inventory?.zone1?.rfid_type == Constants.RFIDConstants.ROW;
+        public static bool IsZone(this InventoryLight inventory) => inventory?.zone1?.rfid_type == Constants.RFIDConstants.ZONE;
+
+        public static bool IsPlant(this Zone zone) => zone?.rfid_type == Constants.RFIDConstants.PLANT;
+        public static bool IsRow(this Zone zone) => zone?.rfid_type == Constants.RFIDConstants.ROW;
+        public static bool IsZone(this Zone zone) => zone?.rfid_type == Constants.RFIDConstants.ZONE;
+
         /// <summary>
         /// Appends the stat and keeps the item's current-size field and its latest-per-type list in
         /// step.

@@ -17,12 +17,6 @@ using Rectangle = Xamarin.Forms.Rectangle;
 
 namespace Solvolix.Nursery.Pages
 {
-    public interface IBasePage
-    {
-		void SendKeyboardShown(Rectangle keyboardFrame, Xamarin.Forms.Entry entry = null);
-		void SendKeyboardDismissed();
-	}
-
     /// <summary>
     /// Base page for content screens. Bottom insets are applied once per instance on first
     /// appearance, and keyboard handling shrinks the page by the keyboard height and later restores

@@ -204,6 +204,15 @@ namespace Solvolix.Nursery.Pages
             boundsBeforeKeyboard = new Rectangle();
         }
 
+        /// <summary>
+        /// The cancel-button flag lives on the non-generic BaseContentPage; pages derived from this
+        /// class set it unqualified.
+        /// </summary>
+        public static void SetShowCancelButton(BindableObject target, bool value)
+        {
+            BaseContentPage.SetShowCancelButton(target, value);
+        }
+
         void IBasePage.SendKeyboardShown(Rectangle keyboardFrame,
                                         Entry entry = null)
         {

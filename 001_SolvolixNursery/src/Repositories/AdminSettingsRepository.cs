@@ -9,6 +9,7 @@ using Solvolix.Nursery.ViewModels.Inventory;
 using Humanizer;
 using MonkeyCache;
 using Plugin.Connectivity.Abstractions;
+using IConnectivity = Plugin.Connectivity.Abstractions.IConnectivity;
 
 namespace Solvolix.Nursery.Repositories
 {

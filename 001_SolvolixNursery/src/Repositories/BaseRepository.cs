@@ -32,7 +32,7 @@ namespace Solvolix.Nursery.Repositories
 
         #region Protected Methods
 
-        protected async Task<T> GetAsync<T>(string key, Func<Task<T>> apiFunc, double days = 1, bool forceRefresh = false)
+        protected async Task<T> GetAsync<T>(string key, Func<Task<T>> apiFunc, double cacheDays = 1, bool forceRefresh = false)
         {
             T _result = default;
             try
@@ -56,7 +56,7 @@ namespace Solvolix.Nursery.Repositories
                         _result = await apiFunc();
 
                         //Save this information to the device
-                        Barrel.Add(key, _result, TimeSpan.FromDays(days));
+                        Barrel.Add(key, _result, TimeSpan.FromDays(cacheDays));
                     }
                 }
                 catch (Exception ex)

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Services.API;
 using Solvolix.Nursery.WebApi.Client.Models;

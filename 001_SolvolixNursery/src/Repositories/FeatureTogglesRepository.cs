@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Constants;
+using static Solvolix.Nursery.Constants;
 using Solvolix.Nursery.WebApi.Client.Models;
 using Solvolix.Nursery.Services.API;
 using MonkeyCache;

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Solvolix.Nursery.Data;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Services.API;
 using Newtonsoft.Json.Linq;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Data;
 using Solvolix.Nursery.Services.API;
 using Solvolix.Nursery.WebApi.Client.Models;
 using AutoMapper;

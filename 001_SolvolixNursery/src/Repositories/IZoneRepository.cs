@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Data;
 using Solvolix.Nursery.Models;
 using AutoMapper;
 using AutoMapper.QueryableExtensions;

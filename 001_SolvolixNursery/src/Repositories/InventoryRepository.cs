@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Net.Http;
 using System.Threading.Tasks;
-using Solvolix.Shared.Helpers.Extensions;
 using AutoMapper;
 using Solvolix.Nursery.Converters;
 using Solvolix.Nursery.Exceptions;
@@ -31,6 +30,7 @@ namespace Solvolix.Nursery.Repositories
         private readonly IRFIDApi _rfidApi;
         private readonly IBulkScanApi _bulkScanApi;
         private readonly IMapper _mapper;
+        private IMapper Mapper => _mapper;
         private readonly IZoneRepository _zones;
         private readonly IRowRepository _rows;
         private readonly int defaultInventoryResponseInclude;
@@ -359,7 +359,7 @@ namespace Solvolix.Nursery.Repositories
                     // one is missing, the whole cached list is returned.
                     if (skip.HasValue && take.HasValue)
                     {
-                        allInventory = allInventory.Skip(skip.Value).Take(take.Value);
+                        allInventory = allInventory.Skip(skip.Value).Take(take.Value).ToList();
                     }
                     return allInventory;
                 }
@@ -509,21 +509,21 @@ namespace Solvolix.Nursery.Repositories
                         Cnt = bundle.cnt,
                         RowNum = bundle.row,
                         Column = bundle.col,
-                        Size = new ScanModels.SizeStatisticResponse
+                        Size = new SizeStatisticResponse
                         {
                             PriceTypeId = bundle.price_type,
                             Value = bundle.diameter
                         },
-                        Zone = new ScanModels.ZoneHeaderResponse
+                        Zone = new ZoneHeaderResponse
                         {
                             Id = bundle.zone
                         },
-                        Tree = new ScanModels.TreeHeaderResponse
+                        Tree = new TreeHeaderResponse
                         {
                             Id = bundle.tree.ToString(),
                             Name = bundle.tree_name
                         },
-                        Geolocation = bundle.geolocation != null ? new ScanModels.SaveGeolocationRequest
+                        Geolocation = bundle.geolocation != null ? new SaveGeolocationRequest
                         {
                             Latitude = bundle.geolocation.Latitude,
                             Longitude = bundle.geolocation.Longitude,

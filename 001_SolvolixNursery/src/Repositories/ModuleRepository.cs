@@ -7,6 +7,7 @@ using Solvolix.Nursery.WebApi.Client.Models;
 using MonkeyCache;
 using Newtonsoft.Json.Linq;
 using Plugin.Connectivity.Abstractions;
+using IConnectivity = Plugin.Connectivity.Abstractions.IConnectivity;
 
 namespace Solvolix.Nursery.Repositories
 {

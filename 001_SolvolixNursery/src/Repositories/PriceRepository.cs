@@ -7,7 +7,7 @@ using Solvolix.Nursery.Services.API;
 using Solvolix.Nursery.WebApi.Client.Models;
 using MonkeyCache;
 using Plugin.Connectivity.Abstractions;
-using PriceResponse = Solvolix.Nursery.WebApi.Client.Models.PriceResponse;
+using IConnectivity = Plugin.Connectivity.Abstractions.IConnectivity;
 
 namespace Solvolix.Nursery.Repositories
 {

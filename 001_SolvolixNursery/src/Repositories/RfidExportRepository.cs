@@ -75,9 +75,9 @@ namespace Solvolix.Nursery.Repositories
                 {
                     // All three loads start before any is awaited so they run concurrently; a list
                     // whose caller copy is present is still fetched but its result is ignored.
-                    var treesTask = treeRepo.GetTrees(false, null, null, false);
+                    var treesTask = treeRepo.GetTrees_v2(false);
                     var zonesTask = zoneRepo.GetZones(false);
-                    var statusesTask = statusRepo.GetStatus(false);
+                    var statusesTask = statusRepo.GetStatuses(false);
 
                     trees = trees == null ? (await treesTask)?.ToList() : trees;
                     zones = zones == null ? (await zonesTask)?.ToList() : zones;
@@ -99,15 +99,16 @@ namespace Solvolix.Nursery.Repositories
                          let status = statuses?.FirstOrDefault(x => x.id.Equals(r.StatusId))
                          select new BundleResult
                          {
-                             Scanned = true,
-                             Rfid = r?.RFID,
-                             Tree = tree,
-                             Dbtree = tree != null ? treeRepo.GetTreeByRemoteId(tree.Id) : null,
-                             Zone = zone,
-                             Status = status,
-                             Quantity = r.Quantity,
-                             Price = r.Price,
-                             ChangeFlag = userSettingsService.ChangeFlagCurrent
+                             rfid = r?.Rfid,
+                             tree = tree?.Id,
+                             tree_name = tree?.Name,
+                             zone = r.ZoneId,
+                             status = status?.id ?? 0,
+                             status_name = status?.name,
+                             cnt = r.PlantCnt,
+                             price_type = r.PriceTypeId,
+                             diameter = r.PriceTypeValue,
+                             removed_id = r.RemovedId
                          };
 
             // ToArray runs the query once here, so the local tree lookups happen at this point,
@@ -126,7 +127,7 @@ namespace Solvolix.Nursery.Repositories
             {
                 var rfidlist = await api.GetRfidList();
 
-                List<ImportRFidEntity> map = Mapper.Map<List<ImportRFidEntity>>(rfidlist);
+                List<ImportRFidEntity> map = Mvx.Resolve<IMapper>().Map<List<ImportRFidEntity>>(rfidlist);
                 // Drop then create clears stale rows before the insert, so the table holds only
                 // this download.
                 await data.SQLite.DropTableAsync<ImportRFidEntity>();

@@ -1,7 +1,6 @@
 using SolvolixScan.ApiClient.Models;
 using AutoMapper;
 using MvvmCross.Logging;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories.RepoModels;
 using Solvolix.Nursery.Services;

@@ -1,5 +1,4 @@
 using Solvolix.Nursery.Exceptions;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories.RepoModels;
 using Solvolix.Nursery.Services.API;
@@ -42,7 +41,7 @@ namespace Solvolix.Nursery.Repositories
             var results = await GetListFromCache<RowEntity>(x => x.ZoneId == zoneId);
             if (results == null)
             {
-                results = Mapper.Map<IEnumerable<RowEntity>>((await GetRows(true)).Where(x => x.zone == zoneId));
+                results = Mapper.Map<IList<RowEntity>>((await GetRows(true)).Where(x => x.zone == zoneId));
             }
             // The zone is read once and passed to every row so Map does not look it up per row.
             var zone = await GetItemFromCache<ZoneEntity>(zoneId);

@@ -60,7 +60,7 @@ namespace Solvolix.Nursery.Repositories
             // The sale is removed from the cached list by id only after the server accepts the
             // delete.
             await _api.DeleteSale(sale);
-            await RemoveItemFromCacheList("sales", (s) => s.id == sale.id);
+            await RemoveItemFromCacheList<Sale>("sales", (s) => s.id == sale.id);
         }
 
         public async Task<SaleHeader> GetSaleByInventory(int inventoryId)

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Repositories.Interfaces;
 using AutoMapper;
 
 namespace Solvolix.Nursery.Repositories

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Constants;
+using static Solvolix.Nursery.Constants;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Services.API;
 using MonkeyCache;

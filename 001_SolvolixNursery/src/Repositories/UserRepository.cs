@@ -1,5 +1,6 @@
 using MonkeyCache;
 using Plugin.Connectivity.Abstractions;
+using IConnectivity = Plugin.Connectivity.Abstractions.IConnectivity;
 using System;
 using Xamarin.Forms;
 using System.Threading.Tasks;

@@ -1,7 +1,3 @@
-using Solvolix.Nursery.Appcenter_Analytics;
-using Solvolix.Nursery.Data;
-using Solvolix.Nursery.Data.Entities;
-using Solvolix.Nursery.Features;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Services.API;
 using Microsoft.AppCenter.Analytics;

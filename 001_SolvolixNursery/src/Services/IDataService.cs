@@ -1,8 +1,6 @@
 using Solvolix.Nursery.Services.API;
 using Solvolix.Nursery.WebApi.Client.Models;
 using Solvolix.Nursery.WebApi.Client;
-using Solvolix.Nursery.Data;
-using Solvolix.Nursery.Data.Entities;
 using Solvolix.Nursery.Models;
 using AutoMapper;
 using AutoMapper.QueryableExtensions;
@@ -11,7 +9,6 @@ using Solvolix.Nursery.Services.OData;
 using System.Threading.Tasks;
 using IdentityModel.Client;
 using Solvolix.Nursery.Repositories;
-using MvvmCross.Base;
 using Newtonsoft.Json;
 using Microsoft.AppCenter.Crashes;
 

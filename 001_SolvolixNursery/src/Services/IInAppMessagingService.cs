@@ -4,11 +4,9 @@ using Plugin.Settings.Abstractions;
 using System.Collections.Generic;
 using Microsoft.Extensions.Configuration;
 using System.Threading.Tasks;
-using FFImageLoading;
 using Xamarin.Forms;
 using Acr.UserDialogs;
 using Rg.Plugins.Popup.Services;
-using Solvolix.Nursery.Resx;
 
 namespace Solvolix.Nursery.Services {
     /// <summary>

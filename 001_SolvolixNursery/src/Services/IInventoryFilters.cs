@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate;
 using Solvolix.Nursery.ViewModels.BulkActions;
-using Solvolix.Nursery.Appcenter_Analytics;
 using Microsoft.AppCenter.Analytics;
 
 namespace Solvolix.Nursery.Services {

@@ -1,9 +1,7 @@
 using System;
-using MvvmCross.Base;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.WebApi.Client.Models;
-using Solvolix.Nursery.Appcenter_Analytics;
 using Microsoft.AppCenter.Analytics;
 using Solvolix.Nursery.Models;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using MvvmCross.Base;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 

@@ -1,6 +1,4 @@
-using Solvolix.Nursery.Appcenter_Analytics;
 using Microsoft.AppCenter.Analytics;
-using MvvmCross.Base;
 using Humanizer;
 using System;
 using System.Collections.Generic;

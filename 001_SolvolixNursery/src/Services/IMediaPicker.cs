@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using MvvmCross.Base;
 using Xamarin.Essentials;
 
 namespace Solvolix.Nursery.Services {

@@ -1,8 +1,6 @@
-using Solvolix.Nursery.Data;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Services.API;
 using MvvmCross;
-using MvvmCross.Base;
 using Plugin.Settings.Abstractions;
 using Xamarin.Essentials;
 

@@ -1,6 +1,4 @@
 using System.Threading.Tasks;
-using Solvolix.Nursery.Data;
-using MvvmCross.Base;
 using Plugin.Settings.Abstractions;
 using Xamarin.Essentials;
 

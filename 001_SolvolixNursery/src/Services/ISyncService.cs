@@ -1,7 +1,4 @@
 using System.Threading.Tasks;
-using Solvolix.Nursery.Appcenter_Analytics;
-using Solvolix.Nursery.Data;
-using Solvolix.Nursery.Data.Entities;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Services.API;
 using Humanizer;

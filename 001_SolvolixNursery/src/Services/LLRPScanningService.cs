@@ -51,7 +51,7 @@ namespace Solvolix.Nursery.Services
         
         public bool DiscoverySupported => NetworkTools.Instance.IsSupported;
 
-        public bool ReaderIsConnected => connectedReaderModel != null && _llrpManager.GetReaderConnectionStatus(connectedReaderModel.ipaddress) == ReaderConnectionStatus.CONNECTED;
+        public bool ReaderIsConnected => connectedReaderModel != null && _llrpManager.GetReaderConnectionStatus(connectedReaderModel.ipaddress) == ReaderConnectionStatus.Connected;
 
         public string CurrentReaderAddress => connectedReaderModel?.ipaddress;
 
@@ -132,24 +132,23 @@ namespace Solvolix.Nursery.Services
             ScannerState scanState;
             switch (status)
             {
-                case ReaderConnectionStatus.CONNECTED:
+                case ReaderConnectionStatus.Connected:
                     scanState = ScannerState.Connected;
                     break;
-                case ReaderConnectionStatus.DISCONNECTED:
+                case ReaderConnectionStatus.Disconnected:
                     scanState = ScannerState.Disconnected;
                     break;
-                case ReaderConnectionStatus.CONNECTING:
+                case ReaderConnectionStatus.Connecting:
                     scanState = ScannerState.Connecting;
                     break;
-                case ReaderConnectionStatus.DISCONNECTING:
+                case ReaderConnectionStatus.Disconnecting:
                     scanState = ScannerState.Disconnecting;
                     break;
-                case ReaderConnectionStatus.CONNECTION_FAILED:
-                case ReaderConnectionStatus.CONNECTION_LOST:
-                case ReaderConnectionStatus.RECONNECT_FAILURE:
+                case ReaderConnectionStatus.ConnectFailed:
+                case ReaderConnectionStatus.Failed:
                     scanState = ScannerState.Failed;
                     break;
-                case ReaderConnectionStatus.RECONNECTING:
+                case ReaderConnectionStatus.Lost:
                     scanState = ScannerState.Lost;
                     break;
                 default:
@@ -159,27 +158,27 @@ namespace Solvolix.Nursery.Services
 
             switch (status)
             {
-                case ReaderConnectionStatus.CONNECTED:
+                case ReaderConnectionStatus.Connected:
                     readerConnectionTask?.TrySetResult(true);
                     break;
-                case ReaderConnectionStatus.DISCONNECTED:
+                case ReaderConnectionStatus.Disconnected:
                     readerConnectionTask?.TrySetResult(false);
                     break;
-                case ReaderConnectionStatus.CONNECTION_FAILED:
-                case ReaderConnectionStatus.RECONNECT_FAILURE:
+                case ReaderConnectionStatus.ConnectFailed:
+                case ReaderConnectionStatus.Failed:
                     readerConnectionTask?.TrySetException(new Exception(message));
                     break;
             }
 
             NotifyStateChanged(scanState);
 
-            if (status == ReaderConnectionStatus.RECONNECTING)
+            if (status == ReaderConnectionStatus.Lost)
             {
                 // continuous reader will trying to reconnect at this point
 
                 startReadingTagsOnConnect = true;
             }
-            else if (status == ReaderConnectionStatus.CONNECTED && startReadingTagsOnConnect)
+            else if (status == ReaderConnectionStatus.Connected && startReadingTagsOnConnect)
             {
                 startReadingTagsOnConnect = false;
                 StartReadingTags();

@@ -4,7 +4,6 @@ using Plugin.Geolocator.Abstractions;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using Extensions = Solvolix.Nursery.WebApi.Client.Extensions;
 
 namespace Solvolix.Nursery.Services
 {

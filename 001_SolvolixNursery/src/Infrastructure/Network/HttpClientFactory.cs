@@ -41,6 +41,13 @@ namespace Solvolix.Nursery.Infrastructure.Network
             private readonly Func<Task<string>> getToken;
             private readonly bool forceAuthHeader;
 
+            public AuthenticatedHttpClientHandler(Func<Task<string>> getToken, HttpMessageHandler innerHandler, bool forceAuthHeader)
+                : base(innerHandler)
+            {
+                this.getToken = getToken;
+                this.forceAuthHeader = forceAuthHeader;
+            }
+
             protected async override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
             {
                 try

@@ -1,5 +1,4 @@
 using Solvolix.Nursery.ViewModels.Inventory;
-using Solvolix.Shared.XForms.Pages;
 using MvvmCross.Forms.Presenters.Attributes;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

@@ -59,7 +59,7 @@ namespace Solvolix.Nursery.Pages.Inventory
             ViewModel.PropertyChanged -= ViewModel_PropertyChanged;
         }
 
-        protected override void OnKeyboardShown(Rectangle keyboardFrame, Entry entry = null)
+        protected override void OnKeyboardShown(Rectangle keyboardFrame, Xamarin.Forms.Entry entry = null)
         {
             base.OnKeyboardShown(keyboardFrame);
 

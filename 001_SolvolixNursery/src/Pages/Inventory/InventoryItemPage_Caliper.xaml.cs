@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Solvolix.Nursery.Controls;
-using Solvolix.Nursery.Infrustructure;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.Inventory;
 

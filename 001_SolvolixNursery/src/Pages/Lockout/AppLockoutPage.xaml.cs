@@ -1,5 +1,4 @@
 using Solvolix.Nursery.ViewModels.Lockout;
-using Solvolix.Shared.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using MvvmCross.Forms.Presenters.Attributes;

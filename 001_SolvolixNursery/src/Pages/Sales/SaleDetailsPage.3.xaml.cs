@@ -5,7 +5,6 @@ namespace Solvolix.Nursery.Pages.Sales
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;
 	using ViewModels.Sales;
-	using XForms;
 	using Controls;
 	
 	public partial class SaleDetailsPage : BaseContentPage<SaleDetailsViewModel>

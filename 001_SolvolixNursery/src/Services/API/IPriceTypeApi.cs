@@ -32,7 +32,7 @@ namespace Solvolix.Nursery.Services.API
         /// With Csv format, several ids go in one parameter, e.g. treeId=3,7,12.
         /// </summary>
         [Get("/api/tree_price_types?api-version=2.0")]
-        Task<IEnumerable<PriceTypesByTreeResponse>> GetPriceTypesByTree_V2([Query(CollectionFormat.Csv)] int[] treeId);
+        Task<IEnumerable<PriceTypesByTreeResponse>> GetPriceTypesByTree_V2([Query(CollectionFormat.Csv)] params int[] treeId);
 
     }
 }

@@ -11,7 +11,6 @@ using RalmeBex.DBO;
 using MvvmCross.Logging;
 using Microsoft.Extensions.Configuration;
 using Microsoft.OData.Edm;
-using Xamarin.Essentials.Interfaces;
 using System.Reactive.Disposables;
 using System.Linq.Dynamic.Core;
 using Microsoft.OData.Client;

@@ -3,7 +3,6 @@ using Solvolix.Nursery.Controls;
 using Solvolix.Nursery.Pages.Inventory;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate;
-using Solvolix.Shared.XForms;
 using MvvmCross.Forms.Presenters.Attributes;
 using Xamarin.Forms.Xaml;
 

@@ -1,4 +1,3 @@
-using Solvolix.Nursery.Models.API;
 
 using Solvolix.Nursery.ViewModels.BulkActions.Scanning;
 using MvvmCross.Forms.Presenters.Attributes;

@@ -21,7 +21,7 @@ namespace Com.Melsavia.Serialdevicemanager.Ble {
     /// time.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute ("com/melsavia/serialdevicemanager/ble/BleHandler", DoNotGenerateAcw=true)]
-    public class BleHandler : global::Java.Lang.Object, global::Com.Melsavia.Blelib.ILIBCallbacks, global::Com.Melsavia.Blelib.ILIBCallbacksScanner, global::LeDevice.ILeDevice {
+    public class BleHandler : global::Java.Lang.Object, global::Com.Melsavia.Blelib.ILIBCallbacks, global::Com.Melsavia.Blelib.ILIBCallbacksScanner, global::Com.Melsavia.Serialdevicemanager.Ble.LeDevice.ILeDevice {
         
         /// <summary>
         /// Field ID for the Java boolean bRegistredInService. It is looked up on first access and

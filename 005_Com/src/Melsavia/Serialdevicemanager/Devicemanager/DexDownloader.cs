@@ -5,7 +5,7 @@ namespace Com.Melsavia.Serialdevicemanager.Devicemanager
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melsavia.serialdevicemanager.devicemanager']/class[@name='DexDownloader']"
 	[global::Android.Runtime.RegisterAttribute("com/melsavia/serialdevicemanager/devicemanager/DexDownloader", DoNotGenerateAcw=true)]
-	public partial class DexDownloader : global::Java.Lang.Object, DEXDB9AuditDownloadHandler.ISendToSDMCallback
+	public partial class DexDownloader : global::Java.Lang.Object, global::Com.Melsavia.Siousblib.DEXDB9AuditDownloadHandler.ISendToSDMCallback
 	{
 		/// <summary>
 		/// Cached Java class handle that FindClass fills on first use; later reads of class_ref

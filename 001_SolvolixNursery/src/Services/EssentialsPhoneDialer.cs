@@ -1,0 +1,12 @@
+using Xamarin.Essentials;
+
+namespace Solvolix.Nursery.Services
+{
+    public class EssentialsPhoneDialer : IPhoneDialer
+    {
+        public void Open(string phoneNumber)
+        {
+            PhoneDialer.Open(phoneNumber);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Alien.Rfid {
+
+	[global::Android.Runtime.Register ("com/alien/rfid/LockFields", DoNotGenerateAcw=true)]
+	public sealed class LockFields : global::Java.Lang.Enum {
+
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/alien/rfid/LockFields", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LockFields); }
+		}
+
+		internal LockFields (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Cipherlab.Barcode.Decoder {
+
+	[global::Android.Runtime.Register ("com/cipherlab/barcode/decoder/Decoders", DoNotGenerateAcw=true)]
+	public sealed class Decoders : global::Java.Lang.Enum {
+
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/cipherlab/barcode/decoder/Decoders", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Decoders); }
+		}
+
+		internal Decoders (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Melsavia.Serialdevicemanager.Settings {
+
+	[global::Android.Runtime.Register ("com/melsavia/serialdevicemanager/settings/FilterTagRow", DoNotGenerateAcw=true)]
+	public class FilterTagRow : global::Java.Lang.Object {
+
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/melsavia/serialdevicemanager/settings/FilterTagRow", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (FilterTagRow); }
+		}
+
+		protected FilterTagRow (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

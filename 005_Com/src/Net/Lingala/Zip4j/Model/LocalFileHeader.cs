@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Net.Lingala.Zip4j.Model {
+
+	[global::Android.Runtime.Register ("net/lingala/zip4j/model/LocalFileHeader", DoNotGenerateAcw=true)]
+	public class LocalFileHeader : global::Java.Lang.Object {
+
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/lingala/zip4j/model/LocalFileHeader", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LocalFileHeader); }
+		}
+
+		protected LocalFileHeader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

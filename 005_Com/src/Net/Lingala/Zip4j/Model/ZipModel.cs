@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Net.Lingala.Zip4j.Model {
+
+	[global::Android.Runtime.Register ("net/lingala/zip4j/model/ZipModel", DoNotGenerateAcw=true)]
+	public class ZipModel : global::Java.Lang.Object {
+
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("net/lingala/zip4j/model/ZipModel", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ZipModel); }
+		}
+
+		protected ZipModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
