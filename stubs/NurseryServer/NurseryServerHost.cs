@@ -157,7 +157,9 @@ namespace NurseryServer
                     }
                     lock (Store)
                     {
+                        // Serialized under the lock, so lazy query results read a steady store.
                         result = handler(call);
+                        result = result is null or RawReply ? result : new JsonText(JsonConvert.SerializeObject(result));
                     }
                 }
                 catch (ApiError e)
@@ -210,7 +212,9 @@ namespace NurseryServer
         public static Task WriteJson(HttpContext ctx, object value)
         {
             ctx.Response.ContentType ??= "application/json; charset=utf-8";
-            return ctx.Response.WriteAsync(JsonConvert.SerializeObject(value));
+            return ctx.Response.WriteAsync(value is JsonText text ? text.Json : JsonConvert.SerializeObject(value));
         }
+
+        private record JsonText(string Json);
     }
 }

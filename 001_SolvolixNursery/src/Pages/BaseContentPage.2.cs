@@ -11,6 +11,7 @@ using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Application = Xamarin.Forms.Application;
 using Entry = Xamarin.Forms.Entry;
 using Layout = Xamarin.Forms.Layout;
+using MasterDetailPage = Xamarin.Forms.MasterDetailPage;
 using NavigationPage = Xamarin.Forms.NavigationPage;
 using Page = Xamarin.Forms.Page;
 using Rectangle = Xamarin.Forms.Rectangle;

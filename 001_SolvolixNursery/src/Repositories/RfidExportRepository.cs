@@ -127,7 +127,7 @@ namespace Solvolix.Nursery.Repositories
             {
                 var rfidlist = await api.GetRfidList();
 
-                List<ImportRFidEntity> map = Mvx.Resolve<IMapper>().Map<List<ImportRFidEntity>>(rfidlist);
+                List<ImportRFidEntity> map = MvvmCross.Mvx.Resolve<IMapper>().Map<List<ImportRFidEntity>>(rfidlist);
                 // Drop then create clears stale rows before the insert, so the table holds only
                 // this download.
                 await data.SQLite.DropTableAsync<ImportRFidEntity>();

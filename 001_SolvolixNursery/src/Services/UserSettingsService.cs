@@ -1,4 +1,5 @@
 using Plugin.Settings.Abstractions;
+using MvvmCross.Logging;
 using System;
 using System.Text;
 using System.Threading.Tasks;

@@ -55,7 +55,7 @@ namespace Solvolix.Nursery.Services
                 }
 
                 this.ConnectedScaleAddress = address;
-                _scannerInfo.SetScannerInfo(scaleState: ScaleState.Connected);
+                _scannerInfo.SetScannerInfo(scale: ScaleState.Connected);
 
                 // Checks the link every 1000 ms; the handler runs on a thread-pool thread, not the
                 // UI thread.
@@ -101,7 +101,7 @@ namespace Solvolix.Nursery.Services
 
             this.scale?.Dispose();
             this.ConnectedScaleAddress = null;
-            _scannerInfo.SetScannerInfo(scaleState: ScaleState.Disconnected);
+            _scannerInfo.SetScannerInfo(scale: ScaleState.Disconnected);
 
             return Task.FromResult(true);
         }

@@ -9,6 +9,8 @@ using MvvmCross.Logging;
 
 namespace Solvolix.Nursery.Infrastructure.Security
 {
+    using Mvx = MvvmCross.Mvx;
+
     public static class SolvolixAuthTokenGetter
     {
         public static async Task<string> GetAuthToken()

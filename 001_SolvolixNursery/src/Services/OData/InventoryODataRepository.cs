@@ -273,15 +273,15 @@ namespace Solvolix.Nursery.Services.OData
                             string order;
                             if (customField.IsNumeric())
                             {
-                                order = $"CfNumeric{customField.DisplayIndex}";
+                                order = $"CfvNumeric{customField.DisplayIndex}";
                             }
                             else if (customField.IsDate())
                             {
-                                order = $"CfDate{customField.DisplayIndex}";
+                                order = $"CfvDate{customField.DisplayIndex}";
                             }
                             else
                             {
-                                order = $"CfText{customField.DisplayIndex}";
+                                order = $"CfvTxt{customField.DisplayIndex}";
                             }
                             qry = qry.ThenBy(order);
                         }

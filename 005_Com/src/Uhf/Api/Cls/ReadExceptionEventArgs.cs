@@ -1,0 +1,5 @@
+namespace Com.Uhf.Api.Cls {
+
+public class ReadExceptionEventArgs : global::System.EventArgs {
+}
+}
