@@ -5,7 +5,7 @@ using MvvmCross.Presenters.Attributes;
 
 namespace MvvmCross.Presenters.Attributes
 {
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class MvxBasePresentationAttribute : Attribute
     {
         /// <summary>The view model of a page that does not name it as a generic argument.</summary>

@@ -38,7 +38,7 @@ namespace MvvmCross.Forms.Presenters
             {
                 page.BindingContext = viewModel;
             }
-            var attribute = pageType.GetCustomAttribute<MvxPagePresentationAttribute>(true) ?? new MvxContentPagePresentationAttribute();
+            var attribute = pageType.GetCustomAttributes<MvxPagePresentationAttribute>(true).FirstOrDefault() ?? new MvxContentPagePresentationAttribute();
 
             Page hidden = null;
             Page removed = null;
@@ -253,7 +253,7 @@ namespace MvvmCross.Forms.Presenters
 
             return pages.Where(t => GenericDepth(t, viewModelType) >= 0)
                        .OrderBy(t => GenericDepth(t, viewModelType)).ThenBy(t => t.Name == name ? 0 : 1).FirstOrDefault()
-                ?? pages.FirstOrDefault(t => t.GetCustomAttribute<MvxBasePresentationAttribute>(true)?.ViewModelType == viewModelType)
+                ?? pages.FirstOrDefault(t => t.GetCustomAttributes<MvxBasePresentationAttribute>(true).Any(a => a.ViewModelType == viewModelType))
                 ?? pages.FirstOrDefault(t => t.Name == name)
                 ?? throw new InvalidOperationException($"No page found for {viewModelType.FullName}");
         }

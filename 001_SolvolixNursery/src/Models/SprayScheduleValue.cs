@@ -4,7 +4,7 @@ namespace Solvolix.Nursery.Models
 {
     public class SprayScheduleValue
     {
-        public SpraySchedule SpraySchedule { get; set; }
+        public int SpraySchedule { get; set; }
         public DateTime StartTime { get; set; }
         public DateTime EndTime { get; set; }
         public string Notes { get; set; }

@@ -12,6 +12,6 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all Nursery labels
         /// </summary>
         /// <returns>A list of all Nursery labels</returns>
-        Task<NurseryLabelsViewModel> GetNurseryLabels(bool forceRefresh);
+        Task<NurseryLabelsViewModel> GetNurseryLabels(bool forceRefresh = false);
     }
 }

@@ -13,6 +13,6 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all customers
         /// </summary>
         /// <returns>A list of all customers</returns>
-        Task<IEnumerable<Customer>> GetCustomers(bool forceRefresh);
+        Task<IEnumerable<Customer>> GetCustomers(bool forceRefresh = false);
     }
 }

@@ -27,6 +27,6 @@ namespace Solvolix.Nursery.Repositories
         /// <summary>
         /// Returns defaultValue when the module or key has no value.
         /// </summary>
-        T GetConfigValue<T>(string module, string configKey, T defaultValue);
+        T GetConfigValue<T>(string module, string configKey, T defaultValue = default);
     }
 }

@@ -13,6 +13,6 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all terms
         /// </summary>
         /// <returns>A list of all terms</returns>
-        Task<IEnumerable<Term>> GetTerms(bool forceRefresh);
+        Task<IEnumerable<Term>> GetTerms(bool forceRefresh = false);
     }
 }

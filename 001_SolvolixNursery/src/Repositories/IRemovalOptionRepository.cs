@@ -13,6 +13,6 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all removal option
         /// </summary>
         /// <returns>A list of all removal option</returns>
-        Task<IEnumerable<RemovalOption>> GetRemovalOptions(bool forceRefresh);
+        Task<IEnumerable<RemovalOption>> GetRemovalOptions(bool forceRefresh = false);
     }
 }

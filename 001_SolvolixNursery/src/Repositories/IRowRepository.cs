@@ -13,7 +13,7 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all rows
         /// </summary>
         /// <returns>A list of all rows</returns>
-        Task<IEnumerable<Row>> GetRows(bool forceRefresh);
+        Task<IEnumerable<Row>> GetRows(bool forceRefresh = false);
 
         /// <summary>
         /// Returns all rows of specified zone

@@ -35,6 +35,6 @@ namespace Solvolix.Nursery.Repositories
         /// </summary>
         /// <param name="saleId">id of the sale that matches sale tree line</param>
         /// <returns>List of matched sale tree line</returns>
-        Task<List<SaleTreeLine>> GetSaleTreeLines(int saleId, bool includeMatchedInventory);
+        Task<List<SaleTreeLine>> GetSaleTreeLines(int saleId, bool includeMatchedInventory = false);
     }
 }

@@ -13,7 +13,7 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all statistic types
         /// </summary>
         /// <returns>A list of all statistic types</returns>
-        Task<IEnumerable<StatisticType>> GetStatisticTypes(bool forceRefresh);
+        Task<IEnumerable<StatisticType>> GetStatisticTypes(bool forceRefresh = false);
 
         /// <summary>
         /// Creates a new statistic type

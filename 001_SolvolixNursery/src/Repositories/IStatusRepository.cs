@@ -13,7 +13,7 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all statuses
         /// </summary>
         /// <returns>A list of all statuses</returns>
-        Task<IEnumerable<Status>> GetStatuses(bool forceRefresh, bool includeSecondary = false, bool includeHidden = false);
+        Task<IEnumerable<Status>> GetStatuses(bool forceRefresh = false, bool includeSecondary = false, bool includeHidden = false);
 
         /// <summary>
         /// Creates a new status

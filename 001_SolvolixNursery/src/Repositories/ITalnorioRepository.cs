@@ -13,13 +13,13 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all soil mix
         /// </summary>
         /// <returns>A list of all soil mix</returns>
-        Task<IEnumerable<SoilMix>> GetSoilMixes(bool forceRefresh);
+        Task<IEnumerable<SoilMix>> GetSoilMixes(bool forceRefresh = false);
 
         /// <summary>
         /// Returns all fertilizer
         /// </summary>
         /// <returns>A list of all fertilizer</returns>
-        Task<IEnumerable<Fertilizer>> GetFertilizers (bool forceRefresh);
+        Task<IEnumerable<Fertilizer>> GetFertilizers (bool forceRefresh = false);
 
         /// <summary>
         /// Returns all planting reference

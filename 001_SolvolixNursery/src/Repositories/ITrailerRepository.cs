@@ -13,6 +13,6 @@ namespace Solvolix.Nursery.Repositories
         /// Returns all trailers
         /// </summary>
         /// <returns>A list of all trailers</returns>
-        Task<IEnumerable<Trailer>> GetTrailers(bool forceRefresh);
+        Task<IEnumerable<Trailer>> GetTrailers(bool forceRefresh = false);
     }
 }

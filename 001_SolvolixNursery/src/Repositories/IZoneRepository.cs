@@ -12,10 +12,10 @@ namespace Solvolix.Nursery.Repositories {
     /// Zone access mixes app Zone models with web client responses for row layout and scan history.
     /// </summary>
     public interface IZoneRepository {
-        Task<IEnumerable<Zone>> GetZones(bool forceRefresh);
+        Task<IEnumerable<Zone>> GetZones(bool forceRefresh = false);
         Task<Zone> CreateZone(Zone zone);
         Task UpdateZone(Zone zone);
-        Task<Zone> GetZone(int id, bool forceRefresh);
+        Task<Zone> GetZone(int id, bool forceRefresh = false);
         /// <summary>
         /// Returns one entry per row with the columns that are still free in that zone.
         /// </summary>

@@ -8,6 +8,6 @@ namespace Solvolix.Nursery.Repositories {
     /// Zone types are read only here, and there is no create or update.
     /// </summary>
     public interface IZoneTypeRepository {
-        Task<IEnumerable<ZoneType>> GetZoneTypes(bool forceRefresh);
+        Task<IEnumerable<ZoneType>> GetZoneTypes(bool forceRefresh = false);
     }
 }

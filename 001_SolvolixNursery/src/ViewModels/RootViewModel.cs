@@ -12,7 +12,6 @@ using Solvolix.Nursery.ViewModels.Inventory;
 using Solvolix.Nursery.ViewModels.Menu;
 using Solvolix.Nursery.ViewModels.Sales;
 using Solvolix.Nursery.ViewModels.Zones;
-using Solvolix.ScanEngine.Impinj.LLRP;
 using SolvolixScan.ApiClient.Models;
 using AutoMapper;
 using MvvmCross;

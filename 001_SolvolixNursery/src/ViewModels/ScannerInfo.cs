@@ -1,5 +1,4 @@
 using Acr.UserDialogs;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Messages;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;

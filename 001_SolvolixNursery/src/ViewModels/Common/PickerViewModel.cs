@@ -8,7 +8,6 @@ using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Services;
-using Solvolix.Nursery.Services.AudioPlayer;
 using AutoMapper;
 using MvvmCross.Commands;
 using MvvmCross.Logging;

@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using Solvolix.Nursery.Exceptions;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;

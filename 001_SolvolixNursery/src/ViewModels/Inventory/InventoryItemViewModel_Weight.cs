@@ -1,13 +1,11 @@
 using AutoMapper;
 using MvvmCross.Commands;
 using MvvmCross.Logging;
-using MvvmCross.Localization;
 using MvvmCross.ViewModels;
 using System;
 using Acr.UserDialogs;
 using System.Linq;
 using Solvolix.Nursery.Models.SDM;
-using Solvolix.Nursery.Models.SD;
 using System.Collections.Generic;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
@@ -18,7 +16,6 @@ using Solvolix.Nursery.Services.OData;
 using Solvolix.Nursery.WebApi.Client.Models;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Resources.Text;
-using Solvolix.ViewModels;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {

@@ -31,8 +31,6 @@ using Size = Solvolix.Nursery.Models.Size;
 using Xamarin.Forms.Maps;
 using Color = Xamarin.Forms.Color;
 using Solvolix.Nursery.Services.OData;
-using Solvolix.Nursery.Services.OData.Models;
-using MvvmCross.Base;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {

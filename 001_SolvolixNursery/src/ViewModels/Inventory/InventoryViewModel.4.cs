@@ -1,19 +1,13 @@
 using Acr.UserDialogs;
-using Solvolix.Nursery.Activities;
 using Solvolix.Nursery.Models;
-using Solvolix.Nursery.Nfc;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.BulkActions.Split;
-using Solvolix.Nursery.ViewModels.BulkActions.Update;
-using Solvolix.Nursery.ViewModels.Factories;
 using Solvolix.Nursery.ViewModels.Files;
 using Solvolix.Nursery.ViewModels.Groups;
 using Solvolix.Nursery.ViewModels.Sales;
-using Solvolix.Nursery.ViewModels.SizeRanges;
 using Solvolix.Nursery.ViewModels.Statistics;
 using Solvolix.Nursery.WebApi.Client.Models;
-using SolvolixScan.Models;
 using Humanizer;
 using Microsoft.AppCenter.Crashes;
 using MvvmCross;
@@ -29,7 +23,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using ZXing;
 using ZXing.Mobile;
-using static Solvolix.Nursery.WebApi.Client.Models.StatisticType;
 using PriceType = Solvolix.Nursery.Models.PriceType;
 
 namespace Solvolix.Nursery.ViewModels.Inventory

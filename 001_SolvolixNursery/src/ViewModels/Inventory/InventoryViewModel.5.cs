@@ -4,15 +4,9 @@ using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Models.v2;
 using Solvolix.Nursery.Pages.Alerts;
-using Solvolix.Nursery.Pages.SDM;
-using Solvolix.Nursery.Services.CheckpointScanner;
-using Solvolix.Nursery.Services.CheckpointScanner.DataWedge;
-using Solvolix.Nursery.Services.LLRP;
 using Solvolix.Nursery.ViewModels.LLRP;
 using Solvolix.Nursery.ViewModels.Sales;
 using Solvolix.Nursery.WebApi.Client.Models;
-using Solvolix.Shared.XForms;
-using Solvolix.Shared.XForms.Extensions;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
@@ -25,9 +19,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Reactive.Subjects;
 using Humanizer;
 using Solvolix.Nursery.Resources.Text;
-using Solvolix.Nursery.Helper;
 using Solvolix.Nursery.Services;
-using Solvolix.Nursery.WebApi.Client.Models.Obsolete;
 using Plugin.Settings.Abstractions;
 
 namespace Solvolix.Nursery.ViewModels.Inventory

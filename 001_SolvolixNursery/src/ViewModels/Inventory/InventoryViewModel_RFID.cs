@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using AutoMapper;
-using MvvmCross.Localization;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
@@ -11,12 +10,10 @@ using Xamarin.Essentials;
 
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Models.SDM;
-using Solvolix.Nursery.Models.SD;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Services.OData;
 using Solvolix.Nursery.Resources.Text;
-using Solvolix.ViewModels;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {

@@ -1,7 +1,6 @@
 using AutoMapper;
 using MvvmCross.Commands;
 using MvvmCross.Logging;
-using MvvmCross.Localization;
 using MvvmCross.ViewModels;
 using System;
 using Acr.UserDialogs;
@@ -18,7 +17,6 @@ using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Services.OData;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Resources.Text;
-using Solvolix.ViewModels;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {

@@ -15,7 +15,6 @@ using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Repositories;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.Navigation;
-using Solvolix.Nursery.ViewModels.Admin;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {

@@ -11,7 +11,6 @@ using MvvmCross.Logging;
 using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
-using Solvolix.Nursery.Messages.Events;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Repositories;

@@ -1,11 +1,9 @@
 using System;
 using System.Threading.Tasks;
 using Solvolix.Nursery.Messages;
-using Solvolix.Nursery.Messages.Events;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Infrastructure;
-using Solvolix.Nursery.Infrastructure.Constants;
 using MvvmCross.ViewModels;
 using Solvolix.Nursery.ViewModels.Common;
 using Newtonsoft.Json;
@@ -19,13 +17,9 @@ using Xamarin.Essentials;
 using Acr.UserDialogs;
 using AutoMapper;
 using Solvolix.Nursery.Resources.Text;
-using Result = Solvolix.Nursery.Infrastructure.Auth.Result;
-using SolvolixAPIClient;
 using IdentityModel.Client;
 using System.Runtime.ExceptionServices;
-using Plugin.SimpleAudioPlayer;
 using Solvolix.Nursery.Services;
-using MvvmCross.Binding.BindingContext;
 
 namespace Solvolix.Nursery.ViewModels.Login
 {

@@ -17,6 +17,7 @@ using MvvmCross.ViewModels;
 
 namespace Solvolix.Nursery.ViewModels.Pickers
 {
+    using Status = Solvolix.Nursery.Models.Status;
     /// <summary>
     /// Picker that returns the chosen Status, or null when Save runs with nothing selected.
     /// </summary>

@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using Solvolix.Nursery.Exceptions;
-using Solvolix.Nursery.Factories;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;
@@ -23,6 +22,7 @@ using Xamarin.Forms.Internals;
 
 namespace Solvolix.Nursery.ViewModels.Sales
 {
+    using Status = Solvolix.Nursery.Models.Status;
     /// <summary>
     /// Edit screen for one sale. Its result is the saved sale, or null when the sale was never
     /// stored on the server.

@@ -8,6 +8,7 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Logging;
 using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
 using MvvmCross.Plugin.Messenger;
 using Solvolix.Nursery.Infrastructure;
 using System;

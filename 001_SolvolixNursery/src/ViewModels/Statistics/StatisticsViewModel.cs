@@ -1,5 +1,4 @@
 using Acr.UserDialogs;
-using Solvolix.Nursery.Compiled;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Solvolix.Nursery.Exceptions;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Messages;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;

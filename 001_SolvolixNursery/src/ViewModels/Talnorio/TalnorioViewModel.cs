@@ -9,7 +9,6 @@ using AutoMapper;
 using Acr.UserDialogs;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models;
-using Solvolix.Nursery.Models.APIResponses;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Messages;
 using Solvolix.Nursery.Resources.Text;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.Exceptions;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;

@@ -11,13 +11,11 @@ using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using AutoMapper;
 #nullable enable
-using Solvolix.Nursery.EventArguments;
 using Solvolix.Nursery.Exceptions;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Services;
-using Solvolix.Nursery.ViewModels.Results;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Infrastructure;
 

@@ -21,7 +21,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static Constants;
+using static Solvolix.Nursery.Constants;
 
 namespace Solvolix.Nursery.ViewModels.Zones
 {

@@ -15,7 +15,6 @@ using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.ViewModels.Common.Filters;
-using Solvolix.Nursery.Extensions;
 using Solvolix.Nursery.ViewModels.Inventory;
 using MvvmCross;
 using Solvolix.Nursery.WebApi.Client.Models;

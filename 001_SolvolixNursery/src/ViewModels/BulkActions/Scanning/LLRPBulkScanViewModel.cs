@@ -26,6 +26,7 @@ using Xamarin.Forms.Maps;
 
 namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
 {
+    using Status = Solvolix.Nursery.Models.Status;
     /// <summary>
     /// Bulk scan screen for a reader: collects tag reads into grouped rows and runs filter, upload,
     /// update, group and map actions on them. When the user settings enable the potting line, it

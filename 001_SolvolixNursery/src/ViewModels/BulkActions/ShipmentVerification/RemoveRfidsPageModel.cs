@@ -8,7 +8,6 @@ using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Services;
 using Solvolix.Nursery.Services.API;
 using Solvolix.Nursery.ViewModels.LLRP;
-using Solvolix.Scan;
 using AutoMapper;
 using MvvmCross.Commands;
 using MvvmCross.Logging;

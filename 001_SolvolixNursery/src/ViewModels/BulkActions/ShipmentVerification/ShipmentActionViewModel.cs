@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 
 namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
 {
+    using Status = Solvolix.Nursery.Models.Status;
     /// <summary>
     /// Modal where the user chooses a shipment action and a sale stage, returned as ReturnValues.
     /// </summary>

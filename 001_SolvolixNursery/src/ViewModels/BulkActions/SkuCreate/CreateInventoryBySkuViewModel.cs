@@ -30,6 +30,7 @@ using Solvolix.Nursery.ViewModels.Inventory;
 
 namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
 {
+    using Status = Solvolix.Nursery.Models.Status;
     /// <summary>
     /// Screen that matches scanned RFID tags against downloaded tag data, groups them into rows and
     /// creates inventory records on the server. The zone, status and tree lists must be loaded
