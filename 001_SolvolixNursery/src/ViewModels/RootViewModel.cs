@@ -34,6 +34,8 @@ namespace Solvolix.Nursery.ViewModels
     using Solvolix.Nursery.ViewModels.Login;
     using Solvolix.Nursery.ViewModels.Lockout;
     using Solvolix.Nursery.WebApi.Client.Models;
+    using RalmeBex = Solvolix.Nursery.Infrastructure.DataAccess.RalmeBex;
+    using SDM = Solvolix.Nursery.Messages.SDM;
 
     public class RootViewModel : BaseViewModel
     {

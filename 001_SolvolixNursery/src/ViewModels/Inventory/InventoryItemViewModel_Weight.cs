@@ -188,7 +188,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             base.PrepareInventoryCreateUpdateRequest(inventorySaveRequest, doNotValidate);
         }
 
-        protected override void OnScannerStateChanged(ScannerMode mode, ScannerState state, ScannerType type, Nursery.ScaleState? scaleState)
+        protected override void OnScannerStateChanged(ScannerMode mode, ScannerState state, ScannerType type, ScaleState? scaleState)
         {
             base.OnScannerStateChanged(mode, state, type, scaleState);
             // Connection state is read from the scanner info each time, so the binding is

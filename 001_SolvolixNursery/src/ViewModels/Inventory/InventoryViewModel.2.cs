@@ -34,6 +34,8 @@ using Solvolix.Nursery.Services.OData;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {
+    using Status = Solvolix.Nursery.Models.Status;
+
     public partial class InventoryViewModel : BaseViewModel<InventoryViewModel.Parameters>
     {
         private string plantLabel = string.Empty;

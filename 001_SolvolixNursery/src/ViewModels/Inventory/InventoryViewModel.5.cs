@@ -1,5 +1,5 @@
 using Acr.UserDialogs;
-using Solvolix.Nursery.Constants;
+using static Solvolix.Nursery.Constants;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Models.v2;

@@ -17,6 +17,8 @@ using Xamarin.Forms.Internals;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {
+    using Status = Solvolix.Nursery.Models.Status;
+
     public partial class InventoryViewModel : BaseViewModel<InventoryViewModel.Parameters>
     {
         private readonly IVendorRepository _vendorRepository;

@@ -18,6 +18,8 @@ using MvvmCross.Navigation;
 
 namespace Solvolix.Nursery.ViewModels.Inventory
 {
+    using Status = Solvolix.Nursery.Models.Status;
+
     /// <summary>
     /// Filter screen for stock totals. At least one filter must be set before a search runs;
     /// choosing any group-by returns a grouped list, otherwise only a single count.

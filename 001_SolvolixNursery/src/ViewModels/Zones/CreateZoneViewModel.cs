@@ -351,7 +351,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
                 // becomes the default.
                 RFIDType = RFIDType ?? RFIDTypes.First();
                 
-                _zoneTypes = await _zoneTypeRepo.GetZoneTypes(offLineUse:false);
+                _zoneTypes = await _zoneTypeRepo.GetZoneTypes(forceRefresh:false);
                 ZoneTypes = _zoneTypes.Select(x => x.name).ToArray();
 
                 if (Mode == DisplayMode.Edit)
@@ -552,7 +552,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
         {
             // PlantLabel is loaded before the tag type list is built, because the validation
             // message later uses it.
-            PlantLabel = (await _adminSettingsRepository.GetNurseryLabels(offLineUse: false)).PlantLabel;
+            PlantLabel = (await _adminSettingsRepository.GetNurseryLabels(forceRefresh: false)).PlantLabel;
         }
     }
 }
