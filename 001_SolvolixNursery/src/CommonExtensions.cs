@@ -16,6 +16,19 @@ namespace Solvolix.Nursery
     /// </summary>
     public static class CommonExtensions
     {
+        public static T GetValueOrDefault<T>(this Newtonsoft.Json.Linq.JObject obj, string key, T defaultValue)
+        {
+            var token = obj?[key];
+            return token == null || token.Type == Newtonsoft.Json.Linq.JTokenType.Null ? defaultValue : token.ToObject<T>();
+        }
+
+        public static void Reset<T>(this IList<T> list, IEnumerable<T> items = null)
+        {
+            list.Clear();
+            foreach (var item in items ?? Enumerable.Empty<T>())
+                list.Add(item);
+        }
+
         public static bool IsNullOrEmpty<T>(this IEnumerable<T> items)
         {
             return items == null || !items.Any();

@@ -62,6 +62,14 @@ namespace MvvmCross.ViewModels
             RaisePropertyChanged(new PropertyChangedEventArgs(string.Empty));
         }
 
+        protected bool SetProperty<T>(ref T storage, T value, Action afterAction, [CallerMemberName] string propertyName = null)
+        {
+            if (!SetProperty(ref storage, value, propertyName))
+                return false;
+            afterAction?.Invoke();
+            return true;
+        }
+
         protected bool SetProperty<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
         {
             if (EqualityComparer<T>.Default.Equals(storage, value))

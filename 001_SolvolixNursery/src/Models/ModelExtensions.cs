@@ -9,6 +9,26 @@ namespace Solvolix.Nursery.Models
 {
     public static class ModelExtensions
     {
+        /// <summary>
+        /// The geographic midpoint of the readings (through the average of their unit vectors);
+        /// readings that are null are skipped, and null is returned when none is left.
+        /// </summary>
+        public static Location CalculateCenterPoint(IEnumerable<Location> points)
+        {
+            var list = points.Where(p => p != null).ToList();
+            if (list.Count == 0)
+                return null;
+            double x = 0, y = 0, z = 0;
+            foreach (var p in list)
+            {
+                double lat = p.Latitude * Math.PI / 180, lon = p.Longitude * Math.PI / 180;
+                x += Math.Cos(lat) * Math.Cos(lon);
+                y += Math.Cos(lat) * Math.Sin(lon);
+                z += Math.Sin(lat);
+            }
+            return new Location(Math.Atan2(z, Math.Sqrt(x * x + y * y)) * 180 / Math.PI, Math.Atan2(y, x) * 180 / Math.PI, DateTimeOffset.UtcNow);
+        }
+
         public static bool IsPlant(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.PLANT;
         public static bool IsRow(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.ROW;
         public static bool IsZone(this InventoryResponse inventory) => inventory?.Zone?.RfidType == Constants.RFIDConstants.ZONE;

@@ -37,7 +37,7 @@ namespace Solvolix.Nursery.ViewModels.Common {
             Values = new MvxObservableCollection<Tuple<string, PriceType, PriceTypeValue>>();
         }
         public Task LoadValues(IPriceTypeRepository _pricetypeRepo, bool forceRefreshValues = false) {
-            return this.LoadValues(_pricetypeRepo, null, null, forceRefreshValues);
+            return this.LoadValues(_pricetypeRepo, (int?)null, null, forceRefreshValues);
         }
         /// <summary>
         /// A tree id that does not parse as an int is treated as no tree, so the list falls back to

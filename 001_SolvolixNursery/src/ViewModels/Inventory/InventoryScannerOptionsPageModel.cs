@@ -133,7 +133,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 List<string> itemsMode = new List<string> { NormalMode };
 
                 // Expects GetModule to return a module; a null module throws on model.Config.
-                Module model = await _modules.GetModule("inventory_rfid_scanning");
+                var model = await _modules.GetModule("inventory_rfid_scanning");
 
                 // A missing or non-object config behaves as an empty object, so only Normal (and
                 // Weight when supported) are offered.

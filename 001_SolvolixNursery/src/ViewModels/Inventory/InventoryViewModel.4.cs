@@ -97,7 +97,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             // The move screen works on a copy so that edits made there and then abandoned do not
             // leak into this screen's Item; the item is only replaced through SetItem when a
             // result comes back.
-            var item = Extensions.Copy(this.Item);
+            var item = CommonExtensions.Copy(this.Item);
 
             var updateItem = await Navigation.Navigate<MoveInventoryViewModel, MoveInventoryViewModel.Parameters, InventoryResponse>(
                 new MoveInventoryViewModel.Parameters
@@ -149,7 +149,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
             // A fresh copy is taken on every round so that each copy starts from this screen's
             // item, not from what the previous round edited.
-            var item = Extensions.Copy(this.Item);
+            var item = CommonExtensions.Copy(this.Item);
 
             var copy = await Navigation.Navigate<CopyInventoryViewModel, CopyInventoryViewModel.Parameters, InventoryResponse>(
                 new CopyInventoryViewModel.Parameters

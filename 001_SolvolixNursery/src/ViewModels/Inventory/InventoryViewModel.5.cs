@@ -68,62 +68,6 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             IsChanged = true;
         }
 
-        async Task ExecuteViewSale()
-        {
-            if(salesModuleEnabled)
-            {
-
-                if (IsSpeedMode)
-                {
-                    await Dialogs.AlertAsync(Resources.Text.AppResources.SalesNotAvailInSpeedModemsg,
-                            Resources.Text.AppResources.SpeedModeEnabledtitle);
-                }
-                else
-                {
-                    Log.WriteMethodEnter(nameof(ExecuteViewSale));
-
-                    try
-                    {
-                        // Only the id, status and display name are passed on; the sale screen
-                        // returns a Sale, or null when nothing is returned.
-                        var sale = await Navigation.Navigate<SaleDetailsViewModel, SaleDetailsViewModel.Parameters, Sale>(new SaleDetailsViewModel.Parameters
-                        {
-                            sale = new Sale
-                            {
-                                id = _saleHeader.Id,
-                                status = _saleHeader.Status,
-                                display_name = _saleHeader.DisplayName,
-                            }
-                        });
-
-                        // A null result leaves Item.Sale as it was, and no refresh is done.
-                        if (sale != null)
-                        {
-                            var localsale = new SaleHeaderResponse
-                            {
-                                Id = sale.id,
-                                DisplayName = sale.display_name,
-                                Status = sale.status
-                            };
-
-                            Item.Sale = localsale;
-
-                            await RefreshAsync();
-
-                            // This is raised after the refresh so the bound sale name shows the
-                            // new Item.Sale.
-                            RaisePropertyChanged(nameof(SaleName));
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        // A navigation failure is only logged, and the screen stays as it was.
-                        Log.WarnException("Failed to navigate to sale", ex);
-                    }
-                }
-            }
-        }
-
         async Task ExecuteChangeScannerMode()
         {
             // Request which mode

@@ -62,35 +62,6 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 			}
 		}
 
-		public async Task ExecuteAddInventoryToGroupAsync() {
-			if (inventoryGroup == null)
-				return;
-
-			try
-			{
-				using (var loader = Dialogs.Loading("Adding inventory to group"))
-				{
-					// Groups is raised so the picker refreshes once the server has linked the
-					// item.
-					await _inventoryGroupsRepo.UpdateInventoryToGroup(inventoryGroup.Id, this.Item.Id);
-					
-					IsChanged = true;
-					RaisePropertyChanged("Groups");
-					
-					RaisePropertyChanged("ShowInventoryGroup");
-					RaisePropertyChanged("InventoryGroupName");
-					RaisePropertyChanged("CanAddToGroup");
-					RaisePropertyChanged("CanRemoveFromGroup");
-				}
-			}
-			catch (Exception ex)
-			{
-				Log.WarnException("Encountered error adding inventory to the group.", ex);
-
-				await Dialogs.AlertAsync(AppResources.RemovingInventoryFromGroupError);
-			}
-		}
-
 		/// <summary>
 		/// Placeholder groups built by ExecuteAddGroupCreateItemAsync have Id 0 until the server
 		/// creates them. With no selection and an item already in a group, the item is removed from

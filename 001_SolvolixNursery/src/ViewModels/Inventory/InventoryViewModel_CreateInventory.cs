@@ -42,8 +42,8 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         private MvxNotifyTask _loadScannedInventoryTask;
         private List<string> _scannedRFIDs = new List<string>();
         protected override ScannerMode ThisScannerMode => ScannerMode.CreateInventory;
-        public override bool ShowZigZagDirection => Extensions.IsPlant(_zone);
-        public bool ShowSkip => Extensions.IsPlant(_zone);
+        public override bool ShowZigZagDirection => ModelExtensions.IsPlant(_zone);
+        public bool ShowSkip => ModelExtensions.IsPlant(_zone);
 
         public IMvxCommand PreviousOpen { get; }
         public IMvxCommand NextOpen { get; }
@@ -79,7 +79,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             }
         }
         public string RFIDListHeader => $"{AppResources.ScannedRFIDstring}: {ScannedRFIDs?.Count ?? 0}";
-        public bool ShowRFIDList => !Extensions.IsPlant(Item);
+        public bool ShowRFIDList => !ModelExtensions.IsPlant(Item);
         public bool ShowClear => !ShowRFIDList;
 
         public InventoryViewModel_CreateInventory(
@@ -167,14 +167,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             firstAppearingTask = new TaskCompletionSource<bool>();
             _zone = await _zoneRepository.GetZone(Item.Zone.Id, false);
             await base.Initialize();
-            if (_scannerInfo.ScannerType == ScannerType.LLRP && Extensions.IsPlant(Item))
+            if (_scannerInfo.ScannerType == ScannerType.LLRP && ModelExtensions.IsPlant(Item))
                 return;
             PromptUserForRFID();
         }
         public override void ViewAppeared()
         {
             base.ViewAppeared();
-            if (_scannerInfo.ScannerType == ScannerType.LLRP && Extensions.IsPlant(Item))
+            if (_scannerInfo.ScannerType == ScannerType.LLRP && ModelExtensions.IsPlant(Item))
             {
                 Dialogs.Alert(new AlertConfig
                 {
@@ -217,7 +217,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         /// </summary>
         protected override async Task OnRFIDScanReceived(IProgressDialog progress, SDScan scan)
         {
-            if (!Extensions.IsPlant(Item))
+            if (!ModelExtensions.IsPlant(Item))
             {
                 if (ScannedRFIDs == null)
                     ScannedRFIDs = new List<string>();
@@ -235,7 +235,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 // A location is added for every scan, including repeated tags, so repeats still
                 // pull the center point toward where they were read.
                 scannedCoordinates.Add(_locationService.LastLocation);
-                CurrentCoordinates = Extensions.CalculateCenterPoint(scannedCoordinates);
+                CurrentCoordinates = ModelExtensions.CalculateCenterPoint(scannedCoordinates);
             }
             else
                 await base.OnRFIDScanReceived(progress, scan);
@@ -267,7 +267,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
 
             base.PrepareInventoryCreateUpdateRequest(inventorySaveRequest, doNotValidate);
-            if (!Extensions.IsPlant(Item))
+            if (!ModelExtensions.IsPlant(Item))
                 inventorySaveRequest.Rfids = new List<string>(ScannedRFIDs);
             inventorySaveRequest.PreviousStatusId = null;
 
@@ -311,7 +311,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                             // does not treat it as a success.
                             try
                             {
-                                if (Extensions.IsPlant(Item))
+                                if (ModelExtensions.IsPlant(Item))
                                 {
                                     ExecuteClearRFID();
                                 }
@@ -366,7 +366,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             try
             {
-                Extensions.WriteMethodEnter(Log);
+                LoggingExtensions.WriteMethodEnter(Log);
                 if (IsLoading)
                 {
                     return;
@@ -408,7 +408,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             try
             {
-                Extensions.WriteMethodEnter(Log);
+                LoggingExtensions.WriteMethodEnter(Log);
                 if (IsLoading)
                 {
                     return;
@@ -422,7 +422,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                     using (Dialogs.Loading(AppResources.Loadingdl))
                     {
                         InventoryResponse tempItem = Mapper.Map<InventoryResponse>(Item);
-                        if (Extensions.IsPlant(Item))
+                        if (ModelExtensions.IsPlant(Item))
                         {
                             tempItem = await GetNextEmptyItem(Item.RowNumber, Item.Column);
                         }
@@ -458,7 +458,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             try
             {
-                Extensions.WriteMethodEnter(Log);
+                LoggingExtensions.WriteMethodEnter(Log);
                 if (IsLoading)
                 {
                     return;
@@ -488,7 +488,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             try
             {
-                Extensions.WriteMethodEnter(Log);
+                LoggingExtensions.WriteMethodEnter(Log);
                 if (IsLoading)
                 {
                     return;
@@ -523,7 +523,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             try
             {
-                Extensions.WriteMethodEnter(Log);
+                LoggingExtensions.WriteMethodEnter(Log);
                 if (IsLoading)
                 {
                     return;
@@ -588,7 +588,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             using (var loading = Dialogs.Loading(AppResources.Loadingdl))
             {
                 var newItem = Mapper.Map<InventoryResponse>(Item);
-                if (Extensions.IsPlant(Item))
+                if (ModelExtensions.IsPlant(Item))
                 {
                     var nextEmpty = await GetNextEmptyItem(Item.RowNumber, Item.Column);
                     newItem.RowNumber = nextEmpty.RowNumber;
@@ -794,7 +794,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 Status = new StatusHeaderResponse(),
                 Tree = new TreeHeaderResponse(),
                 Size = new SizeStatisticResponse(),
-                Cnt = Extensions.IsPlant(tempItem) ? 1 : 0
+                Cnt = ModelExtensions.IsPlant(tempItem) ? 1 : 0
             };
             return inventory;
         }

@@ -180,7 +180,7 @@ namespace Solvolix.Nursery.ViewModels.Plants
 
         private async Task ExecuteManageFiles(TreeResponse tree)
         {
-            Extensions.WriteMethodEnter(Log, nameof(ExecuteManageFiles), MvxLogLevel.Debug);
+            LoggingExtensions.WriteMethodEnter(Log, nameof(ExecuteManageFiles), MvxLogLevel.Debug);
 
             // tree must not be null, since its Id and Name are read directly.
             await Navigation.Navigate<ManageFilesViewModel, ManageFilesViewModel.Parameters>(new ManageFilesViewModel.Parameters

@@ -364,9 +364,9 @@ namespace Solvolix.Nursery.ViewModels.Sales
 				SaleTreeLine.cnt = Quantity;
 				SaleTreeLine.removed_id = SelectedHarvestMethod.id;
 				SaleTreeLine.Removed = SelectedHarvestMethod.Copy();
-				SaleTreeLine.price_type_id = Size.SelectedValue.priceType.id;
-				SaleTreeLine.price_type = Size.SelectedValue.priceType.Copy();
-				SaleTreeLine.size = Size.SelectedValue.pricetypevalue.value;
+				SaleTreeLine.price_type_id = Size.SelectedValue.Item2.id;
+				SaleTreeLine.price_type = Size.SelectedValue.Item2.Copy();
+				SaleTreeLine.size = Size.SelectedValue.Item3.value;
 
                 using (Dialogs.Loading(AppResources.Savingdl))
 				{
@@ -407,7 +407,7 @@ namespace Solvolix.Nursery.ViewModels.Sales
 		async Task ExecuteApplySizeToInventory()
 		{
 			if (await Dialogs.ConfirmAsync(
-				$"{string.Format(AppResources.ApplySizemsg, this.StatusLabel)} {Size.SelectedValue.pricetypevalue.value} {AppResources.SaleTreeLinemsg}", 
+				$"{string.Format(AppResources.ApplySizemsg, this.StatusLabel)} {Size.SelectedValue.Item3.value} {AppResources.SaleTreeLinemsg}", 
 				string.Format(AppResources.ApplySizeToInventorytitle, this.StatusLabel), 
 				AppResources.OkTextYes, 
 				AppResources.CancelTextNo))
@@ -424,10 +424,10 @@ namespace Solvolix.Nursery.ViewModels.Sales
 					var startStatistic = new Statistic();
 					// One template holds the shared values. Each inventory gets its own copy
 					// below, so the inventory ids never overwrite each other.
-					startStatistic.value = Size.SelectedValue.pricetypevalue.value;
+					startStatistic.value = Size.SelectedValue.Item3.value;
 					startStatistic.type = (int)StatisticTypeEnum.Start;
 
-					startStatistic.price_type = Size.SelectedValue.priceType.id;
+					startStatistic.price_type = Size.SelectedValue.Item2.id;
 					// Stored in UTC, independent of the device time zone.
 					startStatistic.date = DateTime.UtcNow;
 
@@ -481,9 +481,9 @@ namespace Solvolix.Nursery.ViewModels.Sales
 					prices = await _priceRepository.GetPrices(true);
 
 				var saleTreeId = SaleTreeLine.tree_id;
-				var priceTypeId = Size.SelectedValue.priceType.id;
+				var priceTypeId = Size.SelectedValue.Item2.id;
 				var harvestMethodId = SelectedHarvestMethod.id;
-				var sizeValue = Size.SelectedValue.pricetypevalue;
+				var sizeValue = Size.SelectedValue.Item3;
 
 				// A match needs the tree, size type, size value and harvest method to agree. The
 				// first match wins if the list holds several.

@@ -22,6 +22,7 @@ using Solvolix.Nursery.ViewModels.Pickers;
 
 namespace Solvolix.Nursery.ViewModels.Sales
 {
+    using Status = Solvolix.Nursery.Models.Status;
     public class SubstituteSaleTreeViewModel : BaseViewModelWithResult<SubstituteSaleTreeViewModel.Parameters, IEnumerable<SaleTree>>
     {
         private readonly IInventoryRepository _inventoryRepo;

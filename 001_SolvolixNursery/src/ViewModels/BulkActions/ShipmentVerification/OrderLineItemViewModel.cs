@@ -300,6 +300,27 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
         }
 
         /// <summary>
+        /// A line for a scanned bundle that no order line takes: it is an overflow line, counts
+        /// what is scanned, and can be deleted through onDelete.
+        /// </summary>
+        public OrderLineItemViewModel(BundleResult bundleResult, Func<OrderLineItemViewModel, Task> onDelete)
+            : this(new OrderLineItemResponse
+            {
+                TreeId = bundleResult.tree,
+                Tree = new TreeHeaderResponse { Id = bundleResult.tree, Name = bundleResult.tree_name },
+                Size = new SizeStatisticResponse { PriceTypeId = bundleResult.price_type, Value = bundleResult.diameter },
+                Cnt = 0,
+                InventoryId = new List<int?>(),
+                InventoryRfid = new List<string>(),
+                SaleTreeId = new List<int?>()
+            })
+        {
+            IsOverflow = true;
+            Delete = new MvxAsyncCommand(() => onDelete(this), () => IsOverflow);
+            AddBundleResult(bundleResult);
+        }
+
+        /// <summary>
         /// The count is recalculated before approval, since approval reads RFIDCnt.
         /// </summary>
         public void AddBundleResult(BundleResult bundleResult)

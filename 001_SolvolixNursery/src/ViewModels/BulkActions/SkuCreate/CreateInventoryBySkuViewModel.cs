@@ -27,6 +27,7 @@ using ZXing;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.BulkActions.Scanning;
 using Solvolix.Nursery.ViewModels.Inventory;
+using InvalidDataException = Solvolix.Nursery.Exceptions.InvalidDataException;
 
 namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
 {

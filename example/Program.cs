@@ -1,0 +1,34 @@
+using System;
+using System.Threading;
+using MvvmCross.Forms.Presenters;
+
+namespace Solvolix.Example
+{
+    /// <summary>
+    /// Runs the app as the phone would and prints each page it shows. Arguments: the server's url
+    /// (optional; appsettings.json names the default).
+    /// </summary>
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            MvxFormsPagePresenter.PageShown += (page, viewModel) =>
+                Console.WriteLine($"Page {page.GetType().Name} ({viewModel.GetType().Name})");
+            PhoneHost.Start(args.Length > 0 ? args[0] : null);
+
+            Console.WriteLine("Press Enter or Ctrl+C to stop.");
+            var stop = new ManualResetEventSlim();
+            Console.CancelKeyPress += (sender, e) =>
+            {
+                e.Cancel = true;
+                stop.Set();
+            };
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Console.ReadLine();
+                stop.Set();
+            });
+            stop.Wait();
+        }
+    }
+}
