@@ -45,7 +45,11 @@ namespace Solvolix.Nursery
                 .AddEnvironmentVariables("NURSERY_")
                 .Build();
             ioc.RegisterSingleton<IConfiguration>(configuration);
-            ioc.RegisterSingleton<IMapper>(() => new MapperConfiguration(cfg => cfg.AddMaps(typeof(App).Assembly)).CreateMapper());
+            ioc.RegisterSingleton<IMapper>(() => new MapperConfiguration(cfg =>
+            {
+                cfg.ShouldMapMethod = m => false;
+                cfg.AddMaps(typeof(App).Assembly);
+            }).CreateMapper());
 
             ioc.RegisterSingleton<IUserDialogs>(() => UserDialogs.Instance);
             ioc.RegisterSingleton<IBarrel>(() => Barrel.Current);

@@ -617,7 +617,7 @@ namespace NurseryServer
                 Store.Merge(inv, changes);
                 Store.SetStatus(inv, request["statusId"]);
                 ApplySize(s, inv, request["newSize"]);
-                if (request["geolocations"]?[id.ToString()] is JObject geo) SaveGeolocation(s, inv, geo);
+                if ((request["geolocations"] as JObject)?[id.ToString()] is JObject geo) SaveGeolocation(s, inv, geo);
                 inv["modifiedDate"] = Store.Now;
                 result.Add(new JObject { ["inventory_id"] = id, ["success"] = true, ["messages"] = new JArray() });
             }

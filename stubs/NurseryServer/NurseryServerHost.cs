@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
@@ -35,9 +36,10 @@ namespace NurseryServer
             var builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.WebHost.UseUrls(url);
             builder.Logging.ClearProviders();
+            var store = Store.Load(seedPath ?? Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            builder.Services.AddSingleton(store);
             var app = builder.Build();
 
-            var store = Store.Load(seedPath ?? Path.Combine(AppContext.BaseDirectory, "seed.json"));
             var tokens = new Tokens();
             app.Use(async (ctx, next) =>
             {
@@ -62,6 +64,7 @@ namespace NurseryServer
             Identity.Map(routes, tokens);
             NurseryApi.Map(routes);
             SalesApi.Map(routes);
+            OrdersApi.Map(routes);
             OData.Map(routes);
             return app;
         }

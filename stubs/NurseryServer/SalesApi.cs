@@ -19,7 +19,7 @@ namespace NurseryServer
             {
                 var sale = Strip(s, c.Object);
                 sale["id"] = null;
-                sale["status"] ??= "Open";
+                if (IsNull(sale["status"])) sale["status"] = "Open";
                 s.Add("sale", sale);
                 if (string.IsNullOrWhiteSpace((string)sale["display_name"]))
                 {
@@ -46,8 +46,10 @@ namespace NurseryServer
                 return new JObject { ["id"] = sale["id"], ["status"] = sale["status"], ["displayName"] = sale["display_name"] };
             });
 
+            // The sale screen asks without matched inventory yet lists each line's sale trees and
+            // counts their inventory, so the trees always come with the lines.
             r.Map("GET", "/api/saletreeline/{id:int}/{includeMatchedInventory:bool}", c =>
-                s["saletreeline"].Where(l => Store.Same(l["sale_id"], c.Int("id"))).Select(l => Line(s, l, bool.Parse(c.Route("includeMatchedInventory")))).ToList());
+                s["saletreeline"].Where(l => Store.Same(l["sale_id"], c.Int("id"))).Select(l => Line(s, l, true)).ToList());
             r.Map("POST", "/api/saletreeline", c =>
             {
                 var created = c.Array.OfType<JObject>().Select(x =>
@@ -55,7 +57,7 @@ namespace NurseryServer
                     s.Get("sale", (int?)x["sale_id"]);
                     var line = StripLine(x);
                     line["id"] = null;
-                    line["status"] ??= "Open";
+                    if (IsNull(line["status"])) line["status"] = "Open";
                     return s.Add("saletreeline", line);
                 }).ToList();
                 bool include = c.Http.Request.Headers["X-Include-Results"].ToString() == "true";
@@ -95,7 +97,12 @@ namespace NurseryServer
                 if (c.Object["hmethod"] != null) saleTree["hmethod"] = c.Object["hmethod"];
                 return SaleTree(s, saleTree, true);
             });
-            r.Map("DELETE", "/api/saletree/{id:int}", c => { DeleteSaleTree(s, s.Get("saletree", c.Int("id"))); return null; });
+            // The app names the sale tree by its inventory's id.
+            r.Map("DELETE", "/api/saletree/{id:int}", c =>
+            {
+                DeleteSaleTree(s, s["saletree"].FirstOrDefault(t => Store.Same(t["inventory_id"], c.Int("id"))) ?? throw new ApiError(404, "The inventory is on no sale"));
+                return null;
+            });
             r.Map("GET", "/api/inventory/by/saletreeline/{saleTreeLineId:int}", c =>
             {
                 var line = s.Get("saletreeline", c.Int("saleTreeLineId"));
@@ -105,6 +112,8 @@ namespace NurseryServer
                     .Select(s.InventoryV1).ToList();
             });
         }
+
+        private static bool IsNull(JToken value) => value == null || value.Type == JTokenType.Null;
 
         /// <summary>The stored sale: the request without its nested lines and customer.</summary>
         private static JObject Strip(Store s, JObject sale)

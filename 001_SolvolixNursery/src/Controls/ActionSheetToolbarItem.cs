@@ -12,6 +12,7 @@ namespace Solvolix.Nursery.Controls
     /// A toolbar item that opens an action sheet of its enabled options; a destructive option is
     /// shown as the sheet's destructive choice.
     /// </summary>
+    [ContentProperty(nameof(Options))]
     public class ActionSheetToolbarItem : ToolbarItem
     {
         public IList<ActionSheetOption> Options { get; } = new List<ActionSheetOption>();

@@ -1,5 +1,6 @@
 using Solvolix.Nursery.Models.v2;
 using Solvolix.Nursery.WebApi.Client.Models;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -49,5 +50,10 @@ namespace Solvolix.Nursery.Repositories
         /// Returns the group together with its inventory.
         /// </summary>
         Task<InventoryGroupResponse> GetInventoryInGroup(int groupId);
+
+        /// <summary>
+        /// Returns the group (id and name) with the inventory items it holds.
+        /// </summary>
+        Task<(InventoryGroup Group, IEnumerable<InventoryResponse> Inventory)> GetInventoryFromGroup(Guid deviceId, int groupId);
     }
 }

@@ -19,12 +19,14 @@ namespace Solvolix.Nursery.Repositories
     public class InventoryGroupsRepository : BaseSqliteRepository, IInventoryGroupsRepository, ICacheRepository
     {
         private IInventoryGroupsApi Api { get; }
+        private IInventoryApi InventoryApi { get; }
         private IMapper Mapper { get; }
         IBarrel _Barrel { get; }
 
-        public InventoryGroupsRepository(IInventoryGroupsApi api, IMapper mapper, IBarrel Barrel)
+        public InventoryGroupsRepository(IInventoryGroupsApi api, IInventoryApi inventoryApi, IMapper mapper, IBarrel Barrel)
         {
             Api = api;
+            InventoryApi = inventoryApi;
             Mapper = mapper;
             _Barrel = Barrel;
         }
@@ -222,5 +224,17 @@ namespace Solvolix.Nursery.Repositories
             return newValuesFromWeb;
         }
 
+        public async Task<(InventoryGroup Group, IEnumerable<InventoryResponse> Inventory)> GetInventoryFromGroup(Guid deviceId, int groupId)
+        {
+            // The group routes take no device id; the group's inventory ids are read, then the
+            // items themselves through the inventory filter.
+            var group = await GetInventoryInGroup(groupId);
+            var ids = group?.InventoryIds?.Where(x => x.HasValue).ToList() ?? new List<int?>();
+            IEnumerable<InventoryResponse> inventory = ids.Count == 0
+                ? new InventoryResponse[0]
+                : await InventoryApi.GetInventoryWithFilter_v2(new InventoryFilterRequest { Ids = ids }, 0);
+
+            return (new InventoryGroup { GroupId = groupId, GroupName = group?.Name }, inventory);
+        }
     }
 }

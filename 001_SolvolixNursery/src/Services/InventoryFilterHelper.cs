@@ -73,8 +73,8 @@ namespace Solvolix.Nursery.Services
                                 // An item with no price type or a blank size label matches only a
                                 // size choice whose first part is 0, so 0 stands for the unsized
                                 // choice.
-                                if (sizePriceValue == null || string.IsNullOrEmpty(sizePriceValueLabel)) return s.Item1 == 0;
-                                return item.Size.PriceTypeId == s.Item1 && item.Size.Value == s.Item2;
+                                if (sizePriceValue == null || string.IsNullOrEmpty(sizePriceValueLabel)) return s == "0";
+                                return item.Size.PriceTypeValueId?.ToString() == s;
                             }),
                             filters.PlantedDateRange?.Item1 == null ||
                             item.PlantedDate >= filters.PlantedDateRange.Item1,
@@ -85,15 +85,13 @@ namespace Solvolix.Nursery.Services
                             filters.SalableDateRange?.Item2 == null ||
                             item.SalableDate <= filters.SalableDateRange.Item2,
                             inventoryIdsInGroups != null ? inventoryIdsInGroups.Contains(item.Id) : true,
-                            filters.Rows.IsNullOrEmpty() || filters.Rows.Contains(item.RowNumber),
-                            filters.Plants.IsNullOrEmpty() || filters.Plants.Contains(item.TreeId),
                         };
 
-                    if (customFieldsEnabled && !filters.CustomFieldTexts.IsNullOrEmpty())
+                    if (customFieldsEnabled && !filters.CustomFields.IsNullOrEmpty())
                     {
                         var customFields = item.CustomFieldsDictionary;
                         // Fields with no selected values are skipped and impose no condition.
-                        foreach (var cf in filters.CustomFieldTexts.Where(cf => cf.Value != null && cf.Value.Length > 0))
+                        foreach (var cf in filters.CustomFields.Where(cf => cf.Value != null && cf.Value.Length > 0))
                         {
                             if (customFields != null && customFields.TryGetValue(cf.Key, out var value))
                             {

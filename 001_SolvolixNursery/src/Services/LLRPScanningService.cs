@@ -216,7 +216,9 @@ namespace Solvolix.Nursery.Services
         {
             try
             {
-                return true;
+                WillIssueReconnect?.Invoke(config);
+                Disconnect();
+                return await Connect(config);
             }
             catch (Exception ex)
             {

@@ -4,5 +4,8 @@ namespace Solvolix.Nursery.Models.v2
     {
         public int GroupId { get; set; }
         public string GroupName { get; set; }
+        public int Count { get; set; }
+        public System.DateTime? CreatedDate { get; set; }
+        public System.DateTime? ModifiedDate { get; set; }
     }
 }

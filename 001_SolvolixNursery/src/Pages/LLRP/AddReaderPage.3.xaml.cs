@@ -14,11 +14,12 @@ namespace Solvolix.Nursery.Pages.LLRP
             InitializeComponent();
             // The page hides the navigation bar, so going back is left to the page's own menu.
             NavigationPage.SetHasNavigationBar(this, false);
+            BindableLayout.SetItemTemplate(antennaSettingsList, new DataTemplate(LoadDataTemplate));
 
             // Each row is built in code as a two-column grid, name in column 0 and network address
             // in column 1. The binding paths "name" and "ipaddress" must match the item's property
             // names exactly, or the labels stay empty without an error.
-            ReadersListView.ItemTemplate = new DataTemplate(() =>
+            DevicesListView.ItemTemplate = new DataTemplate(() =>
             {
                 var nameLabel = new Label
                 {
@@ -51,7 +52,6 @@ namespace Solvolix.Nursery.Pages.LLRP
         void menuGoBack_Click(System.Object sender, System.EventArgs e)
         {
             // Only closes the menu here.
-            MenuOpen = false;
         }
     }
 }

@@ -1,4 +1,3 @@
-using Solvolix.Nursery.LLRP;
 using Solvolix.Nursery.ViewModels.LLRP;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -91,7 +91,7 @@ namespace Solvolix.Nursery.Pages.LLRP
                 if (result.Equals(ConnectAsyncResult.Success))
                 {
                     // Get the default settings
-                    Settings settings = _reader.QueryDefaultSettings();
+                    var settings = _reader.QueryDefaultSettings();
 
                     // Apply keep alive signal every 5000 ms
                     settings.Keepalives = new KeepaliveConfig() { Enabled = true, PeriodInMs = 5000 };              
@@ -278,7 +278,7 @@ namespace Solvolix.Nursery.Pages.LLRP
                 _reader.Connect(readerIP);
 
                 // Get the default settings
-                Settings settings = _reader.QueryDefaultSettings();
+                var settings = _reader.QueryDefaultSettings();
 
                 // Apply keep alive signal every 5000 ms
                 settings.Keepalives = new KeepaliveConfig() { Enabled = true, PeriodInMs = 5000 };

@@ -21,6 +21,7 @@ namespace Solvolix.Nursery.Pages.Sales
         public SaleDetailsPage()
         {
             InitializeComponent();
+            SaleTreeList.ItemTemplate = CreateSaleItemTemplate();
             BaseContentPage.SetShowCancelButton(this, true);
         }
 

@@ -7,9 +7,7 @@ namespace Solvolix.Nursery.Pages.Sales
     using Solvolix.Nursery.ViewModels;
     using Solvolix.Nursery.ViewModels.Sales;
 
-    using MvvmCross.Base;
     using MvvmCross.Forms.Presenters.Attributes;
-    using MvvmCross.Navigation.EventArguments;
 
     using Xamarin.Forms;
 

@@ -10,6 +10,7 @@ using Solvolix.Nursery.Converters;
 using Solvolix.Nursery.Behaviors;
 using Solvolix.Nursery.Controls;
 using Acr.UserDialogs;
+using ActionSheetOption = Acr.UserDialogs.ActionSheetOption;
 
 namespace Solvolix.Nursery.Pages.StatTypes
 {

@@ -1,5 +1,10 @@
+using System.Collections.Generic;
 using Solvolix.Nursery.Controls;
+using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.Statistics;
+using Acr.UserDialogs;
+using ActionSheetOption = Acr.UserDialogs.ActionSheetOption;
+using MvvmCross;
 using MvvmCross.Forms.Presenters.Attributes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,6 +17,15 @@ namespace Solvolix.Nursery.Pages.Statistics
   public partial class StatisticsPage : BaseContentPage<StatisticsViewModel>
   {
     private const string ListViewLabelStyleKey = "ListViewLabel";
+
+    private Grid statTypeRow;
+    private Grid valueRow;
+    private Grid pickerStatisticDate;
+    private Grid pRatingRow;
+    private Grid aRatingRow;
+    private Grid notesRow;
+    private Grid buttonsRow;
+    private ListView statsList;
 
     public StatisticsPage()
     {
@@ -49,6 +63,20 @@ namespace Solvolix.Nursery.Pages.Statistics
       itemGrid.Children.Add(actionsButton);
 
       return new ViewCell { View = itemGrid };
+    }
+
+    private void HandleItemActionsClicked(object sender, object item)
+    {
+      // The row's only action is delete, which goes through the view model command.
+      var stat = item as StatisticsItemViewModel;
+      Mvx.Resolve<IUserDialogs>().ActionSheet(new ActionSheetConfig
+      {
+        Title = stat?.Name,
+        Options = new List<ActionSheetOption>(),
+        Destructive = new ActionSheetOption(AppResources.Deletetitle, () => ViewModel.DeleteStatistic.Execute(stat)),
+        Cancel = new ActionSheetOption(AppResources.Canceltext),
+        UseBottomSheet = true
+      });
     }
 
     private Label CreateListViewLabel(string path, int column, string stringFormat = null)

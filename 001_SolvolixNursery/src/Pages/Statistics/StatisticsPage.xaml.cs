@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Solvolix.Nursery.Behaviors;
 using Solvolix.Nursery.Controls;
-using Solvolix.Nursery.EventArguments;
 using Solvolix.Nursery.Helpers;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.Statistics;
@@ -135,7 +134,7 @@ namespace Solvolix.Nursery.Pages.Statistics
             createForm.Children.Add(pickerStatisticDate);
 
             var ratingForm = new StackLayout { Spacing = 0.5 };
-            ratingForm.SetBinding(IsVisibleProperty, new Binding("IsCreateSchmidtMode"));
+            ratingForm.SetBinding(IsVisibleProperty, new Binding("IsCreateObvozoMode"));
             ratingForm.BackgroundColor = dividerColor;
 
             pRatingRow = new Grid { Style = gridListRow };
@@ -266,7 +265,7 @@ namespace Solvolix.Nursery.Pages.Statistics
             statsList.SetBinding(ListView.ItemsSourceProperty, new Binding("Statistics"));
             statsList.HasUnevenRows = true;
             statsList.SelectionMode = ListViewSelectionMode.None;
-            statsList.ItemTemplate = new DataTemplate(LoadStatisticTemplate);
+            statsList.ItemTemplate = new DataTemplate(CreateStatisticCell);
 
             var emptyStateView = new ListEmptyStateView();
             Grid.SetRow(emptyStateView, 3);
@@ -282,45 +281,11 @@ namespace Solvolix.Nursery.Pages.Statistics
 
         #endregion
 
-        #region Override Methods
-
-        protected override Task AttachEvents()
-        {
-            Model.AnimalStatisticListChanged += OnRefreshStatisticList;
-            return base.AttachEvents();
-        }
-
-        protected override Task DetachEvents()
-        {
-            // Must remove the same handler AttachEvents added, so a detached page no longer reacts
-            // to list changes.
-            Model.AnimalStatisticListChanged -= OnRefreshStatisticList;
-            return base.DetachEvents();
-        }
-
-        #endregion
-
         #region Event Handlers
 
         void HandleAddClicked(object sender, EventArgs e)
         {
-            Model.BeginCreatingStatisticCommand.Execute(null);
-        }
-
-        private void OnRefreshStatisticList(object sender, StatisticEventArgs e)
-        {  
-            if (e != null)
-            {
-                // The event's AnimalArrayKey is used as a position in StatArray, so it must match
-                // that entry's current index there.
-                Model.StatArray.RemoveAt(e.Stat.AnimalArrayKey);
-                // When Statistics becomes empty, the main page is replaced by a new navigation
-                // root instead of showing this page's empty list.
-                if (!Model.Statistics.Any())
-                {
-                    Application.Current.MainPage = new NavigationPage(new MainPage());
-                }
-            }
+            ViewModel.AddStatistic.Execute(null);
         }
 
         #endregion

@@ -652,7 +652,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 Boolean GPSUpdate = shouldUpdateGPSOnLoad;
                 // PrepareAsync sets shouldRefreshOnFirstLoad to true, so the first argument is
                 // false on a normal navigation.
-                await RefreshAsync(!shouldRefreshOnFirstLoad, showLoadingDialog: null, GPSUpdate);
+                await RefreshAsync(!shouldRefreshOnFirstLoad, progress: null, GPSUpdate);
 
             }
             catch (Exception ex)

@@ -283,57 +283,23 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         protected virtual async void ExecuteAddRFID()
         {
-            var trackEvent = Event.InventoryItemAddRFIDtapped;
+            var trackEvent = Events.Inventory_AddRFID;
 
             // Both a zero Id and a null Item are tracked as "N/A".
             var itemId = Item?.Id == 0 ? "N/A" : Item?.Id.ToString() ?? "N/A";
 
             TrackEvent(trackEvent, EventProperties.InventoryItem, itemId);
 
-            // A Bluetooth RFID gun uses a modal popup that writes the scanned tag; otherwise a
-            // cancellable progress dialog waits for a scan, opened only if one is not already
-            // open.
-            if (IsJFS && _userSettings.BlueToothRfidGun)
-            {
-                await _router.PushModalAndWait<AddRFIDPopupViewModel, AddRFIDPopupViewModel.Parameters>(new AddRFIDPopupViewModel.Parameters()
-                {
-                    Title = AppResources.AssignRFIDtitle,
-                    Subtitle = AppResources.MarkingItemAssingedtxt,
-                    ScanLabel = AppResources.ScannedRFIDTagScantxt,
-                    CancelText = AppResources.Cancelpt,
-                    Command = new MvxAsyncCommand<string>((scanned) =>
-                    {
-                        RFID = scanned;
-                        return Task.CompletedTask;
-                    })
-
-                }, AsyncHelper.IsMainThread)
-                    .ContinueWith(_ =>
-                    {
-                        RaisePropertyChanged(nameof(AddRFIDDisplayText));
-                        CurrentCoordinates = _locationService.LastLocation;
-                        IsChanged = true;
-                        Debug.WriteLine("SomeMethod callback worked");
-                    });
-            }
-            else if (rfidProgressDialog == null)
-            {
-                rfidProgressDialog = Dialogs.Progress(
-                    AppResources.Scanningdl,
-                    () => OnAddRFIDDialogDismissed(),
-                    AppResources.Cancelpt,
-                    true,
-                    MaskType.Black
-                );
-                rfidProgressDialog.Show();
-            }
+            // The add-tag flow checks that RFID is enabled and supported by the reader, then waits
+            // for a scan over the loader popup (ExecuteEnableRFID).
+            ExecuteEnableRFID();
         }
 
         protected virtual void ExecuteClearRFID()
         {
             if (!string.IsNullOrEmpty(RFID))
             {
-                var eventCategory = (int)Event.InventoryItemRFIDCleared;
+                var eventCategory = (int)Events.Inventory_ClearRFID;
                 var evenType = (int)EventProperties.InventoryItem;
                 var itemId = Item?.Id == 0 ? "N/A" : Item?.Id.ToString() ?? "N/A";
 

@@ -248,7 +248,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             {
                 // Items on a closed sale cannot be changed, so the scanner options are not offered
                 // for them.
-                if (Item.Sale != null && Item.Sale.Status == Status.SaleStatus.Closed)
+                if (Item.Sale != null && Item.Sale.Status == "Closed")
                 {
                     await this.Dialogs.AlertAsync(AppResources.CannotBeModifiedbcm, AppResources.WarningPc);
 
@@ -272,9 +272,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 {
                     // The repository call runs on a worker thread so the loading dialog can keep
                     // drawing. The device id is passed through its string form to build the Guid.
-                    var result = await Task.Run(() => this._inventoryGroupsRepo.GetInventoryFromGroup(new Guid(this.Device.Id.ToString()), this.inventoryGroup.Id));
+                    var result = await Task.Run(() => this._inventoryGroupsRepo.GetInventoryFromGroup(Guid.Empty, this.inventoryGroup.Id));
 
-                    await this.Navigation.Navigate<InventoryGroupDetailViewModel, InventoryGroupDetailViewModel.Parameters>(new InventoryGroupDetailViewModel.Parameters { Group = result.Group, Inventory = result.Inventory.ToList() });
+                    await this.Navigation.Navigate<GroupDetailViewModel, GroupDetailViewModel.Parameters>(new GroupDetailViewModel.Parameters { Group = result.Group, Inventory = result.Inventory.ToList() });
                     
                     // Hide is called before Dispose so the dialog goes away as soon as navigation
                     // returns. If an exception is thrown, disposing the using block still closes

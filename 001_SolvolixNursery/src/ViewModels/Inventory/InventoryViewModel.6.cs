@@ -9,6 +9,7 @@ using Solvolix.Nursery.ViewModels.Groups;
 using Solvolix.Nursery.WebApi.Client.Models;
 using MvvmCross;
 using MvvmCross.Commands;
+using MvvmCross.Logging;
 using MvvmCross.ViewModels;
 using Xamarin.Forms;
 using Action = System.Action;

@@ -677,5 +677,20 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         private string quantityString;
         private Location location;
         private IEnumerable<CustomFieldViewModel> customFieldValues;
+        // Backing fields of the properties in InventoryViewModel.2.cs.
+        private IEnumerable<Status> kmh;
+        private Status kmi;
+        private int? kmj;
+        private string kmk;
+        private bool kml;
+        private string kmm;
+        private string kmn;
+        private decimal? kmo;
+        private int? kmp;
+        private string kmq;
+        private Location kmr;
+        private IEnumerable<CustomFieldViewModel> kms;
+        private bool kmt;
+        private bool kmu;
     }
 }

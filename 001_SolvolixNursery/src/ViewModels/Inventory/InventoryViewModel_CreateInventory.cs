@@ -529,7 +529,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                     return;
                 }
 
-                var updateRequest = Item as CreateUpdateInventoryRequest ?? new CreateUpdateInventoryRequest();
+                var updateRequest = (CreateUpdateInventoryRequest)Item ?? new CreateUpdateInventoryRequest();
                 PrepareInventoryCreateUpdateRequest(updateRequest, true);
 
                 // The cast back to InventoryResponse keeps the Zone of the current item, which the

@@ -19,6 +19,7 @@ namespace Solvolix.Nursery.Pages.BulkActions.Scanning
         public LLRPBulkScanPage()
         {
             InitializeComponent();
+            LV_InventoryItems.ItemTemplate = CreateScanItemTemplate();
         }
     }
 }

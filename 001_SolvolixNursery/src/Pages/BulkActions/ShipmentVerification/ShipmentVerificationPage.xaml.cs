@@ -11,9 +11,20 @@ namespace Solvolix.Nursery.Pages.BulkActions.ShipmentVerification
     /// Page for verifying the lines of a shipment.
     /// </summary>
     [MvxContentPagePresentation]
-    [XamlFilePath("Pages/BulkActions/ShipmentVerification/ShipmentVerificationPage.xaml")]
     public partial class ShipmentVerificationPage : BaseContentPage<ShipmentVerificationViewModel>
     {
+        public ShipmentVerificationPage()
+        {
+            InitializeComponent();
+            LineItemsList.ItemTemplate = new DataTemplate(CreateShipmentItemCell);
+        }
+
+        private void LineItemsList_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            // A line is worked through its menu and checkbox, so a tap leaves no selection.
+            LineItemsList.SelectedItem = null;
+        }
+
         /// <summary>
         /// Builds the cell that shows one shipment line.
         /// </summary>

@@ -370,11 +370,11 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate
             {
                 if (item is SelectFilterItemViewModel selectedItem)
                 {
-                    if (item.Text == AppResources.StatusFboAdd)
+                    if (item.Text == this.StatusLabel)
                     {
                         filters.Statuses = selectedItem.SelectedOptions.IsNullOrEmpty() ? new string[0] : selectedItem.SelectedOptions.Select(p => p.Key).ToArray();
                     }
-                    else if (item.Text == AppResources.Sizenew)
+                    else if (item.Text == this.SizeLabel)
                     {
                         filters.Sizes = selectedItem.SelectedOptions.IsNullOrEmpty() ? new string[0] : selectedItem.SelectedOptions.Select(p => p.Key).ToArray();
                     }
@@ -400,11 +400,11 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate
                 }
                 else if (item is DateRangeFilterViewModel dateRange)
                 {
-                    if (item.Text == AppResources.PlantedDatelbl)
+                    if (item.Text == this.PlantedDateLabel)
                     {
                         filters.PlantedDateRange = new Tuple<DateTime?, DateTime?>(dateRange.LowerBound, dateRange.UpperBound);
                     }
-                    else if (item.Text == AppResources.SalableDatelbl)
+                    else if (item.Text == this.SalableDateLabel)
                     {
                         filters.SalableDateRange = new Tuple<DateTime?, DateTime?>(dateRange.LowerBound, dateRange.UpperBound);
                     }

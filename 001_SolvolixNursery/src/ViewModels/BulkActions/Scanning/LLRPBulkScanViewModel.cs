@@ -579,7 +579,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
             var originalItems = nonFilteredInventoryItems;
 
             InventoryItems.Clear();
-            originalItems?.ForEach(x => InventoryItems.Add(x));
+            originalItems?.ForEach(x => { x.ApplyZoneFilter(x.BundleResults.Select(b => b.zone).Distinct().ToArray()); InventoryItems.Add(x); });
 
             zoneIdFilter = null;
             plantIdFilter = null;
