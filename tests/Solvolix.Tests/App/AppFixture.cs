@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using MvvmCross;
+using MvvmCross.Forms.Presenters;
+using MvvmCross.Navigation;
+using MvvmCross.ViewModels;
+using NurseryServer;
+using Solvolix.Example;
+using Solvolix.Nursery.ViewModels.Login;
+using Solvolix.Nursery.ViewModels.Menu;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Solvolix.Tests.App
+{
+    /// <summary>
+    /// The app started once as example/ starts it, against the server stand-in on a free loopback
+    /// port, with its files in a fresh folder. Every page shown is recorded.
+    /// </summary>
+    public sealed class AppFixture : IAsyncLifetime
+    {
+        readonly List<(Page Page, IMvxViewModel ViewModel)> shown = new List<(Page, IMvxViewModel)>();
+
+        public WebApplication Server { get; private set; }
+
+        public Store Store { get; private set; }
+
+        public async Task InitializeAsync()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "solvolix-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Environment.SetEnvironmentVariable("APP_DATA_DIRECTORY", folder);
+            Server = NurseryServerHost.Build("http://127.0.0.1:0");
+            await Server.StartAsync();
+            Store = Server.Services.GetRequiredService<Store>();
+            MvxFormsPagePresenter.PageShown += (page, viewModel) =>
+            {
+                lock (shown)
+                    shown.Add((page, viewModel));
+            };
+            PhoneHost.Start(Server.Urls.First());
+        }
+
+        public async Task DisposeAsync() => await Server.StopAsync();
+
+        /// <summary>The pages shown so far, oldest first.</summary>
+        public IReadOnlyList<(Page Page, IMvxViewModel ViewModel)> Shown
+        {
+            get
+            {
+                lock (shown)
+                    return shown.ToList();
+            }
+        }
+
+        /// <summary>
+        /// Brings the app to the main menu as a signed-in user: taps Login on the login page if it
+        /// shows, waits for the menu, and closes what earlier tests left open.
+        /// </summary>
+        public async Task<MainMenuViewModel> Home()
+        {
+            var until = DateTime.UtcNow.AddSeconds(30);
+            while (DateTime.UtcNow < until)
+            {
+                var last = Shown.LastOrDefault(s => s.ViewModel is LoginViewModel || s.ViewModel is MainMenuViewModel).ViewModel;
+                if (last is MainMenuViewModel menu && !(Shown.Last().ViewModel is LoadDataViewModel))
+                {
+                    await Mvx.IoCProvider.Resolve<IMvxNavigationService>().PopToRoot(true);
+                    return menu;
+                }
+                if (last is LoginViewModel login)
+                {
+                    int count = Shown.Count;
+                    login.Login.Execute(null);
+                    return await WaitFor<MainMenuViewModel>(count);
+                }
+                await Task.Delay(50);
+            }
+            throw new TimeoutException("The app reached neither the login page nor the menu");
+        }
+
+        /// <summary>Runs a tap and waits for the view model of type T it opens.</summary>
+        public async Task<T> Open<T>(Action tap) where T : class, IMvxViewModel
+        {
+            int count = Shown.Count;
+            tap();
+            return await WaitFor<T>(count);
+        }
+
+        /// <summary>Waits until a view model of type T is shown after the first <paramref name="after"/> pages.</summary>
+        public async Task<T> WaitFor<T>(int after = 0, int seconds = 30) where T : class, IMvxViewModel
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (DateTime.UtcNow < until)
+            {
+                var match = Shown.Skip(after).Select(s => s.ViewModel).OfType<T>().LastOrDefault();
+                if (match != null)
+                    return match;
+                await Task.Delay(50);
+            }
+            throw new TimeoutException($"{typeof(T).Name} was not shown; shown: " + string.Join(", ", Shown.Select(s => s.ViewModel.GetType().Name)));
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppFixture>
+    {
+    }
+}
