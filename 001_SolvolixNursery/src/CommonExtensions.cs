@@ -130,11 +130,13 @@ namespace Solvolix.Nursery
         }
 
         /// <summary>
-        /// A deep copy made through JSON, so only serialized members are copied.
+        /// A deep copy made through JSON, so only serialized members are copied. Objects met twice
+        /// (a sale line and its trees' link back to it) stay one object in the copy.
         /// </summary>
         public static T Copy<T>(this T item)
         {
-            return item == null ? default(T) : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(item));
+            var settings = new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects };
+            return item == null ? default(T) : JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(item, settings), settings);
         }
 
         public static T Clone<T>(this T item)

@@ -111,9 +111,15 @@ namespace NurseryServer
                     throw new ApiError(400, "client_id, redirect_uri and the openid scope are required", new JObject { ["error"] = "invalid_request" });
                 }
                 var hint = c.Query("login_hint");
-                var user = s["users"].FirstOrDefault(u => hint != null && (string)u["email"] == hint) ?? s["users"].First();
+                var user = s["users"].FirstOrDefault(u => hint != null && (string)u["email"] == hint) ?? s["users"].FirstOrDefault();
                 var types = responseType.Split(' ');
                 var reply = new Dictionary<string, string>();
+                if (user == null)
+                {
+                    // No one to sign in: the page answers as it does when the user cancels.
+                    types = new string[0];
+                    reply["error"] = "access_denied";
+                }
                 if (types.Contains("code"))
                 {
                     reply["code"] = Tokens.Random();

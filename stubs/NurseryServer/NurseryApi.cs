@@ -280,9 +280,17 @@ namespace NurseryServer
             r.Map("GET", "/api/statuses", c => s["status"].Where(x => c.QueryBool("includePrereq", true) || x["prerequisiteStatusId"]?.Type is null or JTokenType.Null)
                 .Select(x => { var v = (JObject)x.DeepClone(); v["inventoryActive"] ??= true; return v; }).ToList(), V2);
             r.Map("GET", "/api/trees", c => s["trees"], V2);
-            r.Map("GET", "/api/price/all", c => s["price"], V2);
+            // Each price names its size (the price type value whose text is the price's "low").
+            r.Map("GET", "/api/price/all", c => s["price"].Select(p =>
+            {
+                var view = (JObject)p.DeepClone();
+                var size = s.Find("price_types", p["price_type"])?["PriceTypeValues"]?.FirstOrDefault(v => (string)v["value"] == (string)p["low"]);
+                view["price_type_value"] = size == null ? null : new JObject { ["id"] = size["id"], ["price_type"] = p["price_type"], ["value"] = size["value"] };
+                return view;
+            }).ToList(), V2);
             r.Map("GET", "/api/price_types", c => s["price_types"], V2);
-            r.Map("GET", "/api/tree_price_types", c => c.Queries("treeId").Select(treeId =>
+            // Without treeId (the speed-mode download) every plant is listed.
+            r.Map("GET", "/api/tree_price_types", c => (c.Queries("treeId") is { Length: > 0 } ids ? ids : s["trees"].Select(t => t["id"].ToString())).Select(treeId =>
             {
                 var priced = s["price"].Where(p => Store.Same(p["tree_id"], treeId)).Select(p => p["price_type"].ToString()).ToList();
                 var types = s["price_types"].Where(t => priced.Count == 0 || priced.Contains(t["id"].ToString()));
@@ -311,7 +319,7 @@ namespace NurseryServer
             r.Map("GET", "/api/blob/download/{blobId}/{isTree?}", c =>
             {
                 var blob = s.Get("blob", c.Route("blobId"));
-                return new RawReply { Bytes = s.Files.GetValueOrDefault((string)blob["id"]) ?? new byte[0], ContentType = (string)blob["type"] };
+                return new RawReply { Bytes = s.Files.GetValueOrDefault((string)blob["id"]) ?? new byte[0], ContentType = (string)blob["contentType"] };
             });
 
             // ---- readers and weight scales ---------------------------------------------------------
@@ -338,7 +346,9 @@ namespace NurseryServer
             r.Map("GET", "/api/talnorio/plantingrecord/search/{searchText}", c =>
                 s["plantingrecord"].Where(x => x.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains(c.Route("searchText"), StringComparison.OrdinalIgnoreCase))).ToList());
             r.Map("GET", "/api/talnorio/plantingrecord/{zoneName}/{row:int}", c =>
-                s["plantingrecord"].Where(x => (string)x["field"] == c.Route("zoneName") && (string)x["row"] == c.Route("row")).ToList());
+                s["plantingrecord"].Where(x => ((string)x["farm"] + " " + (string)x["field"] + " " + (string)x["block"]).Trim() == c.Route("zoneName")
+                    && ((string)x["row"] == c.Route("row") || (int.TryParse((string)x["riserstart"], out int a) && int.TryParse((string)x["riserend"], out int b)
+                        && Math.Min(a, b) <= c.Int("row") && c.Int("row") <= Math.Max(a, b)))).ToList());
             r.Map("POST", "/api/talnorio/plantingrecord", c =>
             {
                 var existing = s.Find("plantingrecord", c.Object["id"]);
@@ -624,14 +634,15 @@ namespace NurseryServer
             return result;
         }
 
-        /// <summary>A total count, or totals per zone and/or status when the request groups.</summary>
+        /// <summary>A total count, or totals per zone and/or status when the request groups. PriceTypeId
+        /// carries the chosen size's price type value id (SummaryPageViewModel sends Item3.id).</summary>
         private static object Summary(Store s, JObject request)
         {
             var items = s["inventory"].Where(i =>
                 (request["ZoneId"]?.Type is null or JTokenType.Null || Store.Same(i["zoneId"], request["ZoneId"])) &&
                 (request["TreeId"]?.Type is null or JTokenType.Null || Store.Same(i["treeId"], request["TreeId"])) &&
                 (request["StatusId"]?.Type is null or JTokenType.Null || Store.Same(i["statusId"], request["StatusId"])) &&
-                (request["PriceTypeId"]?.Type is null or JTokenType.Null || Store.Same(i["size"]?["priceTypeId"], request["PriceTypeId"]))).ToList();
+                (request["PriceTypeId"]?.Type is null or JTokenType.Null || Store.Same(i["size"]?["price_type_value_id"], request["PriceTypeId"]))).ToList();
             bool byZone = (bool?)request["OrderByZone"] == true, byStatus = (bool?)request["OrderByStatus"] == true;
             if (!byZone && !byStatus) return items.Sum(i => (int?)i["cnt"] ?? 0);
             return items.GroupBy(i => string.Join(" - ", new[]
@@ -755,7 +766,7 @@ namespace NurseryServer
             .Select(x => new JObject { ["coordinates"] = Coordinates(x.geo), ["inventory"] = s.Inventory(x.item) }).ToList();
 
         private static List<JObject> Blobs(Store s, string owner, int id, bool all) =>
-            s["blob"].Where(b => Store.Same(b[owner], id) && (all || ((string)b["type"] ?? "").StartsWith("image"))).ToList();
+            s["blob"].Where(b => Store.Same(b[owner], id) && (all || (string)b["type"] == "picture")).ToList();
 
         private static List<JObject> Upload(Store s, Call c, string owner, JToken ownerId)
         {
@@ -767,7 +778,7 @@ namespace NurseryServer
                 file.CopyTo(data);
                 var blob = s.Add("blob", new JObject
                 {
-                    [owner] = ownerId, ["type"] = file.ContentType, ["file_name"] = file.FileName, ["created_date"] = Store.Now,
+                    [owner] = ownerId, ["type"] = Kind(file.ContentType), ["contentType"] = file.ContentType, ["file_name"] = file.FileName, ["created_date"] = Store.Now,
                     ["created_by"] = s.Find("users", c.UserId)?["email"]
                 }, stringId: true);
                 blob["s"] = $"{c.BaseUrl}/api/blob/download/{blob["id"]}/{owner == "tree_id"}";
@@ -776,6 +787,11 @@ namespace NurseryServer
             }
             return blobs;
         }
+
+        /// <summary>The blob's type as the app reads it (at most 10 characters): picture, pdf, word, excel or kml.</summary>
+        private static string Kind(string contentType) =>
+            contentType.StartsWith("image") ? "picture" : contentType.EndsWith("pdf") ? "pdf" : contentType.Contains("word") ? "word"
+            : contentType.Contains("excel") || contentType.Contains("sheet") ? "excel" : contentType.Contains("kml") ? "kml" : "file";
 
         private static object DeleteBlob(Store s, string id)
         {

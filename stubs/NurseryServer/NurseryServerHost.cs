@@ -45,6 +45,11 @@ namespace NurseryServer
             {
                 var path = ctx.Request.Path;
                 bool guarded = (path.StartsWithSegments("/api") && !path.StartsWithSegments("/api/mobileinfo")) || path.StartsWithSegments("/odata");
+                if (store.Unreachable)
+                {
+                    ctx.Abort();
+                    return;
+                }
                 if (guarded)
                 {
                     var header = ctx.Request.Headers["Authorization"].ToString();
@@ -66,6 +71,7 @@ namespace NurseryServer
             SalesApi.Map(routes);
             OrdersApi.Map(routes);
             OData.Map(routes);
+            SupportApi.Map(routes);
             return app;
         }
 

@@ -17,6 +17,8 @@ namespace NurseryServer
         private readonly Dictionary<string, List<JObject>> sets = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, JObject> singles = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        /// <summary>While set, the server drops every connection unanswered, as an unreachable host does.</summary>
+        public bool Unreachable;
         private int nextId;
 
         /// <summary>

@@ -5,12 +5,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Acr.UserDialogs;
 using MvvmCross;
 using MvvmCross.Forms.Presenters;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using NurseryServer;
 using Solvolix.Example;
+using Solvolix.Nursery.Services;
 using Solvolix.Nursery.ViewModels.Login;
 using Solvolix.Nursery.ViewModels.Menu;
 using Xamarin.Forms;
@@ -70,6 +72,11 @@ namespace Solvolix.Tests.App
                 var last = Shown.LastOrDefault(s => s.ViewModel is LoginViewModel || s.ViewModel is MainMenuViewModel).ViewModel;
                 if (last is MainMenuViewModel menu && !(Shown.Last().ViewModel is LoadDataViewModel))
                 {
+                    // The lookups load in the background after the menu shows; a user takes longer
+                    // than that to tap.
+                    var lookups = Mvx.IoCProvider.Resolve<IInventoryLookupData>();
+                    while (lookups.LoadingTask?.Task.IsCompleted == false && DateTime.UtcNow < until)
+                        await Task.Delay(50);
                     await Mvx.IoCProvider.Resolve<IMvxNavigationService>().PopToRoot(true);
                     return menu;
                 }
@@ -90,6 +97,34 @@ namespace Solvolix.Tests.App
             int count = Shown.Count;
             tap();
             return await WaitFor<T>(count);
+        }
+
+        /// <summary>
+        /// Waits until the condition holds; a list the app changes while it is read counts as not yet.
+        /// </summary>
+        public static async Task Until(Func<bool> done, string what = "condition", int seconds = 15)
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (!Holds(done))
+            {
+                if (DateTime.UtcNow > until)
+                    throw new TimeoutException($"{what} not met; last dialogs: " + string.Join(", ", UserDialogs.Shown.ToList().TakeLast(4)));
+                await Task.Delay(50);
+            }
+        }
+
+        public static Task Until(Func<bool> done, int seconds) => Until(done, "condition", seconds);
+
+        static bool Holds(Func<bool> done)
+        {
+            try
+            {
+                return done();
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
         }
 
         /// <summary>Waits until a view model of type T is shown after the first <paramref name="after"/> pages.</summary>

@@ -27,7 +27,9 @@ namespace Solvolix.Nursery.Infrastructure.DataAccess
             // launches until ResetData drops the tables.
             string dbPath = Path.Combine(files.AppContentDiretory, "ralmebex.db");
 
-            SQLite = new SQLiteAsyncConnection(dbPath);
+            // Without FullMutex the async connection takes its lock around each call, so parallel
+            // InsertAllAsync transactions on this one connection do not interleave their savepoints.
+            SQLite = new SQLiteAsyncConnection(dbPath, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create);
         }
 
         /// <summary>

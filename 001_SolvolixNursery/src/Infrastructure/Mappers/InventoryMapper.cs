@@ -22,6 +22,7 @@ namespace Solvolix.Nursery.Infrastructure.Mappers
         {
             //v2
             this.CreateMap<InventoryResponse, CreateUpdateInventoryRequest>().ReverseMap();
+            this.CreateMap<InventoryGroupResponse, GroupHeaderResponse>();
 
             //Server-composite (Tree info, Vendor info) to Light
             this.CreateMap<InventoryResponse, InventoryLight>()

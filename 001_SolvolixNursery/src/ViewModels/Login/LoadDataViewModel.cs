@@ -251,7 +251,7 @@ namespace Solvolix.Nursery.ViewModels.Login
 							LoadPreferences(),
 							LoadFeatureToggles(),
 							LoadPrice(),
-							LoadModules().ContinueWith(t => LoadZones()),
+							LoadModules().ContinueWith(t => LoadZones()).Unwrap(),
 						}.WaitAll();
 
 				// This batch is wrapped in MvxNotifyTask and not awaited, so permissions and

@@ -152,7 +152,8 @@ namespace Solvolix.Nursery.ViewModels.Talnorio
 
                 var references = await _talnorioRepo.GetPlantingReferences(false) ?? Enumerable.Empty<PlantingReference>();
                 var nurseryId = Mvx.Resolve<ICurrentUser>().NurseryId;
-                Inventory = new ObservableCollection<InventoryListItemViewModel>(records.Select(r =>
+                // A record planted across several rows comes back for each of them; it is listed once.
+                Inventory = new ObservableCollection<InventoryListItemViewModel>(records.DistinctBy(r => r.id).Select(r =>
                     InventoryListItemViewModel.Initialize(nurseryId, _zone, r, references.FirstOrDefault(p => p.pid == r.pid))));
             }
             catch (Exception ex)

@@ -471,7 +471,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
                 ?? new List<InventoryResponse>();
             page++;
             canLoadMore = inventory.Count >= PageSize;
-            TotalQuantity += inventory.Where(i => i.Id != 0).Sum(i => i.Cnt);
+            TotalQuantity += inventory.Where(i => i.Id > 0).Sum(i => i.Cnt);
 
             return inventory.Select(i => new ItemViewModel(i, DataColumns)).ToList();
         }
@@ -554,8 +554,8 @@ namespace Solvolix.Nursery.ViewModels.Zones
         {
             if (item == null) return;
 
-            // An empty location opens a new item at that place.
-            if (item.Item.Id == 0)
+            // An empty location (no id) opens a new item at that place.
+            if (item.Item.Id <= 0)
             {
                 await OpenNewItem(item.Item.RowNumber, item.Item.Column);
                 return;
@@ -669,7 +669,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
 
         /// <summary>
         /// One grid row: up to six cell values taken from the item by the columns' property paths.
-        /// An item with id 0 is an empty location.
+        /// An item without an id (0 or less) is an empty location.
         /// </summary>
         public class ItemViewModel : MvxNotifyPropertyChanged
         {
@@ -687,7 +687,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
 
             public InventoryResponse Item { get; }
             public bool HasRFID => !string.IsNullOrEmpty(Item.Rfid) && Field1?.Column.ShowRfid == true;
-            public string ItemBackgroundColor => (Item.Id == 0 ? Xamarin.Forms.Color.WhiteSmoke : Xamarin.Forms.Color.White).ToHex();
+            public string ItemBackgroundColor => (Item.Id <= 0 ? Xamarin.Forms.Color.WhiteSmoke : Xamarin.Forms.Color.White).ToHex();
 
             public DataValueViewModel Field1 { get; }
             public DataValueViewModel Field2 { get; }

@@ -1,0 +1,276 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+using MvvmCross;
+using MvvmCross.Commands;
+using MvvmCross.Plugin.Messenger;
+using Newtonsoft.Json.Linq;
+using Solvolix.Nursery.Messages;
+using Solvolix.Nursery.Messages.SDM;
+using Solvolix.Nursery.Models.SDM;
+using Solvolix.Nursery.Resources.Text;
+using Solvolix.Nursery.Services;
+using Solvolix.Nursery.ViewModels.BulkActions;
+using Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate;
+using Solvolix.Nursery.ViewModels.BulkActions.Scanning;
+using Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification;
+using Solvolix.Nursery.ViewModels.BulkActions.SkuCreate;
+using Solvolix.Nursery.ViewModels.Common.Filters;
+using Solvolix.Nursery.ViewModels.Menu;
+using Xunit;
+using static Solvolix.Tests.App.AppFixture;
+
+namespace Solvolix.Tests.App
+{
+    [Collection("app")]
+    public class BulkActionsTests
+    {
+        const string Tag201 = "E28011700000020000001001";
+        const string Tag202 = "E28011700000020000001002";
+        const string Tag203 = "E28011700000020000001003";
+        const string Tag204 = "E28011700000020000001004";
+
+        readonly AppFixture app;
+
+        public BulkActionsTests(AppFixture app) => this.app = app;
+
+        [Fact]
+        public async Task BulkScanResolvesTagsIntoRowsAndUploadsTheReport()
+        {
+            var menu = await app.Home();
+            var scan = await OpenFromMenu<LLRPBulkScanViewModel>(menu, AppResources.ScanInventorynew);
+
+            Scan(Tag201, Tag202, Tag204, Tag201);
+            await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 3);
+            Assert.Equal(new[] { "201", "202", "204" }, scan.InventoryItems.SelectMany(x => x.BundleResults).Select(x => x.id).OrderBy(x => x));
+            Assert.Contains(Tag201, scan.DuplicateTags);
+
+            int dialogs = UserDialogs.Shown.Count;
+            await ((MvxAsyncCommand)scan.Upload).ExecuteAsync();
+            Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.ReportSentda);
+            Assert.All(new[] { 201, 202, 204 }, id => Assert.NotNull(Item(id)["lastScannedDate"]));
+            Assert.Null(Item(203)["lastScannedDate"]);
+
+            UserDialogs.Answers.Enqueue(true);
+            await ((MvxAsyncCommand)scan.ClearItems).ExecuteAsync();
+            Assert.Empty(scan.InventoryItems);
+        }
+
+        [Fact]
+        public async Task BulkScanActionsNeedScannedInventory()
+        {
+            var menu = await app.Home();
+            var scan = await OpenFromMenu<LLRPBulkScanViewModel>(menu, AppResources.ScanInventorynew);
+
+            int dialogs = UserDialogs.Shown.Count, pages = app.Shown.Count;
+            await ((MvxAsyncCommand)scan.UpdateInventory).ExecuteAsync();
+            await ((MvxAsyncCommand)scan.ShowMap).ExecuteAsync();
+            Assert.Contains(DialogsSince(dialogs), d => d.Title == AppResources.InventoryRequiredtitleda && d.Message.StartsWith(AppResources.ScanTomsgda));
+            Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.Scanmsgda);
+            Assert.Equal(pages, app.Shown.Count);
+        }
+
+        [Fact]
+        public async Task PottingLineSetsTheStatusOfScannedItems()
+        {
+            var menu = await app.Home();
+            var settings = Mvx.IoCProvider.Resolve<IUserSettingsService>();
+            var email = settings.Email;
+            try
+            {
+                // The potting line entry is offered to this account only.
+                settings.Email = AppResources.BobUserEmailText;
+                Mvx.IoCProvider.Resolve<IMvxMessenger>().Publish(new DataSyncCompletedMessage(this));
+                await Until(() => menu.MenuItems != null && menu.MenuItems.SelectMany(x => x).Any(x => x.Text == AppResources.PottingLine));
+                var scan = await OpenFromMenu<LLRPBulkScanViewModel>(menu, AppResources.PottingLine);
+                Assert.True(scan.IsPottingLine);
+                await Until(() => scan.Statuses != null);
+
+                Scan(Tag201, Tag202);
+                await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+
+                int dialogs = UserDialogs.Shown.Count;
+                UserDialogs.Answers.Enqueue(true);
+                await ((MvxAsyncCommand)scan.ConfirmPottingLineAction).ExecuteAsync();
+                Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.NoZoneOrStatusSelectedErrorMsg);
+
+                scan.SelectedStatus = scan.Statuses.Single(x => x.name == "Bundled");
+                UserDialogs.Answers.Enqueue(true);
+                await ((MvxAsyncCommand)scan.ConfirmPottingLineAction).ExecuteAsync();
+                Assert.Equal(21, (int)Item(201)["statusId"]);
+                Assert.Equal(21, (int)Item(202)["statusId"]);
+                await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 2 && scan.InventoryItems.All(x => x.Status == "Bundled"));
+            }
+            finally
+            {
+                settings.Email = email;
+                settings.ShowPottingLine = false;
+                await app.Home();
+                Mvx.IoCProvider.Resolve<IMvxMessenger>().Publish(new DataSyncCompletedMessage(this));
+            }
+        }
+
+        [Fact]
+        public async Task BulkScanFiltersToAZoneAndUpdatesTheShownItems()
+        {
+            var menu = await app.Home();
+            var scan = await OpenFromMenu<LLRPBulkScanViewModel>(menu, AppResources.ScanInventorynew);
+            Scan(Tag203, Tag204);
+            await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+
+            var filter = await app.Open<FilterBulkScanViewModel>(() => scan.FilterResults.Execute(null));
+            await Until(() => filter.ZoneFilter != null);
+            filter.ZoneFilter.SelectedIndexes = new[] { filter.ZoneFilter.Options.FindIndex(x => x.Key == "12") };
+            await ((MvxAsyncCommand)filter.Apply).ExecuteAsync();
+            await Until(() => scan.FilterApplied);
+            Assert.Equal(new[] { "204" }, scan.InventoryItems.SelectMany(x => x.FilteredBundleResults).Select(x => x.id));
+            Assert.Contains("Greenhouse A", scan.FilterDisplayText);
+
+            var update = await app.Open<UpdateBulkInventoryViewModel>(() => scan.UpdateInventory.Execute(null));
+            await Until(() => update.Statuses != null);
+            int dialogs = UserDialogs.Shown.Count;
+            await ((MvxAsyncCommand)update.Save).ExecuteAsync();
+            Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.PleaseSelectAtLeastOneFilterMsg);
+
+            update.SelectedStatus = update.Statuses.Single(x => x.name == "Ready");
+            UserDialogs.Answers.Enqueue(true);
+            await ((MvxAsyncCommand)update.Save).ExecuteAsync();
+            Assert.Equal(3, (int)Item(204)["statusId"]);
+            Assert.Equal(2, (int)Item(203)["statusId"]);
+            await Until(() => !scan.FilterApplied && scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+        }
+
+        [Fact]
+        public async Task BatchUpdateMatchesTheScannedItemFiltersAndUpdatesTheRest()
+        {
+            // Statuses as seeded (other tests may have changed them).
+            Item(201)["statusId"] = 1;
+            Item(202)["statusId"] = 3;
+            var menu = await app.Home();
+            var batch = await OpenFromMenu<BatchUpdateInventoryPageModel>(menu, AppResources.BatchUpdatenew);
+
+            int dialogs = UserDialogs.Shown.Count;
+            Scan("E28011700000020000000103");
+            await Until(() => DialogsSince(dialogs).Any(d => d.Message == AppResources.ScanRFIDWithInventoryProfilemsg));
+            Assert.Null(batch.Results);
+
+            Scan(Tag201);
+            await Until(() => batch.Results != null);
+            var matched = app.Store["inventory"].Where(x => (int)x["zoneId"] == (int)Item(201)["zoneId"] && (string)x["treeId"] == (string)Item(201)["treeId"]
+                && (int)x["rowNumber"] == (int)Item(201)["rowNumber"]).Select(x => (int)x["id"]).OrderBy(x => x).ToList();
+            Assert.Equal(matched, batch.Results.Select(x => x.GetItem().Id).OrderBy(x => x));
+            Assert.Contains(202, matched);
+
+            var filter = await app.Open<FilterBatchResultsPageModel>(() => batch.FilterInventory.Execute(null));
+            await Until(() => filter.FilterOptions != null && filter.FilterOptions.Any());
+            var status = filter.FilterOptions.OfType<SelectFilterItemViewModel>().Single(x => x.Text == filter.StatusLabel);
+            status.SelectedIndexes = new[] { status.Options.FindIndex(x => x.Key == "3") };
+            await ((MvxAsyncCommand)filter.Apply).ExecuteAsync();
+            await Until(() => batch.Results != null && batch.Results.Select(x => x.GetItem().Id).SequenceEqual(new[] { 202 }));
+
+            var update = await app.Open<UpdateBulkInventoryViewModel>(() => batch.Confirm.Execute(null));
+            await Until(() => update.Statuses != null);
+            update.Comments = "Batch checked";
+            UserDialogs.Answers.Enqueue(true);
+            await ((MvxAsyncCommand)update.Save).ExecuteAsync();
+            Assert.Equal("Batch checked", (string)Item(202)["comments"]);
+            Assert.NotEqual("Batch checked", (string)Item(201)["comments"]);
+            await Until(() => batch.Results == null);
+        }
+
+        [Fact]
+        public async Task ShipmentVerificationCountsTagsOnTheOrderLinesAndAllocates()
+        {
+            var menu = await app.Home();
+            var ship = await OpenFromMenu<ShipmentVerificationViewModel>(menu, AppResources.ShipmentVerificationnew);
+            await Until(() => ship.Orders != null);
+            ship.SelectedOrdersIndexes = new[] { ship.Orders.FindIndex(x => x.Id == "701") };
+            await Until(() => ship.SelectedOrder?.LineItems != null);
+            await ((MvxAsyncCommand)ship.StartReadingTags).ExecuteAsync();
+
+            Scan(Tag203, Tag204);
+            await Until(() => ship.SelectedOrder.LineItems.Count(x => x.IsOverflow) == 1 && ship.SelectedOrder.LineItems.Any(x => x.RFIDCnt == 1));
+            var line = ship.SelectedOrder.LineItems.Single(x => x.LineId == "711");
+            Assert.Equal((1, 2), (line.RFIDCnt, line.ShipCnt));
+            Assert.Equal(204, ship.SelectedOrder.LineItems.Single(x => x.IsOverflow).BundleResults.Single().inventory_id);
+
+            int dialogs = UserDialogs.Shown.Count;
+            UserDialogs.Answers.Enqueue("abc");
+            await ((MvxAsyncCommand)line.AddQuantityOverride).ExecuteAsync();
+            Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.Enterdamsg);
+            Assert.Null(line.OverrideCnt);
+
+            UserDialogs.Answers.Enqueue("Load first");
+            await ((MvxAsyncCommand)line.AddComment).ExecuteAsync();
+            Assert.Contains(Line(711)["comments"], c => (string)c["comment"] == "Load first");
+
+            var remove = await app.Open<RemoveRfidsPageModel>(() => ship.RemoveRfids.Execute(null));
+            await Task.Delay(300);
+            Scan(Tag204);
+            await Until(() => remove.ScannedRfids.Any());
+            remove.ScannedRfids.Single().IsSelected = true;
+            remove.Confirm.Execute(null);
+            await Until(() => !ship.SelectedOrder.LineItems.Any(x => x.IsOverflow));
+
+            int on204 = app.Store["saletree"].Count(x => (int)x["inventory_id"] == 204);
+            var action = await app.Open<ShipmentActionViewModel>(() => ship.ConfirmShipment.Execute(null));
+            await Until(() => action.SaleStages != null);
+            action.SelectedShipmentAction = AppResources.Allocate;
+            action.Dismiss.Execute(null);
+            await Until(() => (string)Line(711)["status"] == "Confirmed");
+            await Until(() => ship.SelectedOrder == null);
+            Assert.Equal(on204, app.Store["saletree"].Count(x => (int)x["inventory_id"] == 204));
+        }
+
+        [Fact]
+        public async Task CreateInventoryBySkuCreatesTheScannedTags()
+        {
+            const string newTag = "E28011700000020000009001";
+            var menu = await app.Home();
+            var create = await OpenFromMenu<CreateInventoryBySkuViewModel>(menu, AppResources.CreateInventoryBySKUtitle);
+            await Until(() => !create.IsFirstLoad);
+
+            int dialogs = UserDialogs.Shown.Count;
+            await ((MvxAsyncCommand)create.Save).ExecuteAsync();
+            Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.PleaseScanmsgda);
+
+            Scan(newTag);
+            await Until(() => create.InventoryItems.Any(x => !x.IsEmpty));
+            UserDialogs.Answers.Enqueue(true);
+            await ((MvxAsyncCommand)create.Save).ExecuteAsync();
+            var created = app.Store["inventory"].Single(x => (string)x["rfid"] == newTag);
+            Assert.Equal(("43", 13, 10), ((string)created["treeId"], (int)created["zoneId"], (int)created["cnt"]));
+            Assert.Empty(create.InventoryItems);
+        }
+
+        async Task<T> OpenFromMenu<T>(MainMenuViewModel menu, string text) where T : class, MvvmCross.ViewModels.IMvxViewModel
+        {
+            var item = menu.MenuItems.SelectMany(x => x).First(x => x.Text == text);
+            var vm = await app.Open<T>(() => menu.SelectItem.Execute(item));
+            // The screen's own prompts (restore reads, connect a reader) answer themselves first.
+            if (vm is BaseBulkScanViewModel bulk)
+                await Until(() => bulk.IsRestoreComplete);
+            await Task.Delay(300);
+            return vm;
+        }
+
+        static void Scan(params string[] rfids)
+        {
+            var messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
+            foreach (var rfid in rfids)
+                messenger.Publish(new ScanReceivedMessage(typeof(BulkActionsTests), new SDScan { Barcode = rfid }));
+        }
+
+        JObject Line(int id) => app.Store["saletreeline"].Single(x => (int)x["id"] == id);
+
+        JObject Item(int id) => app.Store["inventory"].Single(x => (int)x["id"] == id);
+
+        static ShownDialog[] DialogsSince(int count)
+        {
+            lock (UserDialogs.Shown)
+                return UserDialogs.Shown.Skip(count).ToArray();
+        }
+
+    }
+}
