@@ -28,6 +28,8 @@ namespace Solvolix.Tests.App
     {
         readonly List<(Page Page, IMvxViewModel ViewModel)> shown = new List<(Page, IMvxViewModel)>();
 
+        readonly HashSet<Page> appeared = new HashSet<Page>();
+
         public WebApplication Server { get; private set; }
 
         public Store Store { get; private set; }
@@ -42,6 +44,13 @@ namespace Solvolix.Tests.App
             Store = Server.Services.GetRequiredService<Store>();
             MvxFormsPagePresenter.PageShown += (page, viewModel) =>
             {
+                // The page appears right after it is shown; its view model starts listening (to
+                // scans, say) then.
+                page.Appearing += (sender, args) =>
+                {
+                    lock (appeared)
+                        appeared.Add(page);
+                };
                 lock (shown)
                     shown.Add((page, viewModel));
             };
@@ -72,10 +81,10 @@ namespace Solvolix.Tests.App
                 var last = Shown.LastOrDefault(s => s.ViewModel is LoginViewModel || s.ViewModel is MainMenuViewModel).ViewModel;
                 if (last is MainMenuViewModel menu && !(Shown.Last().ViewModel is LoadDataViewModel))
                 {
-                    // The lookups load in the background after the menu shows; a user takes longer
-                    // than that to tap.
+                    // The menu builds its items and the lookups load in the background after the
+                    // menu shows; a user takes longer than that to tap.
                     var lookups = Mvx.IoCProvider.Resolve<IInventoryLookupData>();
-                    while (lookups.LoadingTask?.Task.IsCompleted == false && DateTime.UtcNow < until)
+                    while ((menu.InitializeTask?.Task.IsCompleted == false || lookups.LoadingTask?.Task.IsCompleted == false) && DateTime.UtcNow < until)
                         await Task.Delay(50);
                     await Mvx.IoCProvider.Resolve<IMvxNavigationService>().PopToRoot(true);
                     return menu;
@@ -83,8 +92,16 @@ namespace Solvolix.Tests.App
                 if (last is LoginViewModel login)
                 {
                     int count = Shown.Count;
+                    var lookups = Mvx.IoCProvider.Resolve<IInventoryLookupData>();
+                    var loading = lookups.LoadingTask;
                     login.Login.Execute(null);
-                    return await WaitFor<MainMenuViewModel>(count);
+                    await WaitFor<MainMenuViewModel>(count);
+                    // The lookups start loading after the rest of the data, which may be after the
+                    // menu shows; the menu branch then waits for them. (A load that fails first, as
+                    // when an earlier log-off clears the data under it, never starts them.)
+                    for (var start = DateTime.UtcNow.AddSeconds(10); lookups.LoadingTask == loading && DateTime.UtcNow < start;)
+                        await Task.Delay(50);
+                    continue;
                 }
                 await Task.Delay(50);
             }
@@ -127,15 +144,18 @@ namespace Solvolix.Tests.App
             }
         }
 
-        /// <summary>Waits until a view model of type T is shown after the first <paramref name="after"/> pages.</summary>
+        /// <summary>Waits until a view model of type T is shown and its page has appeared, after the first <paramref name="after"/> pages.</summary>
         public async Task<T> WaitFor<T>(int after = 0, int seconds = 30) where T : class, IMvxViewModel
         {
             var until = DateTime.UtcNow.AddSeconds(seconds);
             while (DateTime.UtcNow < until)
             {
-                var match = Shown.Skip(after).Select(s => s.ViewModel).OfType<T>().LastOrDefault();
-                if (match != null)
-                    return match;
+                var match = Shown.Skip(after).LastOrDefault(s => s.ViewModel is T);
+                bool hasAppeared;
+                lock (appeared)
+                    hasAppeared = match.Page != null && appeared.Contains(match.Page);
+                if (hasAppeared)
+                    return (T)match.ViewModel;
                 await Task.Delay(50);
             }
             throw new TimeoutException($"{typeof(T).Name} was not shown; shown: " + string.Join(", ", Shown.Select(s => s.ViewModel.GetType().Name)));

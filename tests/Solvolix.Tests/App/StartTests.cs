@@ -165,6 +165,8 @@ namespace Solvolix.Tests.App
         [Fact]
         public async Task MenuShowsTheSeededModulesAndOpensTheChosenOne()
         {
+            // A fresh sign-in builds the menu with the first module chosen.
+            await LogOff(await app.Home());
             var menu = await app.Home();
             var groups = menu.MenuItems.Select(g => g.Key).ToList();
             Assert.Equal(new[] { AppResources.Inventoryvar, AppResources.Salesvar, AppResources.BulkActionsvar, AppResources.Scanningvar, AppResources.Othervar }, groups.Take(5));

@@ -167,6 +167,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             firstAppearingTask = new TaskCompletionSource<bool>();
             _zone = await _zoneRepository.GetZone(Item.Zone.Id, false);
             await base.Initialize();
+            // The page can appear while the zone loads, before RFID is enabled above, and then
+            // skips its scan listener; it is added once both have happened.
+            firstAppearingTask.Task.ContinueWith(t => AddRFIDScanListener(), TaskContinuationOptions.ExecuteSynchronously);
             if (_scannerInfo.ScannerType == ScannerType.LLRP && ModelExtensions.IsPlant(Item))
                 return;
             PromptUserForRFID();
