@@ -86,6 +86,11 @@ namespace Solvolix.Tests.App
                     var lookups = Mvx.IoCProvider.Resolve<IInventoryLookupData>();
                     while ((menu.InitializeTask?.Task.IsCompleted == false || lookups.LoadingTask?.Task.IsCompleted == false) && DateTime.UtcNow < until)
                         await Task.Delay(50);
+                    // After a sign-in the root may show the menu once more; the newest one counts.
+                    int settled = Shown.Count;
+                    await Task.Delay(150);
+                    if (Shown.Count != settled)
+                        continue;
                     await Mvx.IoCProvider.Resolve<IMvxNavigationService>().PopToRoot(true);
                     return menu;
                 }
