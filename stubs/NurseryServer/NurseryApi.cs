@@ -36,7 +36,12 @@ namespace NurseryServer
             r.Map("GET", "/api/nursery/config", c => s.One("nurseryConfig"), V2);
             r.Map("POST", "/api/nursery/config/{key}", c => Set(s.One("nurseryConfig"), c.Route("key"), c.Body), V2);
             r.Map("GET", "/api/nursery/preferences", c => s.One("preferences"), V2);
-            r.Map("POST", "/api/nursery/preferences", c => { Store.Merge(s.One("preferences"), c.Object); return null; }, V2);
+            r.Map("POST", "/api/nursery/preferences", c =>
+            {
+                // The app sends only what it changes: a preference not sent (null) keeps its stored value.
+                Store.Merge(s.One("preferences"), c.Object, c.Object.Properties().Where(p => p.Value.Type == JTokenType.Null).Select(p => p.Name).ToArray());
+                return null;
+            }, V2);
             r.Map("GET", "/api/user/config", c => s.One("userConfig"), V2);
             r.Map("POST", "/api/user/config/{key}", c => Set(s.One("userConfig"), c.Route("key"), c.Body), V2);
 

@@ -173,7 +173,7 @@ namespace NurseryServer
 
         /// <summary>
         /// Puts an item on a sale: on the given line, else on the sale's line for the same plant,
-        /// size and harvest method, else on a new line. Replies the line's sale trees.
+        /// size and harvest method, else on a new line. Replies the sale tree added.
         /// </summary>
         private static List<JObject> AddToSale(Store s, JObject request)
         {
@@ -194,9 +194,9 @@ namespace NurseryServer
                     ["removed_id"] = request["hmethod"], ["status"] = "Open", ["display_name_single"] = s.Find("trees", inv["treeId"])?["name"]
                 });
             }
-            s.Add("saletree", new JObject { ["sale_id"] = sale["id"], ["sale_tree_line_id"] = line["id"], ["inventory_id"] = inv["id"], ["hmethod"] = request["hmethod"], ["qty"] = request["qty"] });
+            var saleTree = s.Add("saletree", new JObject { ["sale_id"] = sale["id"], ["sale_tree_line_id"] = line["id"], ["inventory_id"] = inv["id"], ["hmethod"] = request["hmethod"], ["qty"] = request["qty"] });
             Store.SetStatus(inv, Store.StatusAttachedToSale);
-            return s["saletree"].Where(t => Store.Same(t["sale_tree_line_id"], line["id"])).Select(t => SaleTree(s, t, true)).ToList();
+            return new List<JObject> { SaleTree(s, saleTree, true) };
         }
 
         private static void DeleteSaleTree(Store s, JObject saleTree)

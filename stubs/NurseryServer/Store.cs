@@ -145,7 +145,7 @@ namespace NurseryServer
 
         /// <summary>
         /// The v2 inventory reply: stored fields plus the headers of its zone, status, plant,
-        /// vendor, sale, group, last stats and RFID metadata, read from the other sets.
+        /// vendor, sale, group, last stats, RFID metadata and latest position, read from the other sets.
         /// </summary>
         public JObject Inventory(JObject inv)
         {
@@ -173,6 +173,12 @@ namespace NurseryServer
             view["LastModifiedDate"] = inv["modifiedDate"];
             var group = GroupOf(inv);
             view["inventoryGroup"] = group == null ? null : new JObject { ["id"] = group["id"], ["name"] = group["name"] };
+            var geo = this["geolocation"].LastOrDefault(g => Same(g["inventoryId"], inv["id"]));
+            view["geolocation"] = geo == null ? null : new JObject
+            {
+                ["latitude"] = geo["latitude"], ["longitude"] = geo["longitude"], ["altitude"] = geo["altitude"],
+                ["accuracy"] = geo["accuracy"], ["deviceTimestamp"] = geo["deviceTimestamp"]
+            };
             return view;
         }
 

@@ -15,6 +15,7 @@ using Solvolix.Nursery.ViewModels.BulkActions.Split;
 using Solvolix.Nursery.ViewModels.DigRoutes;
 using Solvolix.Nursery.ViewModels.Files;
 using Solvolix.Nursery.ViewModels.Inventory;
+using Solvolix.Nursery.ViewModels.Search;
 using Solvolix.Nursery.ViewModels.Statistics;
 using Solvolix.Nursery.ViewModels.Zones;
 using Xunit;
@@ -299,7 +300,7 @@ namespace Solvolix.Tests.App
         }
 
         [Fact]
-        public async Task ZoneMapShowsTheLocatedInventory()
+        public async Task ZoneAndSearchMapsShowTheLocatedInventory()
         {
             await app.Home();
             var zone = await Opened<ZoneDetailViewModel>(() => Scan("E28011700000020000000101"));
@@ -315,6 +316,19 @@ namespace Solvolix.Tests.App
             Assert.Equal(located, map.Locations.Select(l => (l.Position.Latitude, l.Position.Longitude)).OrderBy(p => p).ToList());
             Assert.InRange(map.CenterPosition.Latitude, located.Min(p => p.Item1), located.Max(p => p.Item1));
             Assert.InRange(map.CenterPosition.Longitude, located.Min(p => p.Item2), located.Max(p => p.Item2));
+
+            // Mapping search results: one pin per located result.
+            var search = await ListsTests.FromMenu<SearchViewModel>(app, await app.Home(), AppResources.Searchnew);
+            search.SearchText = "maple";
+            var results = await app.Open<SearchResultsViewModel>(() => search.Search.Execute(null));
+            await Until(() => results.SearchResults != null);
+            located = results.SearchResults.Select(r => app.Store["geolocation"].LastOrDefault(g => (int?)g["inventoryId"] == r.Item.Id))
+                .Where(g => g != null)
+                .Select(g => ((double)g["latitude"], (double)g["longitude"]))
+                .OrderBy(p => p).ToList();
+            Assert.InRange(located.Count, 1, results.SearchResults.Count() - 1);
+            map = await Opened<DigRoutesViewModel>(() => results.ViewMap.Execute(null));
+            Assert.Equal(located, map.Locations.Select(l => (l.Position.Latitude, l.Position.Longitude)).OrderBy(p => p).ToList());
         }
     }
 }

@@ -75,6 +75,32 @@ namespace Solvolix.Tests.App
             Assert.Equal((91, "Retail", "1", "12 Elm Street"), ((int)stored["customer_id"], (string)stored["sale_type"], (string)stored["term"], (string)stored["address"]));
             Assert.True(details.IsEditSale);
             Assert.Equal((string)stored["display_name"], details.Title);
+
+            // Three items scanned into the sale are listed once each, and a size applied to their line is recorded once per item.
+            var items = new[] { AddItem(onSale: false), AddItem(onSale: false), AddItem(onSale: false) };
+            try
+            {
+                foreach (var item in items)
+                {
+                    Mvx.IoCProvider.Resolve<IMvxMessenger>().Publish(new ScanReceivedMessage(this, new SDScan { Barcode = (string)item["rfid"] }));
+                    await Until(() => details.SaleTreeLines.SelectMany(g => g).Any(t => t.inventory_id == (int)item["id"]));
+                }
+                Assert.Equal(items.Select(i => (int)i["id"]), details.SaleTreeLines.SelectMany(g => g).Select(t => t.inventory_id));
+
+                UserDialogs.Answers.Enqueue(AppResources.Editoptions);
+                var edit = await app.Open<EditSaleTreeLineViewModel>(() => details.ShowSaleTreeLineActions.Execute(details.SaleTreeLines.Single().Key));
+                await edit.InitializeTask.Task;
+                edit.Size.SelectedValue = edit.Size.Values.Single(v => v.Item3.value == "#5");
+                UserDialogs.Answers.Enqueue(true);
+                await ((IMvxAsyncCommand)edit.ApplySizeToInventory).ExecuteAsync(null);
+                UserDialogs.Answers.Enqueue(true);
+                await ((IMvxAsyncCommand)edit.Save).ExecuteAsync(null);
+                Assert.All(items, i => Assert.Single(app.Store["statistics"], s => Same(s["inventoryId"], i["id"]) && (string)s["value"] == "#5"));
+            }
+            finally
+            {
+                Remove(stored, items);
+            }
         }
 
         [Fact]

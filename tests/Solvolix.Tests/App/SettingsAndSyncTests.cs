@@ -116,11 +116,15 @@ namespace Solvolix.Tests.App
 
             var jump = rows.OfType<AppSettingsViewModel.CheckboxSettingsViewModel>().First(r => r.Title == AppResources.JumptoLastScannedPositionTitle);
             var before = jump.SelectedValue;
+            // The app does not send these preferences, so the server keeps them.
+            var unsent = new[] { "IncludeStatusOnSaleTreeLines", "InventoryEditWhenAttachedToSale" };
+            var kept = unsent.Select(k => (bool?)app.Store.One("preferences")[k]).ToList();
             jump.Select.Execute(null);
             try
             {
                 Assert.Equal(!before, Get<IPreferences>().JumptoLastScannedPosition);
                 await Until(() => app.Store.One("nurseryConfig")["jumptoLastScannedPosition"]?.ToObject<bool?>() == !before);
+                Assert.Equal(kept, unsent.Select(k => (bool?)app.Store.One("preferences")[k]));
             }
             finally
             {
