@@ -108,7 +108,8 @@ namespace Solvolix.Nursery.Repositories
                              cnt = r.PlantCnt,
                              price_type = r.PriceTypeId,
                              diameter = r.PriceTypeValue,
-                             removed_id = r.RemovedId
+                             removed_id = r.RemovedId,
+                             custom_fields = r.CustomFields
                          };
 
             // ToArray runs the query once here, so the local tree lookups happen at this point,

@@ -6,6 +6,8 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json.Linq;
+using Plugin.Geolocator;
+using Plugin.Geolocator.Abstractions;
 using Solvolix.Nursery.Messages;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models.SDM;
@@ -17,6 +19,7 @@ using Solvolix.Nursery.ViewModels.BulkActions.Scanning;
 using Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification;
 using Solvolix.Nursery.ViewModels.BulkActions.SkuCreate;
 using Solvolix.Nursery.ViewModels.Common.Filters;
+using Solvolix.Nursery.ViewModels.DigRoutes;
 using Solvolix.Nursery.ViewModels.Menu;
 using Xunit;
 using static Solvolix.Tests.App.AppFixture;
@@ -46,15 +49,30 @@ namespace Solvolix.Tests.App
             Assert.Equal(new[] { "201", "202", "204" }, scan.InventoryItems.SelectMany(x => x.BundleResults).Select(x => x.id).OrderBy(x => x));
             Assert.Contains(Tag201, scan.DuplicateTags);
 
-            int dialogs = UserDialogs.Shown.Count;
+            // GPS is off (no location listener): the report carries no positions.
+            int dialogs = UserDialogs.Shown.Count, located = app.Store["geolocation"].Count;
             await ((MvxAsyncCommand)scan.Upload).ExecuteAsync();
             Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.ReportSentda);
             Assert.All(new[] { 201, 202, 204 }, id => Assert.NotNull(Item(id)["lastScannedDate"]));
             Assert.Null(Item(203)["lastScannedDate"]);
+            Assert.Equal(located, app.Store["geolocation"].Count);
 
             UserDialogs.Answers.Enqueue(true);
             await ((MvxAsyncCommand)scan.ClearItems).ExecuteAsync();
             Assert.Empty(scan.InventoryItems);
+
+            // GPS on (listening, as once a reader connects): each item takes the device's position.
+            var gps = Mvx.IoCProvider.Resolve<ILocationService>();
+            await gps.StartLocationListener();
+            CrossGeolocator.Current.Position = new Position(44.97, -93.26);
+            Scan(Tag202, Tag204);
+            await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+            await ((MvxAsyncCommand)scan.Upload).ExecuteAsync();
+            Assert.All(new[] { 202, 204 }, id => Assert.Equal((44.97, -93.26), Located(id)));
+            var map = await app.Open<DigRoutesViewModel>(() => scan.ShowMap.Execute(null));
+            await Until(() => map.Locations?.Count() == 2);
+            Assert.All(map.Locations, l => Assert.Equal((44.97, -93.26), (l.Position.Latitude, l.Position.Longitude)));
+            await gps.StopLocationListener();
         }
 
         [Fact]
@@ -241,6 +259,7 @@ namespace Solvolix.Tests.App
             await ((MvxAsyncCommand)create.Save).ExecuteAsync();
             var created = app.Store["inventory"].Single(x => (string)x["rfid"] == newTag);
             Assert.Equal(("43", 13, 10), ((string)created["treeId"], (int)created["zoneId"], (int)created["cnt"]));
+            Assert.Equal((121, "Shed bench 9"), ((int)created["customFields"][0]["customFieldId"], (string)created["customFields"][0]["value"]));
             Assert.Empty(create.InventoryItems);
         }
 
@@ -265,6 +284,12 @@ namespace Solvolix.Tests.App
         JObject Line(int id) => app.Store["saletreeline"].Single(x => (int)x["id"] == id);
 
         JObject Item(int id) => app.Store["inventory"].Single(x => (int)x["id"] == id);
+
+        (double, double) Located(int id)
+        {
+            var g = app.Store["geolocation"].Last(x => (int?)x["inventoryId"] == id);
+            return ((double)g["latitude"], (double)g["longitude"]);
+        }
 
         static ShownDialog[] DialogsSince(int count)
         {

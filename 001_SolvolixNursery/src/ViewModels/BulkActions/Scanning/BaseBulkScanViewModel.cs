@@ -527,7 +527,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
             // Until the restore has finished, reads are not recorded in LlrpReads and never count
             // as duplicates. Every scan still counts towards RFIDCnt and is queued. After the
             // restore, only the first read of each rfid or EPC is queued; later reads are appended
-            // to that entry's scan list and noted in DuplicateTags instead.
+            // to that entry's scan list, noted in DuplicateTags and passed to OnDuplicateTagScanned.
             if (IsRestoreComplete)
             {
                 if (obj.Scan != null)
@@ -570,6 +570,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
             {
                 DuplicateTags.Add(rfid);
             }
+
+            OnDuplicateTagScanned(obj);
         }
 
 

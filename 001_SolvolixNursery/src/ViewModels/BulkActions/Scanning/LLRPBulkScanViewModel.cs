@@ -452,6 +452,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                 {
                     foreach (var item in items)
                     {
+                        item.geolocation = GetCurrentGeolocationIfSupported();
                         // special case for handling calipers
                         BulkScanItemViewModel viewModel = null;
                         // Caliper tags get one row per tag base, and each of that tag's reads
