@@ -577,7 +577,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
 
         virtual protected void OnDuplicateTagScanned(ScanReceivedMessage obj)
         {
-             Dialogs.AlertAsync(AppResources.DuplicateRFIDTagError + ": " + obj.Scan.Barcode);
+             Dialogs.AlertAsync(AppResources.DuplicateRFIDTagError + ": " + (obj.Scan?.Barcode ?? obj.LLRP?.EPC));
         }
 
         protected async Task RestoreTagReads()
