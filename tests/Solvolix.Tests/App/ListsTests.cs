@@ -93,6 +93,17 @@ namespace Solvolix.Tests.App
             Assert.Equal(ids.Count(id => results.SearchResults.Any(r => r.Item.Id == id)), results.SearchResults.Count());
             Assert.All(results.SearchResults, r => Assert.Equal(status, r.Item.Status.Name));
 
+            // Then the status is tapped off and a size chosen: only the items of that size stay.
+            int shown = app.Shown.Count;
+            task = filtering.ExecuteAsync();
+            filter = await app.WaitFor<FilterSearchResultsViewModel>(shown);
+            await Until(() => filter.Filters != null && filter.Filters.Any(g => g.Type == AppResources.Sizesmalltype));
+            filter.SelectItem.Execute(filter.Filters.Single(g => g.Type == AppResources.Statussmalltype).Single(i => i.DisplayName == status));
+            filter.SelectItem.Execute(filter.Filters.Single(g => g.Key == "Caliper").Single(i => i.DisplayName == "2\""));
+            filter.ApplyFilter.Execute(null);
+            await task;
+            Assert.Equal(new[] { 202 }, results.SearchResults.Select(r => r.Item.Id));
+
             var first = results.SearchResults.First().Item;
             var item = await app.Open<InventoryViewModel>(() => results.SelectItem.Execute(results.SearchResults.First()));
             await Until(() => item.RFID == first.Rfid);

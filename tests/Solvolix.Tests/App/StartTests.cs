@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
+using MonkeyCache;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Forms.Presenters;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
+using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Repositories;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Services;
@@ -87,7 +90,23 @@ namespace Solvolix.Tests.App
         [Fact]
         public async Task SyncDataLoadsTheNurseryIntoTheCaches()
         {
-            var menu = await app.Home();
+            // A "desktop" QuickBooks nursery's sign-in loads its terms too.
+            await LogOff(await app.Home());
+            var user = app.Store["users"][0];
+            var qbType = user["qbType"];
+            user["qbType"] = "desktop";
+            MainMenuViewModel menu;
+            try
+            {
+                menu = await app.Home();
+            }
+            finally
+            {
+                user["qbType"] = qbType;
+            }
+            var terms = Mvx.IoCProvider.Resolve<IBarrel>().Get<List<Term>>("terms");
+            Assert.Equal(app.Store["terms"].Select(t => (string)t["nameField"]), terms.Select(t => t.nameField));
+
             var nursery = app.Store.One("nursery");
             var name = (string)nursery["name"];
             nursery["name"] = "Renamed Nursery";
