@@ -1,5 +1,6 @@
 // Stand-in for the Rg.Plugins.Popup package (Rg.Plugins.Popup.Services.PopupNavigation): the popup
-// stack, kept on the Forms navigation by pushing each popup modally on the main page.
+// stack, kept on the Forms navigation by pushing each popup modally on the main page; the popup
+// appears when pushed and disappears when popped (there is no platform to do it here).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,7 @@ namespace Rg.Plugins.Popup.Services
             var navigation = Application.Current?.MainPage?.Navigation;
             if (navigation != null)
                 await navigation.PushModalAsync(page, animate);
+            page.SendAppearing();
         }
 
         public async Task PopAsync(bool animate = true)
@@ -32,6 +34,7 @@ namespace Rg.Plugins.Popup.Services
             var navigation = Application.Current?.MainPage?.Navigation;
             if (navigation != null && navigation.ModalStack.LastOrDefault() == page)
                 await navigation.PopModalAsync(animate);
+            page.SendDisappearing();
         }
     }
 }

@@ -36,12 +36,12 @@ namespace Solvolix.Nursery.Repositories
 
         public async Task<IEnumerable<Row>> GetZoneRows(int zoneId, bool forceRefresh)
         {
-            // When the cache gives no list, all rows are refetched with a forced refresh and
-            // filtered by zone.
+            // When the cache has no rows for the zone, all rows are refetched with a forced refresh
+            // and filtered by zone.
             var results = await GetListFromCache<RowEntity>(x => x.ZoneId == zoneId);
-            if (results == null)
+            if (results == null || results.Count == 0)
             {
-                results = Mapper.Map<IList<RowEntity>>((await GetRows(true)).Where(x => x.zone == zoneId));
+                results = Mapper.Map<IList<RowEntity>>((await GetRows(true)).Where(x => x.zone == zoneId).Select(x => Map(x)));
             }
             // The zone is read once and passed to every row so Map does not look it up per row.
             var zone = await GetItemFromCache<ZoneEntity>(zoneId);

@@ -11,6 +11,7 @@ using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Resources.Text;
@@ -106,6 +107,21 @@ namespace Solvolix.Tests.App
             Assert.Contains(Dialogs().Skip(before), d => d.Message == AppResources.InvalidDataForProfilemsg);
             Assert.Equal("Leader staked", (string)app.Store.Find("inventory", 201)["comments"]);
             Assert.True(vm.IsChanged);
+
+            // A tag is added; a scan after it opens the scanned item.
+            vm.AddRFID.Execute(null);
+            Scan("E2801170000002000000F201");
+            await Until(() => vm.RFID == "E2801170000002000000F201", "tag taken");
+            Scan("E28011700000020000001002");
+            await Until(() => vm.Location == "R1 P2" && vm.RFID == "E28011700000020000001002", "item 202 opened");
+
+            // Done without a scan leaves the profile as it was, and the next scan opens its item.
+            vm.AddRFID.Execute(null);
+            ((Button)ListsTests.Find(PopupNavigation.Instance.PopupStack.Last(), e => e is Button)).SendClicked();
+            Assert.Empty(PopupNavigation.Instance.PopupStack);
+            Assert.Equal("E28011700000020000001002", vm.RFID);
+            Scan("E28011700000020000001001");
+            await Until(() => vm.Location == "R1 P1" && vm.RFID == "E28011700000020000001001", "item 201 opened");
         }
 
         [Fact]

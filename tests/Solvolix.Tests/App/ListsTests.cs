@@ -62,7 +62,7 @@ namespace Solvolix.Tests.App
         }
 
         /// <summary>The first element under <paramref name="root"/> that matches.</summary>
-        static Element Find(Element root, Func<Element, bool> match)
+        internal static Element Find(Element root, Func<Element, bool> match)
         {
             if (match(root))
                 return root;
@@ -108,6 +108,11 @@ namespace Solvolix.Tests.App
             await ((MvxAsyncCommand)search.Search).ExecuteAsync();
             Assert.True(Shown(dialogs, AppResources.SearchTextRequiredda));
             Assert.IsType<SearchViewModel>(app.Shown.Last().ViewModel);
+
+            search.SearchText = "maple";
+            var page = app.Shown.Last(s => s.ViewModel == search).Page;
+            var results = await app.Open<SearchResultsViewModel>(() => ((Button)Find(page, e => e is Button)).SendClicked());
+            await Until(() => results.SearchResults?.Any() == true, "maples found");
         }
 
         [Fact]

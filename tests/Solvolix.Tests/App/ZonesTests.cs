@@ -333,6 +333,25 @@ namespace Solvolix.Tests.App
                 row.rfid = original;
                 await Mvx.IoCProvider.Resolve<IRowRepository>().UpdateRow(row);
             }
+
+            // A zone made on the phone: its rows come from the server, and row 2 takes a tag.
+            var zones = await OpenZones();
+            var create = await Opened<CreateZoneViewModel>(() => zones.AddZone.Execute(null));
+            create.Name = "Bed " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            create.Rows = "2";
+            create.PlantsPerRow = "2";
+            create.ZoneType = "Greenhouse";
+            await Run(create.Save);
+            var zoneId = (int)app.Store["zones"].Single(z => (string)z["name"] == create.Name)["id"];
+            var bed = await OpenZone(create.Name);
+            var rows = await Opened<EditRowViewModel>(() => bed.EditRowRFIDs.Execute(null));
+            rows.SelectedRow = rows.Rows[1];
+            var bedTag = NewTag();
+            rows.AddRFID.Execute(null);
+            Scan(bedTag);
+            await Until(() => rows.RowRFID == bedTag, "the scanned tag on row 2");
+            await Run(rows.Save);
+            Assert.Equal(bedTag, (string)app.Store["rows"].Single(r => (int)r["zoneId"] == zoneId && (int)r["rowNumber"] == 2)["rfid"]);
         }
 
         // J14 harmless mistake

@@ -48,7 +48,10 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             // that popup when a scan arrives.
             IsAddingRFID = true;
 
-            await PopupNavigation.Instance.PushAsync(new LoaderPopUp(), true);
+            // The popup closes when the tag is taken or on Done; either way adding ends there.
+            var loader = new LoaderPopUp();
+            loader.Disappearing += (s, e) => { IsAddingRFID = false; OnAddRFIDDialogDismissed(); };
+            await PopupNavigation.Instance.PushAsync(loader, true);
         }
 
         async Task ExecuteAddRFIDScan(SDScan scan)

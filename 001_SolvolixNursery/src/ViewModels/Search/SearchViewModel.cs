@@ -71,6 +71,7 @@ namespace Solvolix.Nursery.ViewModels.Search
                 if (string.IsNullOrEmpty(this.SearchText))
                 {
                     await Dialogs.AlertAsync(AppResources.SearchTextRequiredda, AppResources.ErrorSearchTextRequiredda);
+                    this.CanSearch = true;
                     return;
                 }
                 await Navigation.Navigate<SearchResultsViewModel, SearchResultsViewModel.Parameters>(new SearchResultsViewModel.Parameters()
@@ -84,8 +85,6 @@ namespace Solvolix.Nursery.ViewModels.Search
                 await Dialogs.AlertAsync(AppResources.Failedtoexecutesearchda, AppResources.ErrorFailedtoexecutesearchda);
             }
 
-            // Skipped when the text is empty because of the early return, so the search stays
-            // disabled after that alert.
             this.CanSearch = true;
             
         }
