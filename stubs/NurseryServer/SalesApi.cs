@@ -129,7 +129,7 @@ namespace NurseryServer
         private static JObject StripLine(JObject line)
         {
             var copy = (JObject)line.DeepClone();
-            foreach (var name in new[] { "sale_tree", "tree", "price_type", "Removed", "unfulfilled_quantity", "can_add_sale_trees" })
+            foreach (var name in new[] { "sale_tree", "tree", "price_type", "Removed", "unfulfilled_quantity", "can_add_sale_trees", "has_sale_trees", "is_not_fulfilled", "display_color", "display_quantity", "display_price" })
             {
                 copy.Remove(name);
             }
@@ -155,6 +155,12 @@ namespace NurseryServer
             view["Removed"] = s.Find("removed", line["removed_id"])?.DeepClone();
             view["unfulfilled_quantity"] = System.Math.Max(0, ((int?)line["cnt"] ?? 0) - filled);
             view["can_add_sale_trees"] = (string)line["status"] != "Complete";
+            view["has_sale_trees"] = trees.Any();
+            view["is_not_fulfilled"] = (int)view["unfulfilled_quantity"] > 0;
+            // A filled line shows light green, one still wanting inventory white.
+            view["display_color"] = (bool)view["is_not_fulfilled"] ? "#FFFFFF" : "#E8F5E9";
+            view["display_quantity"] = line["cnt"]?.ToString();
+            view["display_price"] = ((decimal?)line["price"] ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             view["sale_tree"] = withTrees ? new JArray(trees.Select(t => SaleTree(s, t, false))) : new JArray();
             return view;
         }
@@ -167,6 +173,8 @@ namespace NurseryServer
             var tree = s.Find("trees", inv?["treeId"]);
             view["display_name"] = $"{tree?["displayName"] ?? tree?["name"]} {inv?["size"]?["value"]}".Trim();
             view["display_quantity"] = inv?["cnt"]?.ToString();
+            view["display_location"] = inv == null ? null : $"{s.Find("zones", inv["zoneId"])?["name"]} R{inv["rowNumber"]} P{inv["column"]}";
+            view["display_size"] = (string)inv?["size"]?["value"];
             if (withLine) view["sale_tree_line"] = Line(s, s.Get("saletreeline", saleTree["sale_tree_line_id"]), false);
             return view;
         }

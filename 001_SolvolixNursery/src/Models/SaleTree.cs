@@ -10,6 +10,8 @@ namespace Solvolix.Nursery.Models
         public Inventory inventory { get; set; }
         public string display_name { get; set; }
         public string display_quantity { get; set; }
+        public string display_location { get; set; }
+        public string display_size { get; set; }
         public SaleTreeLine sale_tree_line { get; set; }
     }
 }

@@ -23,6 +23,11 @@ namespace Solvolix.Nursery.Models
         public RemovalOption Removed { get; set; }
         public string status { get; set; }
         public bool can_add_sale_trees { get; set; }
+        public bool has_sale_trees { get; set; }
+        public bool is_not_fulfilled { get; set; }
+        public string display_color { get; set; }
+        public string display_quantity { get; set; }
+        public string display_price { get; set; }
         public List<SaleTree> sale_tree { get; set; } = new List<SaleTree>();
 
         /// <summary>

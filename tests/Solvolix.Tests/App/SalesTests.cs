@@ -6,6 +6,7 @@ using Acr.UserDialogs;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
+using MvvmCross.ViewModels;
 using Newtonsoft.Json.Linq;
 using Solvolix.Nursery;
 using Solvolix.Nursery.Messages.SDM;
@@ -14,6 +15,7 @@ using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.ViewModels.Inventory;
 using Solvolix.Nursery.ViewModels.Pickers;
 using Solvolix.Nursery.ViewModels.Sales;
+using Xamarin.Forms;
 using Xunit;
 using static Solvolix.Tests.App.AppFixture;
 
@@ -60,20 +62,24 @@ namespace Solvolix.Tests.App
             await details.InitializeTask.Task;
             Assert.True(details.IsAddSale);
             int count = app.Store["sale"].Count, dialogs = Dialogs().Count;
+            var page = PageOf(details);
 
-            await details.Save.ExecuteAsync(null);
-            Assert.Contains(Dialogs().Skip(dialogs), d => d.Message == AppResources.SelectCustomerda);
+            Tap(page, AppResources.Savebtn);
+            await Until(() => Dialogs().Skip(dialogs).Any(d => d.Message == AppResources.SelectCustomerda));
             Assert.Equal(count, app.Store["sale"].Count);
 
-            details.SelectedCustomer = details.Customers.Single(c => c.id == 91);
-            details.SelectedTaxType = AppResources.Retailtaxtype;
-            details.SelectedTerm = details.Terms.First();
-            await details.Save.ExecuteAsync(null);
+            // The sale-info form's pickers: customer, tax type, term, trailer.
+            var pickers = Views<Picker>(page).ToList();
+            pickers[0].SelectedItem = details.Customers.Single(c => c.id == 91);
+            pickers[1].SelectedItem = AppResources.Retailtaxtype;
+            pickers[2].SelectedItem = details.Terms.First();
+            pickers[3].SelectedItem = details.Trailers.Single(t => t.id == 111);
+            Tap(page, AppResources.Savebtn);
+            await Until(() => details.IsEditSale);
 
             var stored = app.Store["sale"].Last();
             Assert.Equal(count + 1, app.Store["sale"].Count);
-            Assert.Equal((91, "Retail", "1", "12 Elm Street"), ((int)stored["customer_id"], (string)stored["sale_type"], (string)stored["term"], (string)stored["address"]));
-            Assert.True(details.IsEditSale);
+            Assert.Equal((91, "Retail", "1", 111, "12 Elm Street"), ((int)stored["customer_id"], (string)stored["sale_type"], (string)stored["term"], (int)stored["trailer"], (string)stored["address"]));
             Assert.Equal((string)stored["display_name"], details.Title);
         }
 
@@ -84,13 +90,14 @@ namespace Solvolix.Tests.App
             try
             {
                 var details = await OpenSale(sale);
-                var add = await app.Open<AddSaleTreeLineViewModel>(() => details.AddSaleTreeLine.Execute(null));
+                var page = PageOf(details);
+                var add = await app.Open<AddSaleTreeLineViewModel>(() => Tap(page, "Add line"));
                 await add.InitializeTask.Task;
                 add.SelectedTree = add.Trees.Single(t => t.Id == "42");
                 await Until(() => add.Size.Values.Any(v => v.Item3.value == "#15"));
-                add.Quantity = 3;
                 add.SelectedRemovalOption = add.RemovalOptions.Single(r => r.id == 71);
                 add.Size.SelectedValue = add.Size.Values.Single(v => v.Item3.value == "#15");
+                add.Quantity = 3;
                 await Until(() => add.Price == 60m);
 
                 add.Quantity = 0;
@@ -105,6 +112,12 @@ namespace Solvolix.Tests.App
                 var line = Lines(sale).Single();
                 Assert.Equal((42, "#15", 62, 3, 60m, 71), ((int)line["tree_id"], (string)line["size"], (int)line["price_type_id"], (int)line["cnt"], (decimal)line["price"], (int)line["removed_id"]));
                 await Until(() => details.SaleTreeLines.Any(g => g.Key.id == (int)line["id"]));
+
+                // The line's header on the sale screen: its plant, colour, quantity and price.
+                var header = (ViewCell)page.FindByName<ListView>("SaleTreeList").GroupHeaderTemplate.CreateContent();
+                header.BindingContext = details.SaleTreeLines.Single(g => g.Key.id == (int)line["id"]);
+                Assert.Equal(Color.White, header.View.BackgroundColor);
+                Assert.Subset(Views<Label>(header.View).Select(l => l.Text).ToHashSet(), new HashSet<string> { add.SelectedTree.Name, "3", "60.00" });
             }
             finally
             {
@@ -325,6 +338,13 @@ namespace Solvolix.Tests.App
                 app.Store["statistics"].RemoveAll(s => Same(s["inventoryId"], item["id"]));
             }
         }
+
+        Page PageOf(IMvxViewModel vm) => app.Shown.Last(s => s.ViewModel == vm).Page;
+
+        static void Tap(Element page, string text) => ((IButtonController)Views<Button>(page).First(b => b.Text == text)).SendClicked();
+
+        static IEnumerable<T> Views<T>(Element root) where T : Element =>
+            (root is T view ? new[] { view } : Enumerable.Empty<T>()).Concat(((IElementController)root).LogicalChildren.SelectMany(Views<T>));
 
         static bool Same(JToken value, object id) => NurseryServer.Store.Same(value, id);
 

@@ -9,7 +9,7 @@ namespace Solvolix.Nursery.Infrastructure.Mappers
     {
         public TreeMappers()
         {
-            // Only the members listed here are filled; the trailing ForAllMembers ignore keeps
+            // Only the members listed here are filled; the trailing ForAllOtherMembers ignore keeps
             // AutoMapper's configuration validation from flagging every other Tree member as
             // unmapped.
             CreateMap<TreeResponse, Tree>()
@@ -17,6 +17,10 @@ namespace Solvolix.Nursery.Infrastructure.Mappers
                 {
                     // Invalid id value (null) requested for property id -> (null) (string).Solvolix.Nursery.WebApi.Client.Models.TreeResponse
                     opts.ConvertUsing(new StringToIntConverter(), src => src.Id);
+                })
+                .ForMember(x => x.name, opts =>
+                {
+                    opts.MapFrom(src => src.Name);
                 })
                 .ForMember(x => x.royalty, opts =>
                 {
@@ -68,7 +72,7 @@ namespace Solvolix.Nursery.Infrastructure.Mappers
                 {
                     opts.MapFrom(src => src.Genus);
                 })
-                .ForAllMembers(opts => opts.Ignore())
+                .ForAllOtherMembers(opts => opts.Ignore())
                 ;
         }
 

@@ -345,6 +345,7 @@ namespace Solvolix.Nursery.ViewModels.Sales
 
 		private void OnQuantityChanged()
 		{
+			MvxNotifyTask.Create(RefreshPrice);
 		}
 
 		private async Task ExecuteSave()

@@ -790,6 +790,7 @@ namespace Solvolix.Nursery.ViewModels.Sales
                     return false;
                 }
                 Sale.sale_type = SelectedTaxType;
+                Sale.trailer = SelectedTrailer?.id;
 
                 Sale result;
                 if (Sale.id > 0)
