@@ -139,6 +139,14 @@ namespace Solvolix.Tests.App
             Assert.Equal(3, (int)Item(204)["statusId"]);
             Assert.Equal(2, (int)Item(203)["statusId"]);
             await Until(() => !scan.FilterApplied && scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+
+            // Unfiltered, both items are chosen; a custom field alone is enough to save.
+            update = await app.Open<UpdateBulkInventoryViewModel>(() => scan.UpdateInventory.Execute(null));
+            await Until(() => update.CustomFields != null);
+            update.CustomFields.Single(x => x.Name == "Block").Value = "Block C";
+            UserDialogs.Answers.Enqueue(true);
+            await ((MvxAsyncCommand)update.Save).ExecuteAsync();
+            Assert.All(new[] { 203, 204 }, id => Assert.Contains(Item(id)["customFields"], v => (int)v["customFieldId"] == 121 && (string)v["value"] == "Block C"));
         }
 
         [Fact]

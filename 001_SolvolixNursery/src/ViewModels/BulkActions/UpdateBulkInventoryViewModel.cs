@@ -33,6 +33,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
         private readonly IInventoryLookupData _lookupData;
         private readonly IPriceTypeRepository _priceTypeRepo;
         private readonly IAdminSettingsRepository _adminSettingsRepo;
+        private readonly IModulesRepository _modules;
 
         private List<BundleResult> bundles = new List<BundleResult>();
         private bool saved;
@@ -44,6 +45,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
         private TreeResponse selectedTree;
         private IEnumerable<Status> statuses;
         private Status selectedStatus;
+        private IEnumerable<Status> secondaryStatuses;
+        private Status selectedSecondaryStatus;
         private SizePickerViewModel size;
         private int? quantity;
         private decimal? cost;
@@ -52,6 +55,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
         private IEnumerable<Vendor> vendors;
         private Vendor selectedVendor;
         private string comments;
+        private IEnumerable<CustomFieldViewModel> customFields;
         private NurseryLabelsViewModel labels = new NurseryLabelsViewModel();
 
         public UpdateBulkInventoryViewModel(IInventoryRepository inventoryRepo, IZoneRepository zoneRepo, IInventoryLookupData lookupData,
@@ -65,6 +69,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
             _lookupData = lookupData;
             _priceTypeRepo = priceTypeRepo;
             _adminSettingsRepo = adminSettingsRepo;
+            _modules = modules;
 
             Save = new MvxAsyncCommand(ExecuteSave);
         }
@@ -126,7 +131,35 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
         public Status SelectedStatus
         {
             get => selectedStatus;
-            set => SetProperty(ref selectedStatus, value);
+            set
+            {
+                if (SetProperty(ref selectedStatus, value))
+                {
+                    // As on the item profile, only the secondary statuses that follow the chosen
+                    // status are offered; none hides the picker.
+                    var secondary = _lookupData.SecondaryStatuses?.Where(x => value != null && x.prerequisite_status == value.id).ToList();
+                    SecondaryStatuses = secondary?.Any() == true ? secondary : null;
+                    SelectedSecondaryStatus = null;
+                    RaisePropertyChanged(() => ShowSecondaryStatus);
+                    RaisePropertyChanged(() => SecondaryStatusLabel);
+                }
+            }
+        }
+
+        public IEnumerable<Status> SecondaryStatuses
+        {
+            get => secondaryStatuses;
+            private set => SetProperty(ref secondaryStatuses, value);
+        }
+
+        /// <summary>
+        /// Offered as on the item profile; the bulk request has no secondary status, so it is not
+        /// sent.
+        /// </summary>
+        public Status SelectedSecondaryStatus
+        {
+            get => selectedSecondaryStatus;
+            set => SetProperty(ref selectedSecondaryStatus, value);
         }
 
         public SizePickerViewModel Size
@@ -177,12 +210,34 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
             set => SetProperty(ref comments, value);
         }
 
-        // The shared item fields view also has location, secondary status, take and RFID rows;
-        // none of them is set in bulk.
+        public IEnumerable<CustomFieldViewModel> CustomFields
+        {
+            get => customFields;
+            private set => SetProperty(ref customFields, value);
+        }
+
+        public bool ShowPlantPicker => true;
+        public bool ShowSecondaryStatus => SecondaryStatuses != null;
+
+        // The shared item fields view also has location, take and RFID rows; none of them is set
+        // in bulk, and every field shown can be edited.
         public bool ShowLocation => false;
-        public bool ShowSecondaryStatus => false;
+        public string Location => null;
         public bool ShowTake => false;
+        public int? Take { get; set; }
         public bool ShowRFID => false;
+        public string RFID => null;
+        public bool CanEditTree => true;
+        public bool CanEditStatus => true;
+        public bool CanEditSecondaryStatus => true;
+        public bool CanEditSize => true;
+        public bool CanEditCost => true;
+        public bool CanEditTake => true;
+        public bool CanEditPlantedDate => true;
+        public bool CanEditSalableDate => true;
+        public bool CanEditVendor => true;
+        public bool CanEditRFID => false;
+        public bool CanEditComments => true;
 
         public string PlantLabel => labels.PlantLabel;
         public string PlantPlaceHolder => labels.PlantLabel;
@@ -194,6 +249,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
         public string SalableDateLabel => labels.SalableDateLabel;
         public string VendorLabel => labels.VendorLabel;
         public string CommentsLabel => labels.CommentsLabel;
+        public string TakeAndWorthLabel => labels.TakeAndWorthLabel;
+        public string SecondaryStatusLabel => SelectedStatus?.id == 2 ? "Sale Stage" : "Secondary Status";
 
         public override void Prepare(Parameters parameter)
         {
@@ -223,6 +280,10 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
                 Statuses = _lookupData.Statuses;
                 Vendors = _lookupData.Vendors;
                 Zones = (await _zoneRepo.GetZones())?.ToList() ?? new List<Zone>();
+                if (_modules.IsModuleSupported("custom_fields"))
+                {
+                    CustomFields = _lookupData.CustomFields?.Select(x => new CustomFieldViewModel(x, null, true)).ToList();
+                }
 
                 Size = new SizePickerViewModel();
                 await Size.LoadValues(_priceTypeRepo);
@@ -247,6 +308,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
                 .Distinct()
                 .Select(x => (int?)x)
                 .ToList();
+            var customFieldValues = CustomFields?.Where(x => !string.IsNullOrWhiteSpace(x.Value)).GetSaveItems(true);
 
             return new UpdateBulkInventoryRequest
             {
@@ -261,7 +323,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
                 PlantedDate = PlantedDate,
                 SalableDate = SalableDate,
                 VendorId = SelectedVendor?.id,
-                Comments = string.IsNullOrWhiteSpace(Comments) ? null : Comments
+                Comments = string.IsNullOrWhiteSpace(Comments) ? null : Comments,
+                CustomFields = customFieldValues?.Any() == true ? customFieldValues : null
             };
         }
 
@@ -276,7 +339,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions
             }
 
             if (request.ZoneId == null && request.TreeId == null && request.StatusId == null && request.NewSize == null && request.Cnt == null &&
-                request.Cost == null && request.PlantedDate == null && request.SalableDate == null && request.VendorId == null && request.Comments == null)
+                request.Cost == null && request.PlantedDate == null && request.SalableDate == null && request.VendorId == null && request.Comments == null &&
+                request.CustomFields == null)
             {
                 await Dialogs.AlertAsync(AppResources.PleaseSelectAtLeastOneFilterMsg, AppResources.Errortitle);
                 return;

@@ -6,6 +6,7 @@ using Acr.UserDialogs;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
+using Newtonsoft.Json.Linq;
 using Solvolix.Nursery.Exceptions;
 using Solvolix.Nursery.Resources.Text;
 using Solvolix.Nursery.Services;
@@ -41,6 +42,13 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         }
 
         public string Name => definition?.Name ?? name;
+
+        public string Key => Name;
+
+        /// <summary>The units the field's definition names in its config ("units"), shown beside the value.</summary>
+        public string Units => (definition?.Config as JObject)?.Value<string>("units");
+
+        public bool ShowUnits => !string.IsNullOrEmpty(Units);
 
         public bool CanEdit { get; }
 

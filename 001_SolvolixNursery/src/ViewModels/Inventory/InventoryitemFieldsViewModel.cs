@@ -53,6 +53,18 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         public bool ShowPlantPicker { get; private set; }
         public bool ShowTake => false;
         public bool ShowRFID => false;
+        public string RFID => _item?.Rfid;
+        public bool CanEditTree => true;
+        public bool CanEditStatus => true;
+        public bool CanEditSecondaryStatus => true;
+        public bool CanEditSize => true;
+        public bool CanEditCost => true;
+        public bool CanEditTake => true;
+        public bool CanEditPlantedDate => true;
+        public bool CanEditSalableDate => true;
+        public bool CanEditVendor => true;
+        public bool CanEditRFID => false;
+        public bool CanEditComments => true;
         public bool ShowSecondaryStatus => SecondaryStatuses != null;
         public SizePickerViewModel Size { get; }
 
@@ -67,6 +79,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         public string SalableDateLabel => _labels.SalableDateLabel;
         public string VendorLabel => _labels.VendorLabel;
         public string CommentsLabel => _labels.CommentsLabel;
+        public string TakeAndWorthLabel => _labels.TakeAndWorthLabel;
         public string SecondaryStatusLabel => SelectedStatus?.id == 2 ? "Sale Stage" : "Secondary Status";
 
         private IEnumerable<TreeResponse> _trees;
@@ -116,6 +129,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         private int? _quantity;
         public int? Quantity { get => _quantity; set => SetProperty(ref _quantity, value); }
+
+        private int? _take;
+        public int? Take { get => _take; set => SetProperty(ref _take, value); }
 
         private decimal? _cost;
         public decimal? Cost { get => _cost; set => SetProperty(ref _cost, value); }
@@ -178,6 +194,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             SelectedVendor = Vendors?.FirstOrDefault(x => x.id == _item.VendorId);
             Quantity = _item.Cnt;
             Cost = (decimal?)_item.Cost;
+            Take = _item.Take;
             PlantedDate = _item.PlantedDate;
             SalableDate = _item.SalableDate;
             Comments = _item.Comments;
@@ -219,6 +236,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             request.NewSize = Size.GetSizeStatisticResponse();
             request.Cnt = Quantity ?? 0;
             request.Cost = (double?)Cost;
+            request.Take = Take;
             request.PlantedDate = PlantedDate;
             request.SalableDate = SalableDate;
             request.VendorId = SelectedVendor?.id;

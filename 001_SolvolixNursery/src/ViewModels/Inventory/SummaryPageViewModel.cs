@@ -131,6 +131,8 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 RaisePropertyChanged(() => SelectedTree);
             }
         }
+
+        public bool ShowPlantPicker => true;
         
         public Status SelectedStatus
         {
