@@ -628,6 +628,10 @@ namespace NurseryServer
                 {
                     if (request[field] != null && request[field].Type != JTokenType.Null) changes[field] = request[field].DeepClone();
                 }
+                // Custom fields are set one by one: a field not sent keeps its value.
+                if (changes["customFields"] is JArray fields)
+                    changes["customFields"] = new JArray(((inv["customFields"] as JArray) ?? new JArray())
+                        .Where(v => !fields.Any(f => Store.Same(f["customFieldId"], v["customFieldId"]))).Select(v => v.DeepClone()).Concat(fields));
                 s.Move(inv, changes);
                 Store.Merge(inv, changes);
                 Store.SetStatus(inv, request["statusId"]);
