@@ -54,6 +54,8 @@ namespace Solvolix.Tests.App
             Assert.True(names.IndexOf(typeof(LoginViewModel)) < names.IndexOf(typeof(LoadDataViewModel)));
             Assert.Contains(typeof(ZonesViewModel), names);
             Assert.Contains(typeof(MainMenuViewModel), names);
+            // The lookups load at the end of the background data load, which a failed load never reaches.
+            Assert.True(Mvx.IoCProvider.Resolve<IInventoryLookupData>().Statuses?.Count > 0);
         }
 
         [Fact]

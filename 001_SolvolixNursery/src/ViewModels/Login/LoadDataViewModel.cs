@@ -241,7 +241,9 @@ namespace Solvolix.Nursery.ViewModels.Login
 				}
 
 				// These loads run in parallel and are awaited before the second batch, because
-				// that batch reads the module flags set by LoadModules.
+				// that batch reads the module flags set by LoadModules. Rows follow the zones
+				// here: each row reads its zone from the zone cache, which the zones list opened
+				// next replaces.
 				await new List<Task>
 						{
 							LoadNursery(),
@@ -251,7 +253,7 @@ namespace Solvolix.Nursery.ViewModels.Login
 							LoadPreferences(),
 							LoadFeatureToggles(),
 							LoadPrice(),
-							LoadModules().ContinueWith(t => LoadZones()).Unwrap(),
+							LoadModules().ContinueWith(async t => { await LoadZones(); await LoadRows(); }).Unwrap(),
 						}.WaitAll();
 
 				// This batch is wrapped in MvxNotifyTask and not awaited, so permissions and
@@ -262,7 +264,6 @@ namespace Solvolix.Nursery.ViewModels.Login
 					{
 						UploadLogsIfAppCrashed(),
 						LoadCustomFields(),
-						LoadRows(),
 						LoadStatisticTypes(),
 						LoadZoneTypes(),
 					};
