@@ -40,7 +40,8 @@ namespace Solvolix.Example
             DependencyService.Register<ISystemResourcesProvider, PhoneSystemResources>();
             Xamarin.Essentials.DeviceInfo.Platform = Xamarin.Essentials.DevicePlatform.Android;
 
-            var ioc = MvxSetup.InitializeIoC();
+            // MvvmCross's log is the session log, in the Logs folder where LoggingService collects it.
+            var ioc = MvxSetup.InitializeIoC(Path.Combine(new FilesService().AppContentDiretory, "Logs", Constants.Logging.SolvolixSessionLogFileName));
             ioc.LazyConstructAndRegisterSingleton<IDeviceInfo, PhoneDeviceInfo>();
             ioc.LazyConstructAndRegisterSingleton<IAppInfo, PhoneAppInfo>();
             ioc.LazyConstructAndRegisterSingleton<INativeHttpMessageHandler, PhoneHttpMessageHandler>();
@@ -48,7 +49,12 @@ namespace Solvolix.Example
             ioc.LazyConstructAndRegisterSingleton<IDocumentPreviewService, PhoneDocumentPreviewService>();
             ioc.LazyConstructAndRegisterSingleton<ISDMService, PhoneSdmService>();
 
-            MvxSetup.Start(new App(), () => new FormsApp());
+            MvxSetup.Start(new App(), () =>
+            {
+                // The logging service archives the previous session's log before the app logs.
+                Mvx.IoCProvider.Resolve<ILoggingService>();
+                return new FormsApp();
+            });
             Application.Current.SendStart();
         }
     }
@@ -113,10 +119,10 @@ namespace Solvolix.Example
             return Http.GetStreamAsync(uri, cancellationToken);
         }
 
-        /// <summary>Only native image loading uses the store, and there is none here.</summary>
+        /// <summary>The app's own store (Forms caches downloaded images in it): a folder under its data directory.</summary>
         public IIsolatedStorageFile GetUserStoreForApplication()
         {
-            return null;
+            return new PhoneStorage(Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "IsolatedStorage"));
         }
 
         /// <summary>No native views: every view measures empty.</summary>
@@ -144,6 +150,48 @@ namespace Solvolix.Example
 
         public void QuitApplication()
         {
+        }
+    }
+
+    /// <summary>A store in a folder: paths are taken from it.</summary>
+    class PhoneStorage : IIsolatedStorageFile
+    {
+        readonly string _folder;
+
+        public PhoneStorage(string folder)
+        {
+            _folder = Directory.CreateDirectory(folder).FullName;
+        }
+
+        public Task CreateDirectoryAsync(string path)
+        {
+            Directory.CreateDirectory(Path.Combine(_folder, path));
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> GetDirectoryExistsAsync(string path)
+        {
+            return Task.FromResult(Directory.Exists(Path.Combine(_folder, path)));
+        }
+
+        public Task<bool> GetFileExistsAsync(string path)
+        {
+            return Task.FromResult(File.Exists(Path.Combine(_folder, path)));
+        }
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path)
+        {
+            return Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Path.Combine(_folder, path))));
+        }
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access)
+        {
+            return OpenFileAsync(path, mode, access, FileShare.Read);
+        }
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+        {
+            return Task.FromResult<Stream>(new FileStream(Path.Combine(_folder, path), mode, access, share));
         }
     }
 

@@ -1,6 +1,6 @@
 // Stand-ins for the platform services an Android head registers: the device and app descriptions, the
 // HTTP handler, the audio player, the document viewer and the serial device manager (Bluetooth
-// scanners, none attached here).
+// scanners: one stand-in reader, connected from the manager).
 using System;
 using System.Net.Http;
 using System.Reflection;
@@ -9,6 +9,7 @@ using MvvmCross.Logging;
 using Solvolix.Nursery;
 using Solvolix.Nursery.Infrastructure;
 using Solvolix.Nursery.Services;
+using Solvolix.Nursery.ViewModels;
 using Xamarin.Forms;
 
 namespace Solvolix.Example
@@ -104,8 +105,19 @@ namespace Solvolix.Example
         }
     }
 
+    /// <summary>
+    /// The manager connects the one reader at hand, a TC51 handheld, and reports it to the scanner
+    /// info as the SDK's connection callback would. Scans still arrive as ScanReceivedMessages.
+    /// </summary>
     class PhoneSdmService : ISDMService
     {
+        readonly IScannerInfo _scannerInfo;
+
+        public PhoneSdmService(IScannerInfo scannerInfo)
+        {
+            _scannerInfo = scannerInfo;
+        }
+
         public void Initialize()
         {
         }
@@ -121,7 +133,8 @@ namespace Solvolix.Example
 
         public Task ShowManager()
         {
-            Console.WriteLine("No Bluetooth readers are paired with this phone.");
+            Console.WriteLine("Bluetooth reader TC51 connected.");
+            _scannerInfo.SetScannerInfo(ScannerType.TC51, null, ScannerState.Connected);
             return Task.CompletedTask;
         }
 

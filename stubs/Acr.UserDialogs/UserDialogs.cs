@@ -1,8 +1,9 @@
 // Stand-in for Acr.UserDialogs' UserDialogs.Instance. There is no screen: the user's answers come
 // from UserDialogs.Answers, which a test or the example fills (bool for a confirm, string or
 // PromptResult for a prompt, the chosen button text for an action sheet). With the queue empty an
-// alert returns at once, a confirm answers no, a prompt is cancelled and an action sheet is
-// cancelled. Every dialog is written to the console and kept in UserDialogs.Shown.
+// alert returns at once (its action runs a tap's moment later), a confirm answers no, a prompt is
+// cancelled and an action sheet is cancelled. Every dialog is written to the console and kept in
+// UserDialogs.Shown.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -54,6 +55,7 @@ namespace Acr.UserDialogs
 
     internal class QueuedUserDialogs : IUserDialogs
     {
+        private static readonly TimeSpan TapDelay = TimeSpan.FromMilliseconds(100);
         private ProgressDialog _loading;
 
         public IDisposable Alert(string message, string title = null, string okText = null)
@@ -65,7 +67,11 @@ namespace Acr.UserDialogs
         public IDisposable Alert(AlertConfig config)
         {
             var closed = Alert(config.Message, config.Title, config.OkText);
-            config.OnAction?.Invoke();
+            // The user's tap comes a moment later, after the code that showed the alert has gone on.
+            if (config.OnAction != null)
+            {
+                Task.Delay(TapDelay).ContinueWith(_ => config.OnAction());
+            }
             return closed;
         }
 

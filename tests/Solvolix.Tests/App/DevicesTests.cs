@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -244,17 +243,16 @@ namespace Solvolix.Tests.App
             var menu = await app.Home();
             var item = menu.MenuItems.SelectMany(g => g).First(i => i.Text == AppResources.ConnectBluetoothReadernew);
             var selected = menu.SelectedMenuItem;
-            var output = new StringWriter();
-            var console = Console.Out;
-            Console.SetOut(TextWriter.Synchronized(output));
+            var scanner = Mvx.IoCProvider.Resolve<IScannerInfo>();
+            var (type, state) = (scanner.ScannerType, scanner.ScannerState);
             try
             {
                 menu.SelectItem.Execute(item);
-                await Until(() => output.ToString().Contains("No Bluetooth readers are paired"));
+                await Until(() => scanner.ScannerState == ScannerState.Connected && scanner.ScannerType == ScannerType.TC51);
             }
             finally
             {
-                Console.SetOut(console);
+                scanner.SetScannerInfo(type, null, state);
             }
             Assert.Same(selected, menu.SelectedMenuItem);
         }

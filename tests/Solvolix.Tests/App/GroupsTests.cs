@@ -101,15 +101,16 @@ namespace Solvolix.Tests.App
             Assert.Equal(groups, app.Store["inventory_group"].Count);
         }
 
-        /// <summary>Runs the split with the app's reader connected as the handheld (TC51) it needs.</summary>
+        /// <summary>Runs the split after "Connect bluetooth reader" connects the handheld (TC51) it needs.</summary>
         async Task WithHandheld(Func<MainMenuViewModel, SplitGroupStep1ViewModel, Task> steps)
         {
             var scanner = Mvx.IoCProvider.Resolve<IScannerInfo>();
             var (type, state) = (scanner.ScannerType, scanner.ScannerState);
-            scanner.SetScannerInfo(ScannerType.TC51, null, ScannerState.Connected);
             try
             {
                 var menu = await app.Home();
+                menu.SelectItem.Execute(menu.MenuItems.SelectMany(g => g).First(i => i.Text == AppResources.ConnectBluetoothReadernew));
+                await Until(() => scanner.ScannerState == ScannerState.Connected);
                 var step1 = await ListsTests.FromMenu<SplitGroupStep1ViewModel>(app, menu, AppResources.SplitInventoryGroupnew);
                 await steps(menu, step1);
             }
@@ -122,6 +123,15 @@ namespace Solvolix.Tests.App
         [Fact]
         public async Task SplitGroupMakesTwoTaggedItemsInTheGroup()
         {
+            // With no reader the screen's alert closes it after the screen has appeared, so it
+            // leaves no scan listener behind.
+            var messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
+            var home = await app.Home();
+            int listeners = messenger.CountSubscriptionsFor<ScanReceivedMessage>();
+            var refused = await ListsTests.FromMenu<SplitGroupStep1ViewModel>(app, home, AppResources.SplitInventoryGroupnew);
+            await Until(() => !InventoryTests.OnScreen(refused), "the screen stays open");
+            Assert.Equal(listeners, messenger.CountSubscriptionsFor<ScanReceivedMessage>());
+
             await WithHandheld(async (menu, step1) =>
             {
                 var group = app.Store["inventory_group"].Single(g => (int)g["id"] == 601);

@@ -46,7 +46,7 @@ namespace Solvolix.Tests.App
         }
 
         /// <summary>True while the view model's page is on the detail stack or a modal.</summary>
-        static bool OnScreen(IMvxViewModel vm)
+        internal static bool OnScreen(IMvxViewModel vm)
         {
             var main = Application.Current.MainPage;
             var detail = main is MasterDetailPage md ? md.Detail : main;

@@ -265,11 +265,15 @@ namespace Solvolix.Tests.App
             var files = await Opened<ManageFilesViewModel>(() => item.ManageFiles.Execute(null));
 
             await AddPhoto(files, photo, "Leaf");
+            await AddPhoto(files, photo, "Bark");
 
-            var blob = app.Store["blob"].Single(b => (int?)b["inventory_id"] == ItemId);
-            Assert.Equal("Leaf.jpg", (string)blob["file_name"]);
-            Assert.Equal(bytes, app.Store.Files[(string)blob["id"]]);
-            var shown = Assert.Single(files.Blobs);
+            var blobs = app.Store["blob"].Where(b => (int?)b["inventory_id"] == ItemId).ToList();
+            Assert.Equal(new[] { "Leaf.jpg", "Bark.jpg" }, blobs.Select(b => (string)b["file_name"]));
+            Assert.All(blobs, b => Assert.Equal(bytes, app.Store.Files[(string)b["id"]]));
+            Assert.Equal(2, files.Blobs.Count());
+            Assert.False(Alerted(AppResources.UploadingPhotoFailedDamsg));
+            var blob = blobs[0];
+            var shown = files.Blobs.Single(b => b.FileName == "Leaf.jpg");
             Assert.EndsWith("/api/blob/download/" + blob["id"], shown.Uri);
 
             files.DownloadFile.Execute(shown);
@@ -278,7 +282,7 @@ namespace Solvolix.Tests.App
 
             UserDialogs.Answers.Enqueue(true);
             files.DeleteFile.Execute(shown);
-            await Until(() => !files.Blobs.Any(), "the file stays on screen");
+            await Until(() => files.Blobs.Count() == 1, "the file stays on screen");
             Assert.Null(app.Store.Find("blob", blob["id"]));
         }
 

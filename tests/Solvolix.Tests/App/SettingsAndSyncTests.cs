@@ -73,7 +73,11 @@ namespace Solvolix.Tests.App
             var upload = app.Store["sdmlogs"].Last();
             Assert.Equal(uploads + 1, app.Store["sdmlogs"].Count);
             using (var zip = new ZipArchive(new MemoryStream(app.Store.Files[(string)upload["id"]])))
+            {
                 Assert.Contains(zip.Entries, e => e.Name == Path.GetFileName(Get<ILoggingService>().SolvolixRollingLogFilePath));
+                var session = zip.Entries.Single(e => e.Name == Path.GetFileName(Get<ILoggingService>().SolvolixSessionLogFilePath));
+                Assert.Contains("APPLICATION INITIALIZED", new StreamReader(session.Open()).ReadToEnd());
+            }
 
             app.Store.Unreachable = true;
             try
