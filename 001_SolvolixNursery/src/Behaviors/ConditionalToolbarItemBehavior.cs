@@ -82,23 +82,35 @@ namespace Solvolix.Nursery.Behaviors
         {
             var behavior = bindable as ConditionalToolbarItemBehavior;
 
-            // Runs on every IsVisible change, bound or set directly.
-            behavior.UpdateVisibility();
+            // Runs on every IsVisible change, bound or set directly, once attached to a page.
+            if (behavior.AssociatedObject != null)
+            {
+                behavior.UpdateVisibility();
+            }
         }
 
         static void ToolbarItemChanged(BindableObject bindable, object oldValue, object newValue)
         {
+            var behavior = bindable as ConditionalToolbarItemBehavior;
+
+            if (behavior.AssociatedObject != null)
+            {
+                behavior.UpdateVisibility();
+            }
         }
 
         /// <summary>
-        /// This runs before the new value is stored, so UpdateVisibility here sees the item being
-        /// replaced, not the incoming one.
+        /// This runs before the new value is stored, so the item being replaced is removed from
+        /// the page here.
         /// </summary>
         static void ToolbarItemChanging(BindableObject bindable, object oldValue, object newValue)
         {
             var behavior = bindable as ConditionalToolbarItemBehavior;
 
-            behavior.UpdateVisibility();
+            if (behavior.AssociatedObject != null && oldValue is ToolbarItem oldItem)
+            {
+                behavior.AssociatedObject.ToolbarItems.Remove(oldItem);
+            }
         }
     }
 }
