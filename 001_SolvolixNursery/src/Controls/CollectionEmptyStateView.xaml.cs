@@ -70,7 +70,7 @@ namespace Solvolix.Nursery.Controls
 
         /// <summary>
         /// While loading, the view stays shown over the list even when the spinner is suppressed.
-        /// Otherwise the whole view collapses.
+        /// Otherwise the spinner is stopped and the empty-state message is shown.
         /// </summary>
         private void ReloadViewStates()
         {
@@ -85,8 +85,10 @@ namespace Solvolix.Nursery.Controls
             }
             else
             {
-                IsVisible = false;
-                emptyState.IsVisible = false;
+                IsVisible = true;
+                spinner.IsRunning = false;
+                spinner.IsVisible = false;
+                emptyState.IsVisible = true;
             }
         }
 
