@@ -71,7 +71,7 @@ namespace Solvolix.Nursery.Infrastructure.Mvx
             // to destroy itself.
             if (propertyName == "Renderer" && this.GetValue(MvxFormsExtensions.GetRendererProperty(this)) == null)
             {
-                ViewModel.ViewDestroy(true);
+                ViewModel?.ViewDestroy(true);
             }
         }
     }
