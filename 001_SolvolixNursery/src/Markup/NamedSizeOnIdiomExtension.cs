@@ -18,7 +18,7 @@ namespace Solvolix.Nursery.Markup
             var valueByPlatform = this.getValueByPlatform();
             // Phone or Tablet left unset, or holding a name that is not a NamedSize, falls back to
             // NamedSize.Default, which is returned as the enum value rather than a resolved size.
-            if (Enum.IsDefined(typeof(NamedSize), valueByPlatform))
+            if (valueByPlatform != null && Enum.IsDefined(typeof(NamedSize), valueByPlatform))
             {
                 fontValue = Device.GetNamedSize((NamedSize)Enum.Parse(typeof(NamedSize), valueByPlatform),
                     this.ViewType == null ? typeof(Label) : this.ViewType);
