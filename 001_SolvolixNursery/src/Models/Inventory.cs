@@ -191,7 +191,7 @@ namespace Solvolix.Nursery.Models
                 this.row_id == other.row_id &&
                 this.col == other.col &&
                 this.rfid == other.rfid &&
-                this.rfids == other.rfids &&
+                (this.rfids == other.rfids || (this.rfids != null && other.rfids != null && System.Linq.Enumerable.SequenceEqual(this.rfids, other.rfids))) &&
                 this.vendor == other.vendor &&
                 this.zone == other.zone &&
                 this.tree == other.tree &&
