@@ -52,13 +52,11 @@ namespace Solvolix.Nursery.Models
             if (newStat.type == 3)//Size
                 Item.statistic = newStat;
 
-            // Updates the existing latest entry for this type in place and stamps it with the
-            // local time, not the stat's own date.
+            // Points the existing latest entry for this type at the new stat.
             var stat = Item.last_stat?.Where(s => s.stat_type_id == newStat.type)?.FirstOrDefault();
             if (stat != null)
             {
-                stat.statistic.value = newStat.value;
-                stat.statistic.date = DateTime.Now;
+                stat.statistic = newStat;
             }
             else
             {
