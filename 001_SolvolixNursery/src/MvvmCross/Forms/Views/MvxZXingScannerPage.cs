@@ -78,7 +78,7 @@ namespace MvvmCross.Forms.Views
 
         protected virtual void OnDestroyed(bool viewFinishing)
         {
-            this.ViewModel.ViewDestroy(viewFinishing);
+            this.ViewModel?.ViewDestroy(viewFinishing);
         }
     }
 
