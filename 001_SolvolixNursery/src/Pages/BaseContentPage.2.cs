@@ -156,8 +156,12 @@ namespace Solvolix.Nursery.Pages
 
 		protected virtual void OnKeyboardShown(Rectangle keyboardFrame, Entry entry = null)
 		{
-			// Saved before shrinking so OnKeyboardHidden can restore the exact earlier bounds.
-			boundsBeforeKeyboard = Bounds;
+			// Saved before shrinking, once until the keyboard hides, so OnKeyboardHidden can
+			// restore the exact earlier bounds.
+			if (boundsBeforeKeyboard.Width <= 0 || boundsBeforeKeyboard.Height <= 0)
+			{
+				boundsBeforeKeyboard = Bounds;
+			}
 
             // On a 800 high page with a 300 high keyboard, the page is laid out at 500 high.
             var modifiedBounds = new Rectangle(

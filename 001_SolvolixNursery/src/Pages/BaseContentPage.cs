@@ -174,7 +174,10 @@ namespace Solvolix.Nursery.Pages
 
             // The bounds before the keyboard are saved so they can be restored; the page shrinks
             // by the keyboard height, so 800 tall minus a 300 keyboard gives 500.
-            boundsBeforeKeyboard = Bounds;
+            if (boundsBeforeKeyboard.Width <= 0 || boundsBeforeKeyboard.Height <= 0)
+            {
+                boundsBeforeKeyboard = Bounds;
+            }
 
             var newBounds = new Rectangle(boundsBeforeKeyboard.X, boundsBeforeKeyboard.Y, boundsBeforeKeyboard.Width, boundsBeforeKeyboard.Height - keyboardFrame.Height);
 
