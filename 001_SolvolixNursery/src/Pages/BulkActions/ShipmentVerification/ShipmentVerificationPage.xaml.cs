@@ -114,7 +114,7 @@ namespace Solvolix.Nursery.Pages.BulkActions.ShipmentVerification
             grid.Children.Add(checkbox);
 
             var notes = new Label { Padding = new Thickness(15, 0, 0, 0) };
-            Grid.SetRow(notes, 2);
+            Grid.SetRow(notes, 1);
             Grid.SetColumnSpan(notes, 4);
             notes.SetBinding(Label.TextProperty, "Notes");
             notes.HorizontalTextAlignment = TextAlignment.Start;
