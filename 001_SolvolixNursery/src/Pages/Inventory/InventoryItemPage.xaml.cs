@@ -46,7 +46,8 @@ namespace Solvolix.Nursery.Pages.Inventory
             // ToolbarItems.Clear() hides them for shipped inventory.
             foreach (var item in ToolbarItems)
             {
-                toolbarItems.Add(item);
+                if (!toolbarItems.Contains(item))
+                    toolbarItems.Add(item);
             }
         }
 
@@ -68,7 +69,10 @@ namespace Solvolix.Nursery.Pages.Inventory
                 lastStatsGrid.IsVisible = false;
 
                 // In edit mode the last row holds the statistics panel; collapsing it leaves room
-                // for the fields while the keyboard is up.
+                // for the fields while the keyboard is up. A second show before a hide keeps the
+                // height saved first.
+                if (RootGrid.RowDefinitions.Last().Height.Value > 0)
+                    lastGridRowHeight = RootGrid.RowDefinitions.Last().Height;
                 RootGrid.RowDefinitions.Last().Height = 0;
             }
 
