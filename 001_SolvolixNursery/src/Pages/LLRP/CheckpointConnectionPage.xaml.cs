@@ -86,6 +86,17 @@ namespace Solvolix.Nursery.Pages.LLRP
         {
             try
             {
+                if (!ReferenceEquals(reader, _reader))
+                {
+                    // A newer connect attempt replaced this reader, so close it instead.
+                    reader.ConnectAsyncComplete -= _reader_ConnectAsyncComplete;
+                    if (result.Equals(ConnectAsyncResult.Success))
+                    {
+                        reader.Disconnect();
+                    }
+                    return;
+                }
+
                 // The error text and the result name are joined with no separator.
                 AppendLog(errorMessage + result.ToString());
                 if (result.Equals(ConnectAsyncResult.Success))
@@ -227,7 +238,7 @@ namespace Solvolix.Nursery.Pages.LLRP
                 _reader = new ImpinjReader();
 
                 // Set the connection timeout of the reader.
-                _reader.ConnectTimeout = 10;
+                _reader.ConnectTimeout = 10 * 1000;
 
                 // Attached before ConnectAsync so the completion callback cannot be missed.
                 _reader.ConnectAsyncComplete += _reader_ConnectAsyncComplete;
