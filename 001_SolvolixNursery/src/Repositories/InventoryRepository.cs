@@ -520,7 +520,7 @@ namespace Solvolix.Nursery.Repositories
                         },
                         Tree = new TreeHeaderResponse
                         {
-                            Id = bundle.tree.ToString(),
+                            Id = bundle.tree?.ToString(),
                             Name = bundle.tree_name
                         },
                         Geolocation = bundle.geolocation != null ? new SaveGeolocationRequest
@@ -695,6 +695,10 @@ namespace Solvolix.Nursery.Repositories
             // For Plant zones this delegates to the position-based walk. For Zone and Row zones
             // the order is by tree name, and the zig-zag argument affects only Plant zones.
             var inventoryItem = await GetItemFromCache(x => x.Id == inventoryId);
+            if (inventoryItem == null)
+            {
+                return null;
+            }
 
             var zone = inventoryItem.Zone;
             if (zone.RfidType == "Plant")
@@ -702,7 +706,7 @@ namespace Solvolix.Nursery.Repositories
                 return await GetAdjacentInventory(inventoryItem.ZoneId, inventoryItem.Column, inventoryItem.RowNumber, direction, zigzag);
             }
 
-            // An id missing from the cache makes inventoryItem null and throws on the Zone access.
+            // An id missing from the cache makes inventoryItem null, and null is returned above.
             List<InventoryResponse> sortedList = (await GetListFromCache(x => x.ZoneId == zone.Id)).ToList();
             if (zone.RfidType == "Zone")
             {
