@@ -56,9 +56,9 @@ namespace Solvolix.Nursery.Repositories
             IList<ModuleResponse> modules = GetListFromCache<ModuleResponse>("nursery_modules");
             ModuleResponse[] existingEnabledModules = modules?.Where(x => keys.Contains(x.Key))?.ToArray() ?? new ModuleResponse[0];
 
-            // True only when every key has a matching module and the first match is not disabled;
-            // the other matches are not checked for Disabled. An empty keys array returns false.
-            return existingEnabledModules.Count() == keys.Length && existingEnabledModules.Length > 0 && !existingEnabledModules[0].Disabled;
+            // True only when every key has a matching module and no match is disabled.
+            // An empty keys array returns false.
+            return existingEnabledModules.Count() == keys.Length && existingEnabledModules.Length > 0 && existingEnabledModules.All(x => !x.Disabled);
         }
 
         public IDictionary<string, bool> AreModulesSupported(params string[] keys)
