@@ -152,7 +152,9 @@ namespace Solvolix.Nursery.Repositories
             if (rfids != null)
                 foreach (var rfid in rfids)
                 {
-                    await data.SQLite.FindAsync<RfidEncodingResponseDto>(x => x.RFID == rfid);
+                    var match = await data.SQLite.FindAsync<RfidEncodingResponseDto>(x => x.RFID == rfid);
+                    if (match != null)
+                        found.Add(new BundleResult { rfid = match.RFID, tree = match.TreeId, zone = match.ZoneId, status = match.StatusId ?? 0, cnt = match.PlantCnt, price_type = match.PriceTypeId, diameter = match.PriceTypeValue });
                 }
             return found;
         }
