@@ -34,9 +34,8 @@ namespace Solvolix.Nursery.Repositories
 
         public async Task<IEnumerable<SaleTree>> GetSaleTrees(int id)
         {
-            // Cached under the fixed key "saletrees" regardless of id, so results for one sale can
-            // be served for another while the cache entry is alive.
-            return await GetAsync<IEnumerable<SaleTree>>("saletrees", () => _api.GetSaleTrees(id), 0.25, true);
+            // Cached under a key that includes the sale id, so each sale has its own cache entry.
+            return await GetAsync<IEnumerable<SaleTree>>($"saletrees_{id}", () => _api.GetSaleTrees(id), 0.25, true);
         }
 
         public async Task<SaleTree> UpdateSaleTree(SaleTree saleTree)
