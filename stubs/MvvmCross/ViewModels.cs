@@ -149,10 +149,11 @@ namespace MvvmCross.ViewModels
         MvxNotifyTask(Task task, Action<Exception> onException)
         {
             Task = task;
+            TaskCompleted = System.Threading.Tasks.Task.CompletedTask;
             _onException = onException;
             if (!task.IsCompleted)
             {
-                _ = WatchAsync();
+                TaskCompleted = WatchAsync();
             }
             else if (task.IsFaulted)
             {
@@ -163,6 +164,9 @@ namespace MvvmCross.ViewModels
         public event PropertyChangedEventHandler PropertyChanged;
 
         public Task Task { get; }
+
+        /// <summary>Completes when Task ends, whether it succeeded, failed or was cancelled; awaiting it does not throw.</summary>
+        public Task TaskCompleted { get; }
 
         public bool IsNotCompleted => !Task.IsCompleted;
 

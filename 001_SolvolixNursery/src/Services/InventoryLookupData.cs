@@ -77,7 +77,7 @@ namespace Solvolix.Nursery.Services
                 logger.ErrorException("Failed to load inventory lookup data", ex);
             });
 
-            await LoadingTask.Task;
+            await LoadingTask.TaskCompleted;
         }
 
         private async Task LoadDataInternal(bool forceRefresh)
