@@ -279,8 +279,8 @@ namespace Solvolix.Nursery.Services
                 _llrpManager.StartReader(CurrentReaderAddress);
                 IsReadingTags = true;
 
-                LogInfo($"Attempted to start reading tags on reader {CurrentReaderAddress} but reader is not connected.");
-                return false;
+                LogInfo($"Started reading tags on reader {CurrentReaderAddress}");
+                return true;
             }
             catch (Exception ex)
             {
@@ -474,12 +474,14 @@ namespace Solvolix.Nursery.Services
 
         private async Task<ReaderItem> TestReaderConnection(HttpClient client, string ipaddress, string hostname, CancellationToken cancelToken)
         {
-            client.Timeout = TimeSpan.FromSeconds(2);
+            using var timeoutSource = CancellationTokenSource.CreateLinkedTokenSource(cancelToken);
+            timeoutSource.CancelAfter(TimeSpan.FromSeconds(2));
             try
             {
                 var byteArray = Encoding.ASCII.GetBytes("root:impinj");
-                client.DefaultRequestHeaders.Authorization =new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(byteArray));
-                var response = await client.GetAsync($"http://{ipaddress}/cgi-bin/index.cgi", cancelToken);
+                using var request = new HttpRequestMessage(HttpMethod.Get, $"http://{ipaddress}/cgi-bin/index.cgi");
+                request.Headers.Authorization =new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(byteArray));
+                var response = await client.SendAsync(request, timeoutSource.Token);
 
                 if (response.IsSuccessStatusCode)
                 {
