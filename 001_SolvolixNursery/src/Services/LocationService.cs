@@ -101,9 +101,8 @@ namespace Solvolix.Nursery.Services
 
         public async Task<bool> StopLocationListener()
         {
-            // Returns false without stopping when tracking is no longer allowed, which can leave a
-            // listener running.
-            if (!await CanTrackLocation())
+            // Returns false when tracking is not allowed and no listener is running.
+            if (!await CanTrackLocation() && !IsListeningForLocation)
                 return false;
 
             // Check if we're not even tracking

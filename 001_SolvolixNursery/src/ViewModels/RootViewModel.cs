@@ -402,8 +402,8 @@ namespace Solvolix.Nursery.ViewModels
         #region // RFID HANDLING
 
         /// <summary>
-        /// Location tracking follows the reader: it starts when a reader connects and stops when it
-        /// disconnects, only for nurseries with the GPS module. Other states are ignored.
+        /// Location tracking follows the reader: it starts when a reader connects, only for
+        /// nurseries with the GPS module, and stops when it disconnects. Other states are ignored.
         /// </summary>
         void HandleScannerInfoChanged(object sender, ScannerInfoEventArgs args)
         {
@@ -440,6 +440,9 @@ namespace Solvolix.Nursery.ViewModels
                 else
                 {
                     Log.Info("GPS module is not supported for this nursery.");
+                    // A listener started before the module was turned off still stops.
+                    if (args.State == ScannerState.Disconnected)
+                        await locationService.StopLocationListener();
                 }
             });
         }
