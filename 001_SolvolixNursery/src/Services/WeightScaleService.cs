@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
@@ -100,6 +101,7 @@ namespace Solvolix.Nursery.Services
             }
 
             this.scale?.Dispose();
+            this.scale = null;
             this.ConnectedScaleAddress = null;
             _scannerInfo.SetScannerInfo(scale: ScaleState.Disconnected);
 
@@ -108,7 +110,7 @@ namespace Solvolix.Nursery.Services
 
         public async Task<double> GetWeightValue(CancellationToken token = default(CancellationToken))
         {
-            // Throws NullReferenceException if called before Connect has ever created a scale.
+            // Throws NullReferenceException if called before Connect has created a scale or after Disconnect.
             return await this.scale.RetrieveWeightReading(token);
         }
 
@@ -161,7 +163,7 @@ namespace Solvolix.Nursery.Services
                     // Only the first space-separated field is parsed, so a reply such as "12.5 kg"
                     // yields 12.5; anything non-numeric raises the localized parse error with the
                     // raw reply.
-                    if (!Double.TryParse(data.Split(' ').FirstOrDefault(), out weightValue))
+                    if (!Double.TryParse(data.Split(' ').FirstOrDefault(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out weightValue))
                     {
                         throw new Exception($"{AppResources.WeightParserrormsg} {data}");
                     }
@@ -269,7 +271,7 @@ namespace Solvolix.Nursery.Services
                                         var data = Encoding.ASCII.GetString(command.ToArray());
                                         if (data != SEND_WEIGHT_REQUEST_COMMAND)
                                         {
-                                            var weight = data.Trim().Replace("\r", string.Empty);
+                                            var weight = data.Trim().Replace("\r", string.Empty).Replace("\u0003", string.Empty);
                                             // TrySetResult ignores later replies once a reply has
                                             // been delivered, and also does so for replies
                                             // arriving when no request is waiting.
@@ -382,10 +384,11 @@ namespace Solvolix.Nursery.Services
                         {
                             _clientSocket.Close();
                             _clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                            // A reconnect that throws is only logged, leaving the caller waiting
+                            // A reconnect or resend that throws is only logged, leaving the caller waiting
                             // on a reply that will not come unless its token is cancelled.
                             _clientSocket.Connect(ipaddress, port);
                             _clientSocket.BeginReceive(_socketReadBuffer, 0, READ_BUFFER_SIZE, SocketFlags.None, ReceiveCallback, null);
+                            _clientSocket.Send(outgoing, 0, outgoing.Length, SocketFlags.None);
                         }
                         catch (System.Exception ex1)
                         {
