@@ -551,13 +551,13 @@ namespace Solvolix.Nursery.ViewModels
                 return;
             }    
 
-            if (rfid == null)
+            if (rfid == null || !rfid.InventoryId.HasValue)
             {
                 UserDialogs.Instance.Alert("Inventory with EPC-RFID " + targetRFID + " was not found.");
                 return;
             }        
 
-            // InventoryId is read with .Value, so a response without an id throws here.
+            // InventoryId is read with .Value; a response without an id was handled above as not found.
             await Navigation.Navigate<InventoryViewModel, InventoryViewModel.Parameters>(
                 new InventoryViewModel.Parameters() { Inventory = new InventoryResponse() { Id = rfid.InventoryId.Value }, UpdateGPS = true });
         }
