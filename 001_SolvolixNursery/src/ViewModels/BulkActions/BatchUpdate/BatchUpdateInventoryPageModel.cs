@@ -235,6 +235,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate
                 };
                 var matchedInventoryResponse = await InventoryRepo.GetInventory_v2(matchedInventoryFilter);
                 matchedInventory = matchedInventoryResponse.ToList();
+                filteredInventory = null;
+                filter = null;
 
                 RefreshData();
             }
@@ -404,6 +406,9 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.BatchUpdate
                 FilteredInventory = filteredInventory ?? matchedInventory,
                 Filter = filter
             });
+
+            if (results == null)
+                return;
 
             filteredInventory = results.FilteredInventory;
             filter = results.Filter;
