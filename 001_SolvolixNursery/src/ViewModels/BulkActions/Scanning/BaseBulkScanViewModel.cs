@@ -147,6 +147,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
             _scannerInfoToken?.Dispose();
 
             _llrpService.IsReadingTagsChanged -= OnIsReadingTagsChanged;
+            _llrpService.WillIssueReconnect = null;
             StopProcessingTags();
 
             // The scanner mode is put back to the one captured in Initialize before the screen
@@ -609,12 +610,12 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                                 if (readobject.llrpscans != null && readobject.llrpscans.Count > 0)
                                 {
                                     var temp = readobject.llrpscans.Last();
-                                    HandleScanReceived(new ScanReceivedMessage(this, temp));
+                                    lock (scanreceived_lock_object) HandleScanReceived(new ScanReceivedMessage(this, temp));
                                 }
                                 if (readobject.sdmscans != null && readobject.sdmscans.Count > 0)
                                 {
                                     var temp = readobject.sdmscans.Last();
-                                    HandleScanReceived(new ScanReceivedMessage(this, temp));
+                                    lock (scanreceived_lock_object) HandleScanReceived(new ScanReceivedMessage(this, temp));
                                 }
                             });
                            // The timestamp is the latest scan time found across all saved reads.
