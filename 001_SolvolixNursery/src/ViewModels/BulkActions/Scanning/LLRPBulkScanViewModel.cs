@@ -329,7 +329,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                         TrackEvent(Events.BulkScanning_UpdateInventory);
                         if (await CheckInventoryRequiredForAction(AppResources.updateawait))
                         {
-                            using (DisableReadsForAction(false))
+                            using (await DisableReadsForAction(false))
                             {
                                 var yesClearItemResponse = await Dialogs.ConfirmAsync(AppResources.Areyousuremsgdc, AppResources.Savebtn);
 
@@ -534,16 +534,25 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                 // hidden rows are reloaded too. With nothing to capture, this yields an empty
                 // list.
                 var bundles = ((FilterApplied ? nonFilteredInventoryItems : InventoryItems) ?? new List<BulkScanItemViewModel>()).SelectMany(x => x.BundleResults.Select(x2 => new Bundle { rfid = x2.rfid, proximity = x2.proximity })).ToList();
+                // The rows are fetched before anything is cleared, so a failed reload leaves the
+                // rows on screen and is reported below.
+                IsLoadingInventory = true;
+                var items = await _inventoryRepo.GetBulkInventory(bundles);
                 // The filter is cleared before the rows are emptied. Otherwise the filter would
                 // restore the old rows after the clear.
                 ClearFilter.Execute();
 
                 InventoryItems.Clear();
-                await LoadBundles(bundles);
+                ProcessInventoryResponse(items, bundles);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Log.WarnException("Failed to reload bulk scan inventory", ex);
+                await Dialogs.AlertAsync(AppResources.EncounteredErrormsgda, AppResources.ReportFailuretitleda);
+            }
+            finally
+            {
+                IsLoadingInventory = false;
             }
         }
 
@@ -618,6 +627,13 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                                 FilteredResults = filteredItems
                             });
 
+                        if (result == null)
+                        {
+                            if (!FilterApplied)
+                                nonFilteredInventoryItems = null;
+                            return;
+                        }
+
                         InventoryItems.Clear();
                         foreach (var item in result.Results)
                         {
@@ -630,6 +646,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                         // was selected. Scans are blocked only while it is set.
                         FilterApplied = result.SubsetSelected;
                         FilterDisplayText = result.FilterDisplayText;
+                        if (!FilterApplied)
+                            nonFilteredInventoryItems = null;
                     }
                 }
             }
@@ -642,7 +660,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                 TrackEvent(Events.BulkScanning_UpdateInventory);
                 if (await CheckInventoryRequiredForAction(AppResources.updateawait))
                 {
-                    using (DisableReadsForAction(false))
+                    using (await DisableReadsForAction(false))
                     {
                         // A true result means inventory changed on the server, so every row is
                         // reloaded.
@@ -692,7 +710,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
                 TrackEvent(Events.BulkScanning_UpdateInventory);
                 if (await CheckInventoryRequiredForAction(AppResources.addtogroupawait))
                 {
-                    using (DisableReadsForAction(false))
+                    using (await DisableReadsForAction(false))
                     {
                         // Non-integer ids are skipped. Only the visible rows are passed to the
                         // group screen.
@@ -779,7 +797,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.Scanning
         async Task ExecuteShowMap()
         {
             IEnumerable<LocationViewModel> locations;
-            using (DisableReadsForAction(false))
+            using (await DisableReadsForAction(false))
             {
                 // The map needs at least one scanned row. The check covers all rows, not just the
                 // filtered ones.
