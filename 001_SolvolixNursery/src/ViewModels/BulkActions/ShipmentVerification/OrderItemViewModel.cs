@@ -100,9 +100,9 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
         }
         public void SyncOrderLines(IEnumerable<OrderLineItemResponse> lines)
         {
-            // LineItems must be non-null here; existing view models are updated in place so
-            // bindings to them stay live.
-            var existingData = LineItems.ToList();
+            // The unfiltered lines are synced, so lines hidden by a search keep their view models;
+            // existing view models are updated in place so bindings to them stay live.
+            var existingData = (StoreLineItems ?? LineItems).ToList();
             var newData = new ObservableCollection<OrderLineItemViewModel>(lines.Select(x => new OrderLineItemViewModel(x, UpdateGrouping)));
             foreach (var line in newData)
             {
@@ -133,6 +133,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
             existingData.RemoveAll(item => !newData.Any(x => x.LineId == item.LineId));
             existingData.RemoveAll(item => item.IsOverflow); // remove any overflow lines
             LineItems = existingData;
+            StoreLineItems = LineItems;
         }
 
         public void UpdateGrouping()
@@ -362,6 +363,8 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
                     var items = this.LineItems.ToList();
                     items.Remove(lineDelete);
                     LineItems = items;
+                    if (StoreLineItems != null)
+                        StoreLineItems = StoreLineItems.Where(x => x != lineDelete).ToList();
                 }
                 return res;
             }
@@ -390,9 +393,11 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
                         var items = LineItems.ToList();
                         items.Remove(arg);
                         LineItems = items;
-                        // Only the first bundle's RFID is broadcast, and First throws if the line
-                        // has no bundles.
-                        MessagingCenter.Send(arg.BundleResults.First().rfid, "removerfid");
+                        if (StoreLineItems != null)
+                            StoreLineItems = StoreLineItems.Where(x => x != arg).ToList();
+                        // The RFID of every bundle on the line is broadcast.
+                        foreach (var bundle in arg.BundleResults)
+                            MessagingCenter.Send(bundle.rfid, "removerfid");
                     }
                 }
             }
