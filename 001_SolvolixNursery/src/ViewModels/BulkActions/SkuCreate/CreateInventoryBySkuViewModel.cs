@@ -52,6 +52,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
         private readonly IUserSettingsService userSettingsService;
 
         private bool enableSoundEffects;
+        private readonly HashSet<string> createdRfids = new HashSet<string>();
         private bool dontShowSoundEffectsAlert;
         private bool didShowSounEffectsAlert;
 
@@ -431,6 +432,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
                         InventoryItems?.Clear();
 
                         ClearAllRfids();
+                        createdRfids.Clear();
                     }
                 }
             }
@@ -473,7 +475,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
                                 // Each distinct zone|status|cnt combination becomes its own
                                 // request. For example, five tags in two zones with the same
                                 // status and count give two requests.
-                                var groups = item.BundleResults.GroupBy(x => $"{x.zone}|{x.status}|{x.cnt}");
+                                var groups = item.BundleResults.Where(x => !createdRfids.Contains(x.rfid)).GroupBy(x => $"{x.zone}|{x.status}|{x.cnt}");
 
                                 foreach (var group in groups)
                                 {
@@ -513,6 +515,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
                                 try
                                 {
                                     await _inventoryRepo.CreateInventory_v2(request);
+                                    createdRfids.UnionWith(request.Rfids);
                                 }
                                 catch (Microsoft.Rest.ValidationException ex)
                                 {
@@ -538,7 +541,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
                             }
 
                             // Scanned items are kept when any request fails, so the user can
-                            // retry. A retry sends the requests that succeeded again as well.
+                            // retry. A retry skips tags whose records were already created.
                             if (failureMessages.Any())
                             {
                                 loading.Hide();
@@ -572,6 +575,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
                                 InventoryItems?.Clear();
 
                                 ClearAllRfids();
+                                createdRfids.Clear();
                             }
                         }
                     }
