@@ -39,9 +39,12 @@ namespace Solvolix.Nursery.ViewModels.Common.Filters {
                 .ToList();
 
             if(selectedField != null) {
-                // FirstOrDefault on a struct yields a pair with a null name and id 0 when nothing
-                // matches, which is not null, so the filter still shows as active.
-                SelectedCustomField = CustomFieldOptions?.FirstOrDefault(x => x.Value == selectedField.Value);
+                // The pairs are lifted to nullable first, so when nothing matches the selection
+                // stays null and the filter does not show as active.
+                SelectedCustomField = CustomFieldOptions?
+                    .Where(x => x.Value == selectedField.Value)
+                    .Select(x => (KeyValuePair<string, int>?)x)
+                    .FirstOrDefault();
             }
         }
 
