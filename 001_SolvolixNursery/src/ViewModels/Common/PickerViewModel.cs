@@ -96,6 +96,7 @@ namespace Solvolix.Nursery.ViewModels.Common
         private bool selectionConfirmed;
         private bool dismissOnSelect;
         private bool isMultiSelect;
+        private IList<BasicListItemViewModel> allItems;
 
         #region PROPERTIES
         private IList<BasicListItemViewModel> items2;
@@ -168,7 +169,7 @@ namespace Solvolix.Nursery.ViewModels.Common
 			// Result indexes come from matching text against the source array, so filtering does
 			// not shift them. With duplicate strings, every match maps to the first occurrence.
 			var source = this.items.ToList();
-			var selected = Items?.Where(x => x.IsSelected);
+			var selected = (allItems ?? Items)?.Where(x => x.IsSelected);
 
 			// A confirmed empty selection, for example after Clear, yields an empty array rather
 			// than the originals.
@@ -198,20 +199,22 @@ namespace Solvolix.Nursery.ViewModels.Common
             // Filtering is case-insensitive via lower-casing both sides; null entries are dropped
             // only when a filter is active.
             var text = obj?.Trim()?.ToLower();
+            if (allItems == null)
+                allItems = items.Select(x => new BasicListItemViewModel(x)).ToList();
             if (string.IsNullOrWhiteSpace(text))
             {
-                Items = items.Select(x => new BasicListItemViewModel(x)).ToList();
+                Items = allItems.ToList();
                 return;
             }
 
-            Items = items
-                .Where(x => x != null && x.ToLower().Contains(text))
-                .Select(x => new BasicListItemViewModel(x)).ToList();
+            Items = allItems
+                .Where(x => x.Text != null && x.Text.ToLower().Contains(text))
+                .ToList();
         }
 
         private void ExecuteItemSelected(BasicListItemViewModel obj)
         {
-            foreach (var item in Items)
+            foreach (var item in allItems ?? Items)
             {
                 // Single-select makes the tapped row the only selected one, while multi-select
                 // toggles only the tapped row.
@@ -241,7 +244,7 @@ namespace Solvolix.Nursery.ViewModels.Common
         {
             selectedIndexes.Clear();
 
-            foreach (var item in Items)
+            foreach (var item in allItems ?? Items)
             {
                 item.IsSelected = false;
             }
@@ -283,6 +286,7 @@ namespace Solvolix.Nursery.ViewModels.Common
             InvokeOnMainThread(() =>
             {
                 this.items = items;
+                this.allItems = null;
                 this.ExecuteFilterItems(null);
             });
         }
