@@ -485,9 +485,13 @@ namespace Solvolix.Nursery.ViewModels.Files
                     }
 
                     await WaitForReappearing();
+                    // A null result from PickPhotosAsync means the picker was closed without a
+                    // choice, so nothing is uploaded and no alert is shown.
+                    if (media == null)
+                    {
+                        return;
+                    }
                     // More than five photos rejects the whole pick before anything is uploaded.
-                    // This check runs before the null check below, so a null result from
-                    // PickPhotosAsync would throw here and reach the general error handler.
                     if (media.Count > 5)
                     {
                         await this.Dialogs.AlertAsync(isPhoto ? AppResources.UploadingPhotoFailedDamsg : AppResources.UploadingDocumentFailedDamsg, AppResources.FileCountLimitError);
