@@ -155,9 +155,9 @@ namespace Solvolix.Nursery.ViewModels.Groups
                 return false;
             }
 
-            // This check only looks at the groups visible under the current filter. An id held by
-            // a hidden group is not caught here.
-            var selectedItems = Items.Select(x => x.GetItem<InventoryGroupResponse>()).ToList();
+            // This check looks at every loaded group, including those hidden by the current
+            // filter.
+            var selectedItems = items.Select(x => x.GetItem<InventoryGroupResponse>()).ToList();
 
             var inventoryAlreadyInSelectedGroup = new Dictionary<int, InventoryGroupResponse>(); 
             foreach (var id in inventoryIds)
