@@ -760,6 +760,12 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                     RaisePropertyChanged(() => SelectedGroup);
                     RaisePropertyChanged(() => Groups);
                 }
+                else
+                {
+                    inventoryGroup = null;
+                    SelectedGroup = inventoryGroup;
+                    RaisePropertyChanged(() => SelectedGroup);
+                }
                 RefreshCustomFields();
             }
             catch (Exception ex)
