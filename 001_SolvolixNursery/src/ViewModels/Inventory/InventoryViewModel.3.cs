@@ -42,7 +42,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 {
                     // Change notifications are held back while many properties are set, then
                     // raised once together near the end; an exception before that point leaves
-                    // them suppressed until the finally block, which does not re-enable them.
+                    // them suppressed until the finally block re-enables them.
                     SuppressPropertyChanged(true);
 
                     if (IsEdit && !skipItemRefresh)
@@ -167,6 +167,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             }
             finally
             {
+                SuppressPropertyChanged(false);
                 IsChanged = false;
             }
         }
@@ -513,6 +514,8 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         protected async Task AdvanceToItemInCalipherMode(InventoryResponse Item)
         {
+            bool keepChanges = false;
+
             try
             {
                 // Returns at once while a move is already running. This method never sets
@@ -526,6 +529,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 // fails.
                 if (IsChanged && await ShowUnsavedChangesPrompt() && !await TrySave())
                 {
+                    keepChanges = true;
                     return;
                 }
 
@@ -558,12 +562,16 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             finally
             {
                 IsLoading = false;
-                IsChanged = false;
+                if (!keepChanges)
+                {
+                    IsChanged = false;
+                }
             }
         }
 
         protected async Task AdvanceToNextItem()
         {
+            bool keepChanges = false;
 
             try
             {
@@ -574,6 +582,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
                 if (IsChanged && await ShowUnsavedChangesPrompt() && !await TrySave())
                 {
+                    keepChanges = true;
                     return;
                 }
 
@@ -634,12 +643,16 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             finally
             {
                 IsLoading = false;
-                IsChanged = false;
+                if (!keepChanges)
+                {
+                    IsChanged = false;
+                }
             }
         }
 
         protected async Task AdvanceToPreviousItem()
         {
+            bool keepChanges = false;
             try
             {
                 if (IsLoading)
@@ -649,6 +662,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
                 if (IsChanged && await ShowUnsavedChangesPrompt() && !await TrySave())
                 {
+                    keepChanges = true;
                     return;
                 }
 
@@ -714,7 +728,10 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             finally
             {
                 IsLoading = false;
-                IsChanged = false;
+                if (!keepChanges)
+                {
+                    IsChanged = false;
+                }
             }
         }
     }
