@@ -80,6 +80,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 				return;
 			}
 
+			if(SelectedGroup == null)
+				return;
+
 			if(SelectedGroup?.Id != 0)
 			{
 				inventoryGroup = Groups.Where(x => x.Id == SelectedGroup.Id).FirstOrDefault();
