@@ -73,6 +73,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 if (Equals(_scannedRFIDs, value))
                     return;
                 _scannedRFIDs = value;
+                scannedCoordinates.Clear();
                 IsChanged = true;
                 RaisePropertyChanged(() => RFIDListHeader);
                 RaisePropertyChanged(() => ScannedRFIDs);
@@ -271,7 +272,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
             base.PrepareInventoryCreateUpdateRequest(inventorySaveRequest, doNotValidate);
             if (!ModelExtensions.IsPlant(Item))
-                inventorySaveRequest.Rfids = new List<string>(ScannedRFIDs);
+                inventorySaveRequest.Rfids = new List<string>(ScannedRFIDs ?? new List<string>());
             inventorySaveRequest.PreviousStatusId = null;
 
             var sizeStatisticResponse = Size.GetSizeStatisticResponse();
@@ -300,7 +301,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                         return await base.HandleDataConflict(e);
                     // When every scanned tag is a duplicate, nothing would remain after removing
                     // them, so the user is only alerted and the save is not retried.
-                    if (duplicates.Length == ScannedRFIDs.Count())
+                    if (duplicates.Length == (ScannedRFIDs?.Count() ?? 0))
                         await Dialogs.AlertAsync(AppResources.DuplicateRFIDsda);
                     else
                     {
@@ -356,7 +357,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         protected override void ExecuteClearRFID()
         {
             base.ExecuteClearRFID();
-            ScannedRFIDs.Clear();
+            ScannedRFIDs?.Clear();
             RaisePropertyChanged("RFIDListHeader");
         }
 
@@ -399,6 +400,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             catch (Exception e)
             {
                 Log.InfoException("Failed to save and copy item", e);
+                IsLoading = false;
                 Dialogs.Toast(AppResources.SavingInventoryErrordt);
             }
 
@@ -454,6 +456,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
             catch (Exception e)
             {
                 Log.InfoException("Failed to save item", e);
+                IsLoading = false;
                 Dialogs.Toast(AppResources.SavingInventoryErrordt);
             }
         }
@@ -760,9 +763,8 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                 }
             }
 
-            // Unlike the forward walk, the upper bound here is the current item's row and not the
-            // zone's last row.
-            if (row > Item.RowNumber || row == 0)
+            // As in the forward walk, the upper bound here is the zone's last row.
+            if (row > _zone.row || row == 0)
             {
                 throw new EndOfZoneException();
             }
