@@ -84,7 +84,7 @@ namespace Solvolix.Nursery.ViewModels.LLRP
         #endregion
 
         #region Observable Properties
-        IEnumerable<ReaderItemViewModel> _readers;
+        IEnumerable<ReaderItemViewModel> _readers = new ObservableCollection<ReaderItemViewModel>();
         public IEnumerable<ReaderItemViewModel> Readers
         {
             get => _readers;
