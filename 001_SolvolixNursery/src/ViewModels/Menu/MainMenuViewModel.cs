@@ -893,10 +893,13 @@ namespace Solvolix.Nursery.ViewModels.Menu
 
         async Task GoToInventory()
         {
-            // First throws if the inventory group or the zones entry is missing, which happens
-            // when the inventory module is off.
-            var zoneMenuItem = MenuItems.First(x => x.Key == AppResources.Inventorykey)
-                .First(x => x.Text == AppResources.Zonestext);
+            // Nothing is selected if the inventory group or the zones entry is missing, which
+            // happens when the inventory module is off.
+            var zoneMenuItem = MenuItems.FirstOrDefault(x => x.Key == AppResources.Inventorykey)
+                ?.FirstOrDefault(x => x.Text == AppResources.Zonestext);
+
+            if (zoneMenuItem == null)
+                return;
 
             // skipTrack avoids logging this automatic jump as a user selection.
             await ExecuteSelectItem(zoneMenuItem, true);
