@@ -384,7 +384,10 @@ namespace Solvolix.Nursery.ViewModels.Sales
 					// throws, they stay in the list and IsChanged stays true, so a later save
 					// sends them again.
 					if (statisicsToCreate.Count > 0)
+					{
 						await _statisticRepo.CreateBulkStatistics(statisicsToCreate);
+						statisicsToCreate.Clear();
+					}
 				}
 
 				IsChanged = false;
