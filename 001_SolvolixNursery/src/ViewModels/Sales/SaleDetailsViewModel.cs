@@ -844,6 +844,8 @@ namespace Solvolix.Nursery.ViewModels.Sales
                 SaleTreeLine = obj
             });
 
+            if (newSaleTreeLine == null) return;
+
             List<SaleTreeLine> tmp = Sale.sale_tree_line.ToList();
             tmp.Remove(existing);
             tmp.Insert(position, newSaleTreeLine);
@@ -980,7 +982,7 @@ namespace Solvolix.Nursery.ViewModels.Sales
                 Mode = SubstituteSaleTreeViewModel.InventorySelectMode.Substitute
             });
             // Only the first returned tree replaces the substituted one, at the same position.
-            var newTreeAndSale = saleTrees.FirstOrDefault();
+            var newTreeAndSale = saleTrees?.FirstOrDefault();
 
             if (newTreeAndSale != null)
             {
