@@ -246,7 +246,7 @@ namespace Solvolix.Nursery.ViewModels.Search
                         filteredResult.AddRange(zone);
                     }
 
-                    if (group.Type == AppResources.Statisticsmalltype)
+                    if (group.Type == AppResources.Sizesmalltype)
                     {
                         var priceType = filteredResult
                             .Where(x => x.Size?.PriceTypeName == group.Key)
