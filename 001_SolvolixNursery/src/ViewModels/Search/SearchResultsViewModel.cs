@@ -186,8 +186,9 @@ namespace Solvolix.Nursery.ViewModels.Search
                     Filter = currentFilter,
                 });
 
-            // When the filter screen is cancelled, the current list and filter stay as they were.
-            if (!filterResults.WasCancelled)
+            // When the filter screen is cancelled or backed out of, the current list and filter
+            // stay as they were.
+            if (filterResults != null && !filterResults.WasCancelled)
             {
                 SearchResults = filterResults.FilteredResults.Select(sr => new SearchResultsItemViewModel(sr)).ToList();
                 currentFilter = filterResults.Filter;
@@ -268,8 +269,8 @@ namespace Solvolix.Nursery.ViewModels.Search
         /// </summary>
         private async Task ExecuteViewMap()
         {
-            var locVms = SearchResults.Select(x => x.Item)
-                .Where(x => x.Geolocation != null)
+            var locVms = (SearchResults ?? Enumerable.Empty<SearchResultsItemViewModel>()).Select(x => x.Item)
+                .Where(x => x != null && x.Geolocation != null)
                     .Select(s => new LocationViewModel
                     {
                         Title = $"{s.Zone?.Name} R{s.RowNumber} P{s.Column} {s.Tree?.Name}".Trim(),
