@@ -100,14 +100,14 @@ namespace Solvolix.Nursery.ViewModels.SpraySchedules
         private void ExecuteUpdateValue()
         {
             // Takes the stored value's date at midnight, marks it Local and adds the edited time
-            // of day, then converts back to UTC. AtMidnight runs on the UTC value, so near
-            // midnight the kept date is the UTC date, not the local one.
-            var start = DateTime.SpecifyKind(_value.StartTime.AtMidnight(), DateTimeKind.Local).Add(StartTime).ToUniversalTime();
+            // of day, then converts back to UTC. AtMidnight runs on the local value, so the kept
+            // date is the local date.
+            var start = DateTime.SpecifyKind(_value.StartTime.ToLocalTime().AtMidnight(), DateTimeKind.Local).Add(StartTime).ToUniversalTime();
             _value.StartTime = start;
 
             // The end date is taken from the stored end separately, so a session that crossed
             // midnight keeps its own end date.
-            var end = DateTime.SpecifyKind(_value.EndTime.AtMidnight(), DateTimeKind.Local).Add(EndTime).ToUniversalTime();
+            var end = DateTime.SpecifyKind(_value.EndTime.ToLocalTime().AtMidnight(), DateTimeKind.Local).Add(EndTime).ToUniversalTime();
             _value.EndTime = end;
 
             _value.Notes = Notes;
