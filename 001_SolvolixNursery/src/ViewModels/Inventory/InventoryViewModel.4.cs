@@ -57,10 +57,13 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                     InventoryId = this.Item.Id,
                 });
 
+                // Nothing comes back when the screen closed without a result or never loaded; the
+                // item's last statistics then stay as they were.
+                if (lastStats == null)
+                    return;
+
                 // Keeps only the newest reading per statistic type: sorting by date descending
-                // before grouping makes FirstOrDefault pick the latest entry of each group. If
-                // lastStats comes back null this line throws, so the statistics screen must return
-                // an array, empty when nothing was recorded.
+                // before grouping makes FirstOrDefault pick the latest entry of each group.
                 var lastUnittStats = lastStats
                     .OrderByDescending(x => x.Date)
                     .GroupBy(x => x.StatisticType)

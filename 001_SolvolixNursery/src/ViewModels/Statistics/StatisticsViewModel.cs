@@ -339,9 +339,6 @@ namespace Solvolix.Nursery.ViewModels.Statistics
                 IsLoading = true;
 
                 await base.Initialize();
-                // Runs before Statistics is loaded.
-                if (_addModeIsDefault)
-                    SetCreateMode();
 
                 using (Dialogs.Loading(AppResources.Loadingdl))
                 {
@@ -367,8 +364,9 @@ namespace Solvolix.Nursery.ViewModels.Statistics
 
                     Statistics = new ObservableCollection<StatisticsItemViewModel>(statistics.OrderByDescending(x => x.Date).Select(x => new StatisticsItemViewModel(x)));
 
-                    // An item with no statistics opens straight into create mode.
-                    if (Statistics.Count == 0)
+                    // An item with no statistics, or a screen opened with add mode as the default,
+                    // opens straight into create mode.
+                    if (_addModeIsDefault || Statistics.Count == 0)
                         SetCreateMode();
                 }
 
@@ -415,7 +413,7 @@ namespace Solvolix.Nursery.ViewModels.Statistics
         /// The result is the statistics list as it stands when the screen closes, including
         /// creations and deletions made here.
         /// </summary>
-        protected override StatisticResponse[] GetResult() => Statistics.Select(x => x.GetItem()).ToArray();
+        protected override StatisticResponse[] GetResult() => Statistics?.Select(x => x.GetItem()).ToArray();
 
         void SetCreateMode()
         {
@@ -504,13 +502,13 @@ namespace Solvolix.Nursery.ViewModels.Statistics
                         return false;
                     }
 
-                    // Each request is stamped with the current UTC time, not StatisticDate.
-                    // StatisticDate is still required by the check above.
+                    // Each request is stamped with StatisticDate, which is required by the check
+                    // above.
                     var requests = new[]
                     {
-                        new CreateUpdateStatisticRequest(30, PValue, inventoryId, DateTime.UtcNow),
-                        new CreateUpdateStatisticRequest(31, AValue, inventoryId, DateTime.UtcNow),
-                        new CreateUpdateStatisticRequest(32, Notes, inventoryId, DateTime.UtcNow)
+                        new CreateUpdateStatisticRequest(30, PValue, inventoryId, StatisticDate.Value),
+                        new CreateUpdateStatisticRequest(31, AValue, inventoryId, StatisticDate.Value),
+                        new CreateUpdateStatisticRequest(32, Notes, inventoryId, StatisticDate.Value)
                     };
 
                     var stats = await _statRepo.CreateBulkStatistics_v2(requests);
