@@ -276,7 +276,7 @@ namespace Solvolix.Nursery.ViewModels.Status
                         color = Color,
                         show = ShowInAvailability,
                         visible = true,
-                        prerequisite_status = IsSaleInventoryStatus ? (int?)StatusType.Inventory : status?.prerequisite_status,
+                        prerequisite_status = IsSaleInventoryStatus ? (int?)StatusType.Inventory : (status?.prerequisite_status == (int)StatusType.Inventory ? null : status?.prerequisite_status),
                         hidden = IsHidden,
                         sort_order = status?.sort_order
                     };
