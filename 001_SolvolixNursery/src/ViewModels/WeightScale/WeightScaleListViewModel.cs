@@ -25,7 +25,7 @@ namespace Solvolix.Nursery.ViewModels.WeightScale
         private readonly IWeightScaleRepository _scaleRepo;
         private bool isRefreshingScales;
         private readonly IWeghtScaleService _scaleService;
-        private ObservableCollection<WeightScaleItemViewModel> scales;
+        private ObservableCollection<WeightScaleItemViewModel> scales = new ObservableCollection<WeightScaleItemViewModel>();
 
         public bool IsRefreshingScales
         {
@@ -167,9 +167,9 @@ namespace Solvolix.Nursery.ViewModels.WeightScale
             if (!string.IsNullOrEmpty(_scaleService.ConnectedScaleAddress) && _scaleService.ConnectedScaleAddress != item.Address)
             {
                 // previousScale is null if the connected address is not in this list, and the
-                // message below reads its Name.
+                // message below then shows the connected address instead of its Name.
                 var previousScale = Scales.FirstOrDefault(x => x.Address == _scaleService.ConnectedScaleAddress);
-                proceed = await Dialogs.ConfirmAsync(AppResources.ConnectedToDiffScalemsg + " " + previousScale.Name + " " + AppResources.AndConnectTomsg + " " + item.Name + " " + AppResources.Insteadmsg, AppResources.ConnectNewScaletitle, AppResources.OkTextYes, AppResources.CancelTextNo);
+                proceed = await Dialogs.ConfirmAsync(AppResources.ConnectedToDiffScalemsg + " " + (previousScale?.Name ?? _scaleService.ConnectedScaleAddress) + " " + AppResources.AndConnectTomsg + " " + item.Name + " " + AppResources.Insteadmsg, AppResources.ConnectNewScaletitle, AppResources.OkTextYes, AppResources.CancelTextNo);
             }
 
             if (proceed)
