@@ -187,8 +187,8 @@ namespace Solvolix.Nursery.ViewModels.Zones
                         if (_defaultRowNo != null)
                         {
                             // First throws if SelectedRowNumber lies outside 1.._zone.row. The
-                            // catch below then shows the loading-error toast and IsLoading stays
-                            // true.
+                            // catch below then shows the loading-error toast and resets
+                            // IsLoading.
                             var row = Rows.First(x => x.row1 == _defaultRowNo.Value);
                             InternalSetSelectedRow(row);
                         }
@@ -204,6 +204,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
             catch (Exception ex)
             {
                 Log.InfoException($"Failed to initialized {GetType().Name}", ex);
+                IsLoading = false;
 
                 Dialogs.Toast(AppResources.LoadingDataErrordt);
             }
