@@ -643,7 +643,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
                                 newFilter.CustomFieldTexts.Add(customField.Id, select.SelectedOptions.Select(x => x.Key).ToArray());
                             }
                         }
-                        else if (filterByItem.Text == AppResources.Grouplbl)
+                        else if (filterByItem.Text == AppResources.Groupadd)
                         {
                             newFilter.GroupIds = select.SelectedOptions.IsNullOrEmpty()
                             ? new int[] { }
