@@ -411,8 +411,7 @@ namespace Solvolix.Nursery.WebApi.Client.Models
         {
             // Builds a display copy of a create/update request. Id is fixed to 0 and Sale to null.
             // Zone, Status and Tree become header objects holding only their ids. The top-level
-            // TreeId, ZoneId, StatusId, SeasonId and SecondaryStatusId are not copied, so TreeId
-            // stays null and Validate on the result throws CannotBeNull. A null request throws
+            // TreeId, ZoneId, StatusId, SeasonId and SecondaryStatusId are copied as well. A null request throws
             // NullReferenceException on the first member access. When NewSize is null, Size still
             // exists, with null value and price type and sort order 0. CustomFields and
             // Geolocation are shared references, not copies.
@@ -438,6 +437,11 @@ namespace Solvolix.Nursery.WebApi.Client.Models
                 Comments = request.Comments,
                 Span = request.Span,
                 IsBrokered = request.IsBrokered,
+                TreeId = request.TreeId,
+                ZoneId = request.ZoneId,
+                StatusId = request.StatusId,
+                SeasonId = request.SeasonId,
+                SecondaryStatusId = request.SecondaryStatusId,
                 CustomFields = request.CustomFields,
                 Geolocation = request.Geolocation,
 
