@@ -161,8 +161,8 @@ namespace Solvolix.Shared.Checkpoints
             checkConnectionTimer.Enabled = false;
 
             // DisconnectAll only enqueues Disconnect operations. CompleteAdding and Cancel follow
-            // right after, so those disconnects may never run before the readers are disposed
-            // below.
+            // right after, so each reader is also disconnected directly below before it is
+            // disposed.
             if (!KnownReaders.IsEmpty)
             {
                 ((ILLRPManager)this).DisconnectAll();
@@ -170,6 +170,8 @@ namespace Solvolix.Shared.Checkpoints
 
             operationTaskCollection.CompleteAdding();
             operationsTaskCancellationToken?.Cancel();
+            while (operationTaskCollection.TryTake(out var pending))
+                pending.OnCancelled?.Invoke();
 
             tagsReadCollection.CompleteAdding();
             tagReaderTaskCancellationToken?.Cancel();
@@ -177,6 +179,7 @@ namespace Solvolix.Shared.Checkpoints
             // Removing entries while enumerating the keys is allowed on a ConcurrentDictionary.
             foreach(var address in KnownReaders.Keys)
             {
+                ExecuteDisconnectReader(address);
                 KnownReaders.TryRemove(address, out var killme);
                 killme?.Dispose();
             }
@@ -204,8 +207,8 @@ namespace Solvolix.Shared.Checkpoints
         void ILLRPManager.ConnectReader(string ipAddress, ReaderConfig config)
         {
             // A repeat connect for an address whose attempt run is still active is ignored.
-            // Otherwise a new entry replaces the old one, and the old entry is neither disposed
-            // nor disconnected.
+            // A connected entry is kept, and the queued connect reports it as Connected.
+            // Otherwise a new entry replaces the old one, and the old entry is not disposed.
             if(  !string.IsNullOrEmpty(ipAddress)
               && KnownReaders.ContainsKey(ipAddress)
               && KnownReaders.TryGetValue(ipAddress, out var alreadyKnown)
@@ -215,13 +218,18 @@ namespace Solvolix.Shared.Checkpoints
             }
             // An empty or null address is not rejected here. AddOrUpdate throws
             // ArgumentNullException for a null key.
+            if (IsConnected(ipAddress))
+            {
+                QueueTask(ipAddress, EOperation.ConnectConfigureAndStart);
+                return;
+            }
             var readerInfo = new ReaderInformation(ipAddress, config ?? new ReaderConfig(), OnTimerIntervalElapsed);
             readerInfo.ConnectionAttempts.Start();
             KnownReaders.AddOrUpdate(  ipAddress,
                                        readerInfo,
                                        (k, v) => readerInfo);
-            // The cancel callback passed here is dropped by QueueTask, so the Disconnected notice
-            // never fires.
+            // The cancel callback runs if the operation is dropped or drained, and reports
+            // Disconnected.
             QueueTask(ipAddress, EOperation.ConnectConfigureAndStart, null, null, () => NotifyConnectionChanged(readerInfo, ReaderConnectionStatus.Disconnected));
         }
 
@@ -242,7 +250,7 @@ namespace Solvolix.Shared.Checkpoints
                      && KnownReaders.TryGetValue(address, out var knownReader)
                      && knownReader.ImpinjReader != null)
                     {
-                        ((ILLRPManager)this).DisconnectReader(knownReader.ImpinjReader.Name);
+                        ((ILLRPManager)this).DisconnectReader(address);
                     }
                 }
             }
@@ -305,8 +313,8 @@ namespace Solvolix.Shared.Checkpoints
                       (op, ex) => tcs.TrySetException(ex),
                       () => tcs.TrySetCanceled());
 
-            // Completes only through the success or failure callbacks. For an unknown address
-            // QueueTask drops the task and this await never returns.
+            // Completes through the success, failure or cancel callbacks. For an unknown address
+            // QueueTask drops the task and cancels it.
             return await tcs.Task;
         }
 
@@ -317,8 +325,8 @@ namespace Solvolix.Shared.Checkpoints
                     && KnownReaders.TryGetValue(address, out var readerInfo))
             {
                 // The new settings are stored on the entry before the queued configure runs.
-                // ExecuteConfigureReader ignores a failed configuration, so this await still
-                // completes successfully.
+                // ExecuteConfigureReader throws on a failed configuration, so this await then
+                // fails.
                 readerInfo.Config.Settings = settings;
 
                 var tcs = new TaskCompletionSource<bool>();
@@ -549,9 +557,8 @@ namespace Solvolix.Shared.Checkpoints
         void OnReaderStarted(ImpinjReader reader, ReaderStartedEvent e)
         {
             LogInfo($"Reader {reader.Address} started");
-            // Uses the name, falling back to the address, as the queue key. That only works when
-            // it matches the key in KnownReaders.
-            QueueTask(reader.Name ?? reader.Address, EOperation.QueryTags);
+            // The address is the queue key, as in KnownReaders.
+            QueueTask(reader.Address, EOperation.QueryTags);
         }
 
         void OnReaderStopped(ImpinjReader reader, ReaderStoppedEvent e)
@@ -569,7 +576,7 @@ namespace Solvolix.Shared.Checkpoints
         void OnTagReportBufferWarning(ImpinjReader reader, ReportBufferWarningEvent e)
         {
             LogInfo($"Recieved buffer overflow warning for reader {reader.Address}!\nPercent Full: {e.PercentFull}");
-            QueueTask(reader.Name ?? reader.Address, EOperation.QueryTags);
+            QueueTask(reader.Address, EOperation.QueryTags);
         }
 
         void OnTagReportBufferOverflow(ImpinjReader reader, ReportBufferOverflowEvent e)
@@ -684,11 +691,14 @@ namespace Solvolix.Shared.Checkpoints
 
                         bool configured = SetupReaderConfiguration(readerInfo.ImpinjReader, readerInfo.Config.Settings);
                         // Connected is only announced after configuration succeeds. If
-                        // configuration fails, the status stays at Connecting and nothing reports
-                        // the failure.
+                        // configuration fails, Failed is reported instead.
                         if (configured)
                         {
                             NotifyConnectionChanged(readerInfo, ReaderConnectionStatus.Connected);
+                        }
+                        else
+                        {
+                            NotifyConnectionChanged(readerInfo, ReaderConnectionStatus.Failed, $"Failed to configure reader {readerName}.");
                         }
                     }
                     catch (Exception ex)
@@ -868,8 +878,9 @@ namespace Solvolix.Shared.Checkpoints
             if (string.IsNullOrEmpty(readerName)) return;
             KnownReaders.TryGetValue(readerName, out var readerInfo);
 
-            if (readerInfo != null && readerInfo.ImpinjReader != null)
-            SetupReaderConfiguration(readerInfo.ImpinjReader, readerInfo.Config.Settings);
+            if (readerInfo != null && readerInfo.ImpinjReader != null
+                && !SetupReaderConfiguration(readerInfo.ImpinjReader, readerInfo.Config.Settings))
+                throw new InvalidOperationException($"Failed to configure settings for reader {readerName}.");
         }
 
         ReaderSettings ExecuteGetReaderConfiguration(string readerName)
@@ -929,9 +940,8 @@ namespace Solvolix.Shared.Checkpoints
                                Action<OperationTask, Exception> onFailure = null,
                                Action onCancelled = null)
         {
-            // Operations for addresses not in KnownReaders are dropped with a log line, and no
-            // callback runs. The onCancelled argument is never used, so a caller awaiting a
-            // TaskCompletionSource on an unknown address waits forever.
+            // Operations for addresses not in KnownReaders are dropped with a log line, and only
+            // the onCancelled callback runs.
             if(!string.IsNullOrEmpty( readerName )
              && KnownReaders.TryGetValue( readerName, out var _))
             {
@@ -942,12 +952,14 @@ namespace Solvolix.Shared.Checkpoints
                     Operation = operation,
                     ReaderName = readerName,
                     OnSuccess = onSuccess,
-                    OnFailure = onFailure
+                    OnFailure = onFailure,
+                    OnCancelled = onCancelled
                 });
             }
             else
             {
                 LogInfo($"Attempted to queue task {operation} for reader {readerName}, but the reader is an unknown reader. Ignoring task operation.");
+                onCancelled?.Invoke();
             }
         }
 
@@ -1010,6 +1022,7 @@ namespace Solvolix.Shared.Checkpoints
                     LogInfo("Process operations in background thread is running");
                     if(operationsTaskCancellationToken.IsCancellationRequested)
                     {
+                        operation.OnCancelled?.Invoke();
                         break;
                     }
 
@@ -1142,9 +1155,8 @@ namespace Solvolix.Shared.Checkpoints
             if (useMax)
                 currentRange = maxRange;
 
-            // Clamping runs after the useMax override, so out-of-range powers still clamp even
-            // when useMax is set.
-            if (power < minPower) currentRange = minRange;
+            // Clamping only applies when useMax is not set.
+            else if (power < minPower) currentRange = minRange;
             else if (power > maxPower) currentRange = maxRange;
 
             // Result is a fraction in 0..1, not 0..100. Example: 15 dBm gives (15 - 10) / 20 =
@@ -1189,8 +1201,8 @@ namespace Solvolix.Shared.Checkpoints
         }
 
         /// <summary>
-        /// Queue item run by ProcessOperationsOnBackgroundThread. Only OnSuccess and OnFailure are
-        /// filled in; a cancel callback passed to QueueTask is not stored here.
+        /// Queue item run by ProcessOperationsOnBackgroundThread. OnCancelled runs if Deinitialize
+        /// cancels the item before it runs.
         /// </summary>
         class OperationTask
         {
@@ -1198,6 +1210,7 @@ namespace Solvolix.Shared.Checkpoints
             public string ReaderName { get; set; }
             public Action<OperationTask, object> OnSuccess { get; set; }
             public Action<OperationTask, Exception> OnFailure { get; set; }
+            public Action OnCancelled { get; set; }
             /// <summary>
             /// ParentOperation is never set by QueueTask.
             /// </summary>
