@@ -102,6 +102,8 @@ namespace Com.Melsavia.Serialdevicemanager.Bluetoothspp {
             // nonvirtual path looks the ID up again on every call.
             if (GetType () == ThresholdType) {
                 JNIEnv.CallVoidMethod  (Handle, id_startParsingThread_Lcom_melsavia_scanners_ScannerHandler_Lcom_melsavia_serialdevicemanager_bluetoothspp_ParseThread_IPacketListener_, __args);
+                GC.KeepAlive (p0);
+                GC.KeepAlive (p1);
                 return;
             }
             JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startParsingThread", "(Lcom/melsavia/scanners/ScannerHandler;Lcom/melsavia/serialdevicemanager/bluetoothspp/ParseThread$IPacketListener;)V"), __args);
