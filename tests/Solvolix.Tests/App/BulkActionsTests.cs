@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Acr.UserDialogs;
 using MvvmCross;
 using MvvmCross.Commands;
+using MvvmCross.Navigation;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json.Linq;
 using Plugin.Geolocator;
@@ -73,6 +74,34 @@ namespace Solvolix.Tests.App
             await Until(() => map.Locations?.Count() == 2);
             Assert.All(map.Locations, l => Assert.Equal((44.97, -93.26), (l.Position.Latitude, l.Position.Longitude)));
             await gps.StopLocationListener();
+        }
+
+        [Fact]
+        public async Task BulkScanUploadsAnItemWithoutAPlant()
+        {
+            const string tag = "E28011700000020000001209";
+            var item = new JObject { ["id"] = 209, ["zoneId"] = 11, ["rowNumber"] = 3, ["column"] = 1, ["rfid"] = tag, ["statusId"] = 1, ["cnt"] = 1 };
+            app.Store["inventory"].Add(item);
+            LLRPBulkScanViewModel scan = null;
+            try
+            {
+                scan = await OpenFromMenu<LLRPBulkScanViewModel>(await app.Home(), AppResources.ScanInventorynew);
+                Scan(tag);
+                await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 1);
+                int dialogs = UserDialogs.Shown.Count;
+                await ((MvxAsyncCommand)scan.Upload).ExecuteAsync();
+                Assert.Contains(DialogsSince(dialogs), d => d.Message == AppResources.ReportSentda);
+                Assert.NotNull(item["lastScannedDate"]);
+            }
+            finally
+            {
+                if (scan != null)
+                {
+                    UserDialogs.Answers.Enqueue(true);
+                    await ((MvxAsyncCommand)scan.ClearItems).ExecuteAsync();
+                }
+                app.Store["inventory"].Remove(item);
+            }
         }
 
         [Fact]
@@ -168,6 +197,26 @@ namespace Solvolix.Tests.App
         }
 
         [Fact]
+        public async Task BulkScanFilterLeftOrAppliedWithoutAChoiceKeepsEveryScan()
+        {
+            var menu = await app.Home();
+            var scan = await OpenFromMenu<LLRPBulkScanViewModel>(menu, AppResources.ScanInventorynew);
+            Scan(Tag203, Tag204);
+            await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 2);
+
+            await LeaveWithBack<FilterBulkScanViewModel>(scan.FilterResults);
+            Assert.Equal(2, scan.InventoryItems.Sum(x => x.RFIDCount));
+
+            // Apply with nothing chosen filters nothing, so a later scan stays in the next filter.
+            await ApplyNoBulkScanFilter(scan);
+            Scan(Tag201);
+            await Until(() => scan.InventoryItems.Sum(x => x.RFIDCount) == 3);
+            await ApplyNoBulkScanFilter(scan);
+            Assert.False(scan.FilterApplied);
+            Assert.Equal(new[] { "201", "203", "204" }, scan.InventoryItems.SelectMany(x => x.FilteredBundleResults).Select(x => x.id).OrderBy(x => x));
+        }
+
+        [Fact]
         public async Task BatchUpdateMatchesTheScannedItemFiltersAndUpdatesTheRest()
         {
             // Statuses as seeded (other tests may have changed them).
@@ -203,6 +252,35 @@ namespace Solvolix.Tests.App
             Assert.Equal("Batch checked", (string)Item(202)["comments"]);
             Assert.NotEqual("Batch checked", (string)Item(201)["comments"]);
             await Until(() => batch.Results == null);
+        }
+
+        [Fact]
+        public async Task BatchUpdateKeepsResultsWhenTheFilterIsLeftAndShowsTheNextBatchAfterARescan()
+        {
+            Item(201)["statusId"] = 1;
+            Item(202)["statusId"] = 3;
+            var menu = await app.Home();
+            var batch = await OpenFromMenu<BatchUpdateInventoryPageModel>(menu, AppResources.BatchUpdatenew);
+            Scan(Tag201);
+            await Until(() => batch.Results != null);
+            var matched = batch.Results.Select(x => x.GetItem().Id).ToList();
+
+            await LeaveWithBack<FilterBatchResultsPageModel>(batch.FilterInventory);
+            Assert.Equal(matched, batch.Results.Select(x => x.GetItem().Id));
+
+            var filter = await app.Open<FilterBatchResultsPageModel>(() => batch.FilterInventory.Execute(null));
+            await Until(() => filter.FilterOptions != null && filter.FilterOptions.Any());
+            var status = filter.FilterOptions.OfType<SelectFilterItemViewModel>().Single(x => x.Text == filter.StatusLabel);
+            status.SelectedIndexes = new[] { status.Options.FindIndex(x => x.Key == "3") };
+            await ((MvxAsyncCommand)filter.Apply).ExecuteAsync();
+            await Until(() => batch.Results != null && batch.Results.Select(x => x.GetItem().Id).SequenceEqual(new[] { 202 }));
+
+            // Another item's batch is shown whole, not through the last batch's filter.
+            batch.RescanRFID.Execute(null);
+            Scan(Tag204);
+            await Until(() => batch.Results != null && batch.Item?.Id == 204);
+            Assert.Contains(204, batch.Results.Select(x => x.GetItem().Id));
+            Assert.DoesNotContain(202, batch.Results.Select(x => x.GetItem().Id));
         }
 
         [Fact]
@@ -280,6 +358,28 @@ namespace Solvolix.Tests.App
                 await Until(() => bulk.IsRestoreComplete);
             await Task.Delay(300);
             return vm;
+        }
+
+        /// <summary>Opens a page with the command and leaves it with Back, applying nothing.</summary>
+        async Task LeaveWithBack<T>(IMvxCommand open) where T : class, MvvmCross.ViewModels.IMvxViewModel
+        {
+            int count = app.Shown.Count;
+            var run = ((MvxAsyncCommand)open).ExecuteAsync();
+            var page = await app.WaitFor<T>(count);
+            await Until(() => page.InitializeTask?.Task.IsCompleted == true);
+            await Mvx.IoCProvider.Resolve<IMvxNavigationService>().Close(page);
+            await run;
+        }
+
+        /// <summary>Opens the bulk scan filter and applies it with no zone or plant chosen.</summary>
+        async Task ApplyNoBulkScanFilter(LLRPBulkScanViewModel scan)
+        {
+            int count = app.Shown.Count;
+            var run = ((MvxAsyncCommand)scan.FilterResults).ExecuteAsync();
+            var filter = await app.WaitFor<FilterBulkScanViewModel>(count);
+            await Until(() => filter.ZoneFilter != null);
+            await ((MvxAsyncCommand)filter.Apply).ExecuteAsync();
+            await run;
         }
 
         static void Scan(params string[] rfids)
