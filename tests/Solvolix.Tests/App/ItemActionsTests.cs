@@ -11,6 +11,7 @@ using Plugin.Media;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Resources.Text;
+using Solvolix.Nursery.Services;
 using Solvolix.Nursery.ViewModels.BulkActions.Split;
 using Solvolix.Nursery.ViewModels.DigRoutes;
 using Solvolix.Nursery.ViewModels.Files;
@@ -222,6 +223,40 @@ namespace Solvolix.Tests.App
             stats.DeleteStatistic.Execute(row);
             await Until(() => stats.Statistics.Count == shown, "the statistic stays on screen");
             Assert.Null(app.Store.Find("statistics", added["id"]));
+        }
+
+        [Fact]
+        public async Task RatingAndNotesOfNursery6AreRecordedOnTheChosenDate()
+        {
+            var item = await OpenItem();
+            var settings = Mvx.IoCProvider.Resolve<IUserSettingsService>();
+            var nursery = settings.NurseryId;
+            // The combined entry is saved as the server's types 30, 31 and 32.
+            var types = new[] { 30, 31, 32 }.Where(id => app.Store.Find("statistictype", id) == null)
+                .Select(id => app.Store.Add("statistictype", new JObject { ["id"] = id, ["name"] = $"Rating {id}", ["type"] = "Text", ["isselection"] = false, ["nursery"] = 6 })).ToList();
+            settings.NurseryId = 6;
+            try
+            {
+                var stats = await Opened<StatisticsViewModel>(() => item.ViewStatistics.Execute(null));
+                stats.AddStatistic.Execute(null);
+                stats.SelectedStatType = stats.StatTypes.Single(t => t.id == -1);
+                stats.PValue = "4";
+                stats.AValue = "3";
+                stats.Notes = "Leaning";
+                stats.StatisticDate = new DateTime(2024, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+                await Run(stats.SaveNewStatistic);
+
+                var added = app.Store["statistics"].Where(s => (int?)s["inventoryId"] == ItemId && (int)s["statisticType"] is 30 or 31 or 32).ToList();
+                Assert.Equal(new[] { "4", "3", "Leaning" }, added.Select(s => (string)s["value"]));
+                Assert.All(added, s => Assert.StartsWith("2024-03-01", (string)s["date"]));
+            }
+            finally
+            {
+                settings.NurseryId = nursery;
+                app.Store["statistics"].RemoveAll(s => (int?)s["inventoryId"] == ItemId && (int)s["statisticType"] is 30 or 31 or 32);
+                foreach (var type in types)
+                    app.Store.Remove("statistictype", type["id"]);
+            }
         }
 
         [Fact]

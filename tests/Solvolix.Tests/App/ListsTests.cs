@@ -176,6 +176,17 @@ namespace Solvolix.Tests.App
             var files = await app.Open<ManageFilesViewModel>(() => plants.SelectTree.Execute(tree));
             await Until(() => files.Title == tree.Name);
             Assert.True(files.IsTree);
+
+            // The photo library chosen, then closed without a pick: nothing is uploaded, no alert.
+            int dialogs = Dialogs, blobs = app.Store["blob"].Count;
+            UserDialogs.Answers.Enqueue(AppResources.ChoosePhotoFromLibraryas);
+            var page = app.Shown.Last(s => s.ViewModel == files).Page;
+            var adding = ((MvxAsyncCommand)files.AddFile).ExecuteAsync();
+            page.SendDisappearing();
+            page.SendAppearing();
+            await adding;
+            Assert.False(Shown(dialogs, AppResources.UploadingPhotoFailedDamsg));
+            Assert.Equal(blobs, app.Store["blob"].Count);
         }
 
         [Fact]
@@ -200,8 +211,20 @@ namespace Solvolix.Tests.App
             var edit = await app.Open<CreateEditStatusViewModel>(() => list.StatusSelected.Execute(list.Items.First().Statuses.Single(s => s.GetModel().name == "Potted")));
             Assert.Equal("Potted", edit.Name);
             edit.Name = "Potted up";
+            edit.IsSaleInventoryStatus = true;
             await edit.Save.ExecuteAsync();
             Assert.Equal("Potted up", (string)stored["name"]);
+            Assert.Equal(2, (int?)stored["prerequisiteStatusId"]);
+
+            // Opened again from the sale stages and the box unticked: no longer a sale stage.
+            var stages = list.Items.ElementAt(1);
+            await Until(() => stages.Statuses.Any(s => s.GetModel().name == "Potted up"));
+            edit = await app.Open<CreateEditStatusViewModel>(() => list.StatusSelected.Execute(stages.Statuses.Single(s => s.GetModel().name == "Potted up")));
+            await edit.InitializeTask.Task;
+            Assert.True(edit.IsSaleInventoryStatus);
+            edit.IsSaleInventoryStatus = false;
+            await edit.Save.ExecuteAsync();
+            Assert.Null((int?)stored["prerequisiteStatusId"]);
         }
 
         [Fact]

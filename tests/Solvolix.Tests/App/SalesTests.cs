@@ -186,6 +186,38 @@ namespace Solvolix.Tests.App
         }
 
         [Fact]
+        public async Task LineSavedTwiceRecordsItsAppliedSizeOnce()
+        {
+            var sale = AddSale();
+            var item = AddItem(onSale: true);
+            var line = AddLine(sale, item);
+            try
+            {
+                var details = await OpenSale(sale);
+                UserDialogs.Answers.Enqueue(AppResources.Editoptions);
+                var edit = await app.Open<EditSaleTreeLineViewModel>(() => details.ShowSaleTreeLineActions.Execute(details.SaleTreeLines.Single().Key));
+                await edit.InitializeTask.Task;
+                edit.Size.SelectedValue = edit.Size.Values.Single(v => v.Item3.value == "#5");
+                UserDialogs.Answers.Enqueue(true);
+                await ((IMvxAsyncCommand)edit.ApplySizeToInventory).ExecuteAsync(null);
+
+                // Saved with the screen kept open, then saved again with another quantity.
+                UserDialogs.Answers.Enqueue(false);
+                await ((IMvxAsyncCommand)edit.Save).ExecuteAsync(null);
+                edit.Quantity = 3;
+                UserDialogs.Answers.Enqueue(true);
+                await ((IMvxAsyncCommand)edit.Save).ExecuteAsync(null);
+
+                Assert.Equal(3, (int)line["cnt"]);
+                Assert.Single(app.Store["statistics"], s => Same(s["inventoryId"], item["id"]) && (string)s["value"] == "#5");
+            }
+            finally
+            {
+                Remove(sale, item);
+            }
+        }
+
+        [Fact]
         public async Task SaleTreeEditRecordsTheNewSize()
         {
             var sale = AddSale();
