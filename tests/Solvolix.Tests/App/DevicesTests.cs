@@ -441,6 +441,15 @@ namespace Solvolix.Tests.App
             var item = await app.WaitFor<InventoryViewModel>(count);
             await item.InitializeTask.Task;
             Assert.Equal((string)app.Store.Find("trees", 43)["name"], item.SelectedTreeName);
+
+            // A row's tag in a QR code has no item to open.
+            menu = await app.Home();
+            dialogs = DialogCount;
+            Task scanning = null;
+            scanner = await app.Open<QRScannerViewModel>(() => scanning = Run((IMvxCommand)menu.ScanQRCommand));
+            ((ZXing.Net.Mobile.Forms.ZXingScannerView)((ContentPage)PageOf(scanner)).Content).DeliverScanResult(new Result(RowTwoTag, null, null, BarcodeFormat.QR_CODE));
+            await scanning;
+            Assert.True(Shown(dialogs, $"Inventory with EPC-RFID {RowTwoTag} was not found."));
         }
 
         // J58

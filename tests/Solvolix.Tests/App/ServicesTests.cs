@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -191,6 +192,18 @@ namespace Solvolix.Tests.App
                 // The scale echoes the request, then answers; a reply ends at CR or ETX.
                 Assert.Equal(12.5, await Weigh(scale, stream, "XG#1\r  12.5 kg\r\n"));
                 Assert.Equal(7.25, await Weigh(scale, stream, "7.25 lb\x03"));
+                Assert.Equal(3.5, await Weigh(scale, stream, "3.5\x03"));
+                // The scale sends a dot decimal whatever the phone's culture.
+                var culture = CultureInfo.CurrentCulture;
+                try
+                {
+                    CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                    Assert.Equal(12.5, await Weigh(scale, stream, "12.5 kg\r"));
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
                 var error = await Assert.ThrowsAnyAsync<Exception>(() => Weigh(scale, stream, "ERR overload\r"));
                 Assert.Contains("ERR overload", error.Message);
 
@@ -225,8 +238,9 @@ namespace Solvolix.Tests.App
                 Assert.True(service.ReaderIsConnected);
                 Assert.True(await Until(() => scanner.ScannerState == ScannerState.Connected));
                 Assert.Equal(ScannerType.LLRP, scanner.ScannerType);
+                Assert.True(await service.Connect(new ConnectionConfig { Reader = new ReaderItem { ipaddress = "services-test-reader" } }));
 
-                service.StartReadingTags();
+                Assert.True(service.StartReadingTags());
                 Assert.True(await Until(() => reader.IsSingulating));
                 var seen = new Timestamp(DateTime.UtcNow);
                 reader.ReportTags(new Tag { Epc = new TagData("e2801160600002084b7d1c99"), AntennaPortNumber = 1, TagSeenCount = 1, FirstSeenTime = seen, LastSeenTime = seen });

@@ -43,6 +43,19 @@ namespace Solvolix.Tests.Checkpoints
             Assert.Equal(ReaderConnectionStatus.Connected, _manager.GetReaderConnectionStatus("reader-connect"));
             Assert.Equal(0.5, settings.Antennas[1].PowerPercentage);
             Assert.Equal(1.0, settings.Antennas[2].PowerPercentage);
+            Assert.Equal(1.0, settings.Antennas[3].PowerPercentage);
+        }
+
+        [Fact]
+        public void ConnectReader_FailsWhenTheReaderLacksAConfiguredPort()
+        {
+            SimulatedReader.Add("reader-two-ports", antennaCount: 2);
+
+            _manager.ConnectReader("reader-two-ports", Config());
+
+            Assert.Equal(ReaderConnectionStatus.Connecting, NextStatus().Status);
+            Assert.Equal(ReaderConnectionStatus.Failed, NextStatus().Status);
+            Assert.Equal(ReaderConnectionStatus.Failed, _manager.GetReaderConnectionStatus("reader-two-ports"));
         }
 
         [Fact]
@@ -108,20 +121,24 @@ namespace Solvolix.Tests.Checkpoints
 
         private void Connect(string address)
         {
-            _manager.ConnectReader(address, new ReaderConfig
-            {
-                Settings = new ReaderSettings
-                {
-                    Antennas = new Dictionary<ushort, AntennaSettings>
-                    {
-                        [1] = new AntennaSettings { IsEnabled = true, PortNumber = 1, PowerPercentage = 0.5 }
-                    }
-                },
-                IgnoreDuplicates = true
-            });
+            _manager.ConnectReader(address, Config());
             Assert.Equal(ReaderConnectionStatus.Connecting, NextStatus().Status);
             Assert.Equal(ReaderConnectionStatus.Connected, NextStatus().Status);
         }
+
+        /// <summary>Port 1 at half power, port 3 at full power.</summary>
+        private static ReaderConfig Config() => new ReaderConfig
+        {
+            Settings = new ReaderSettings
+            {
+                Antennas = new Dictionary<ushort, AntennaSettings>
+                {
+                    [1] = new AntennaSettings { IsEnabled = true, PortNumber = 1, PowerPercentage = 0.5 },
+                    [3] = new AntennaSettings { IsEnabled = true, PortNumber = 3, PowerPercentage = 1.0 }
+                }
+            },
+            IgnoreDuplicates = true
+        };
 
         private (ReaderConnectionStatus Status, string Message) NextStatus()
         {
