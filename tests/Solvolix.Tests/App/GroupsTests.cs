@@ -38,6 +38,7 @@ namespace Solvolix.Tests.App
             await Until(() => results.SearchResults != null);
             var row = results.SearchResults.First(r => r.Item.InventoryGroup == null && app.Store.GroupOf(app.Store["inventory"].Single(i => (int)i["id"] == r.Item.Id)) == null);
             var item = await app.Open<InventoryViewModel>(() => results.SelectItem.Execute(row));
+            await item.InitializeTask.Task;
             await Until(() => item.CanAddToGroup);
             return item;
         }
@@ -99,6 +100,41 @@ namespace Solvolix.Tests.App
             await ((MvxAsyncCommand)create.Save).ExecuteAsync();
             Assert.True(ListsTests.Shown(dialogs, AppResources.NameIsRequiredmsg));
             Assert.Equal(groups, app.Store["inventory_group"].Count);
+        }
+
+        [Fact]
+        public async Task NextFromAGroupedItemToAnItemInNoGroupLeavesTheGroupBehind()
+        {
+            await app.Home();
+            // An item in no group at R1 P3, the place after item 202 (in group 601).
+            var single = (JObject)app.Store.Find("inventory", 202).DeepClone();
+            single["id"] = 296;
+            single["column"] = 3;
+            single["rfid"] = "E2801170000002000000D296";
+            app.Store["inventory"].Add(single);
+            try
+            {
+                var vm = await app.Open<InventoryViewModel>(() => Scan("E28011700000020000001002"));
+                await vm.InitializeTask.Task;
+                Assert.Equal((string)app.Store.Find("inventory_group", 601)["name"], vm.InventoryGroupName);
+
+                await ((IMvxAsyncCommand)vm.Next).ExecuteAsync(null);
+                Assert.Equal("R1 P3", vm.Location);
+                Assert.Null(vm.InventoryGroupName);
+                Assert.True(vm.CanAddToGroup);
+
+                vm.Comments = "Single";
+                await vm.Save.ExecuteAsync(null);
+                var saved = app.Store.Find("inventory", 296);
+                Assert.Equal("Single", (string)saved["comments"]);
+                Assert.Null(app.Store.GroupOf(saved));
+            }
+            finally
+            {
+                app.Store.Remove("inventory", 296);
+                foreach (var group in app.Store["inventory_group"])
+                    ((JArray)group["inventoryIds"]).Where(id => (int)id == 296).ToList().ForEach(id => id.Remove());
+            }
         }
 
         /// <summary>Runs the split after "Connect bluetooth reader" connects the handheld (TC51) it needs.</summary>

@@ -160,6 +160,14 @@ namespace Solvolix.Tests.App
             await ((IMvxAsyncCommand)vm.Previous).ExecuteAsync(null);
             Assert.Equal("R1 P1", vm.Location);
             Assert.Equal(app.Store.Find("inventory", 201)["comments"]?.ToString(), vm.Comments);
+
+            // Saving on the way (yes to the prompt) fails without a plant: the item and its edits stay.
+            vm.SelectedTree = null;
+            vm.Comments = "No plant";
+            UserDialogs.Answers.Enqueue(true);
+            await ((IMvxAsyncCommand)vm.Next).ExecuteAsync(null);
+            Assert.Equal("R1 P1", vm.Location);
+            Assert.True(vm.IsChanged);
         }
 
         [Fact]
@@ -317,6 +325,28 @@ namespace Solvolix.Tests.App
                 Assert.Contains(Dialogs().Skip(before), d => d.Title == AppResources.DuplicateRFIDtitle && d.Message.Contains(UsedTag));
                 Assert.Equal(items, app.Store["inventory"].Count);
                 Assert.Equal("R3 P4", vm.Location);
+
+                // Skip carries the form to the next empty place, with the fields of its zone.
+                await ((IMvxAsyncCommand)vm.SkipAndCopy).ExecuteAsync(null);
+                Assert.Equal("R3 P5", vm.Location);
+                Assert.Contains(vm.CustomFields, f => f.Name == "Weight");
+
+                // After Clear a tag is cleared again, and a tag in use is still asked about.
+                await ((IMvxAsyncCommand)vm.Clear).ExecuteAsync(null);
+                vm.AddRFID.Execute(null);
+                Scan(UsedTag);
+                await Until(() => vm.RFID == UsedTag, "used tag taken after Clear");
+                vm.ClearRFID.Execute(null);
+                Assert.Null(vm.RFID);
+                vm.SelectedTree = vm.Trees.First(t => t.Id == "42");
+                vm.SelectedStatus = vm.Statuses.First(x => x.id == 1);
+                before = Dialogs().Count;
+                vm.AddRFID.Execute(null);
+                Scan(UsedTag);
+                await Until(() => vm.RFID == UsedTag, "used tag taken again");
+                await ((IMvxAsyncCommand)vm.SaveAndCopy).ExecuteAsync(null);
+                Assert.Contains(Dialogs().Skip(before), d => d.Title == AppResources.DuplicateRFIDtitle && d.Message.Contains(UsedTag));
+                Assert.Equal(items, app.Store["inventory"].Count);
             }
             finally
             {
@@ -413,6 +443,15 @@ namespace Solvolix.Tests.App
                 await ((IMvxAsyncCommand)scales.Dismiss).ExecuteAsync(null);
 
                 await ((IMvxAsyncCommand)vm.SelectedWeightField.RetrieveWeightReading).ExecuteAsync(null);
+                Assert.Equal("12.5", vm.SelectedWeightField.Value);
+
+                // The link drops (the link check disconnects the scale): a reading then alerts
+                // instead of waiting for a reply.
+                await Mvx.IoCProvider.Resolve<IWeghtScaleService>().Disconnect();
+                int before = Dialogs().Count;
+                var reading = ((IMvxAsyncCommand)vm.SelectedWeightField.RetrieveWeightReading).ExecuteAsync(null);
+                await Until(() => reading.IsCompleted, "reading ended", 5);
+                Assert.Contains(Dialogs().Skip(before), d => d.Message == AppResources.WeightParserrormsg);
                 Assert.Equal("12.5", vm.SelectedWeightField.Value);
                 await vm.Save.ExecuteAsync(null);
 
