@@ -7,41 +7,37 @@ using System.Threading.Tasks;
 namespace Solvolix.Nursery.Services.API
 {
     /// <summary>
-    /// Zone API 
+    /// Two GetZones overloads: one for all zones and one for a single zone by id.
     /// </summary>
-    [Headers("Content-Type: application/json")]
+    [Headers("Authorization: Bearer")]
     public interface IZoneApi
     {
-        /// <summary>
-        /// Every method here sends the interface-level JSON Content-Type header. The route
-        /// placeholder names must match the parameter names exactly, or Refit cannot fill them.
-        /// </summary>
-        [Get("/zone")]
+        [Get("/api/zones")]
         Task<IEnumerable<Zone>> GetZones();
 
-        /// <summary>
-        /// This overload shares its name with the list call, so its stub tells the two apart only
-        /// by the int parameter type.
-        /// </summary>
-        [Get("/zone/{id}")]
+        [Get("/api/zones/{id}")]
         Task<Zone> GetZones(int id);
 
         /// <summary>
-        /// All three values are path segments, so each one is always sent, even when it is zero.
+        /// All three values are path segments, so each must be given.
         /// </summary>
-        [Get("/zone/{zoneId}/GetLastScannedInventoryPosition/{pageSize}/{inventoryId}")]
+        [Get("/api/zones/{zoneId}/{pageSize}/{inventoryId}?api-version=2.0")]
         Task<LastScannedInventoryDetail> GetLastScannedInventoryPosition(int zoneId, int pageSize, int inventoryId);
 
-        [Post("/zone")]
-        Task<Zone> CreateZone(Zone zone);
+        [Post("/api/zones")]
+        Task<Zone> CreateZone([Body(true)] Zone zone);
 
-        [Put("/zone/{id}")]
-        Task UpdateZone(int id, Zone zone);
+        [Put("/api/zones/{id}")]
+        Task UpdateZone(int id, [Body(true)] Zone zone);
 
-        [Delete("/zone/{id}")]
+        [Delete("/api/zones/{id}")]
         Task DeleteZone(int id);
 
-        [Get("/zone/EmptyLocations/{zoneId}")]
+        /// <summary>
+        /// Gives the free positions in the rows of one zone.
+        /// </summary>
+        [Get("/api/zones/{zoneId}/empty_locations?api-version=2.0")]
         Task<IEnumerable<RowAvailableColumnsResponse>> GetEmptyLocations(int zoneId);
+
     }
 }

@@ -1,32 +1,34 @@
-using Solvolix.Nursery.Models;
-using Refit;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Solvolix.Nursery.Models;
+using Refit;
 
 namespace Solvolix.Nursery.Services.API
 {
     /// <summary>
-    /// Zone type API 
+    /// All four calls share one route and are told apart only by HTTP verb, so the server must map
+    /// each verb to its action.
     /// </summary>
-    [Headers("Content-Type: application/json")]
     public interface IZoneTypeApi
     {
-        /// <summary>
-        /// No route takes an id, so the ZoneType object passed in must identify its own record.
-        /// </summary>
-        [Get("/zonetype")]
+        [Get("/api/zonetype")]
+        [Headers("Authorization: Bearer")]
         Task<IEnumerable<ZoneType>> GetZoneTypes();
 
-        [Post("/zonetype")]
-        Task CreateZoneType(ZoneType zoneType);
+        [Post("/api/zonetype")]
+        [Headers("Authorization: Bearer")]
+        Task CreateZoneType([Body(true)] ZoneType zoneType);
 
-        [Put("/zonetype")]
-        Task UpdateZoneType(ZoneType zoneType);
+        [Put("/api/zonetype")]
+        [Headers("Authorization: Bearer")]
+        Task UpdateZoneType([Body(true)] ZoneType zoneType);
 
         /// <summary>
-        /// The whole object is the only parameter here, just as it is for update.
+        /// Delete sends the zone type as a request body, which some servers and proxies drop on
+        /// DELETE.
         /// </summary>
-        [Delete("/zonetype")]
-        Task DeleteZoneType(ZoneType zoneType);
+        [Delete("/api/zonetype")]
+        [Headers("Authorization: Bearer")]
+        Task DeleteZoneType([Body(true)] ZoneType zoneType);
     }
 }

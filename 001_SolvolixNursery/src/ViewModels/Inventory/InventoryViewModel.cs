@@ -677,7 +677,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         private string quantityString;
         private Location location;
         private IEnumerable<CustomFieldViewModel> customFieldValues;
-        // Backing fields of the properties in InventoryViewModel.2.cs.
+        // Backing fields of the properties in InventoryViewModel.PropertiesAndLifecycle.cs.
         private IEnumerable<Status> kmh;
         private Status kmi;
         private int? kmj;
