@@ -99,18 +99,18 @@ namespace Solvolix.Nursery.ViewModels
         protected bool IsTalnorio => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == 27;
         protected bool IsBRIRIRIX => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == 6;
 
-        bool himenu;
+        bool isConnectedToNetwork;
         public bool IsConnectedToNetwork
         {
-            get { return himenu; }
+            get { return isConnectedToNetwork; }
             private set
             {
-                if (himenu == value)
+                if (isConnectedToNetwork == value)
                 {
                     return;
                 }
 
-                himenu = value;
+                isConnectedToNetwork = value;
                 RaisePropertyChanged(() => IsConnectedToNetwork);
             }
         }

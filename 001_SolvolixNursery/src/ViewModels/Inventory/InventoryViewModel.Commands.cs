@@ -330,11 +330,11 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                         // A group with Id 0 has not been saved yet. Only one such group is kept:
                         // it is taken out and replaced by the new name, so a second prompt renames
                         // the pending group and never adds another.
-                        var mew = this.Groups.Where(x => x.Id == 0).FirstOrDefault();
-                        if (mew != null)
+                        var pendingGroup = this.Groups.Where(x => x.Id == 0).FirstOrDefault();
+                        if (pendingGroup != null)
                         {
                             var newList = this.Groups.ToList();
-                            newList.Remove(mew);
+                            newList.Remove(pendingGroup);
 
                             var newItem = new InventoryGroupResponse();
                             newItem.Name = input;
@@ -344,7 +344,7 @@ namespace Solvolix.Nursery.ViewModels.Inventory
                             // binding holding the old enumerable gets a new reference.
                             Groups = newList.AsEnumerable();
 
-                            mew.Name = groupDialogResult.Value;
+                            pendingGroup.Name = groupDialogResult.Value;
                             SelectedGroup = newItem;
                             
                             RaisePropertyChanged(nameof(Groups));

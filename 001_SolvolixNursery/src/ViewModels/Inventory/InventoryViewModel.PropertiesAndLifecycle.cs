@@ -51,14 +51,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public IEnumerable<Status> SecondaryStatuses
         {
-            get { return kmh; }
+            get { return secondaryStatuses; }
             private set
             {
-                if (Equals(kmh, value))
+                if (Equals(secondaryStatuses, value))
                 {
                     return;
                 }
-                kmh = value;
+                secondaryStatuses = value;
                 IsChanged = true;
                 // ShowSecondaryStatus depends on this list, so it is re-raised together with it.
                 RaisePropertyChanged(() => ShowSecondaryStatus);
@@ -68,28 +68,28 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public Status SelectedSecondaryStatus
         {
-            get { return kmi; }
+            get { return selectedSecondaryStatus; }
             set
             {
                 if (Equals(SelectedSecondaryStatus, value))
                 {
                     return;
                 }
-                kmi = value;
+                selectedSecondaryStatus = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => SelectedSecondaryStatus);
             }
         }
         public int? Quantity
         {
-            get { return kmj; }
+            get { return quantity; }
             set
             {
-                if (kmj == value)
+                if (quantity == value)
                 {
                     return;
                 }
-                kmj = value;
+                quantity = value;
                 IsChanged = true;
                 // ShowTake depends on Quantity being greater than 1, so it must be re-raised
                 // whenever the quantity changes.
@@ -112,16 +112,16 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public string SelectedRow
         {
-            get { return kmk; }
+            get { return selectedRow; }
             set
             {
                 // Row changes that differ only in letter case are ignored and do not mark the item
                 // as changed.
-                if (string.Equals(kmk, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(selectedRow, value, StringComparison.OrdinalIgnoreCase))
                 {
                     return;
                 }
-                kmk = value;
+                selectedRow = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => SelectedRow);
             }
@@ -142,11 +142,11 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public bool CanManageFiles
         {
-            get { return kml; }
+            get { return canManageFiles; }
             private set
             {
-                if (kml == value) return;
-                kml = value;
+                if (canManageFiles == value) return;
+                canManageFiles = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => CanManageFiles);
             }
@@ -175,14 +175,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public string Location
         {
-            get { return kmm; }
+            get { return locationText; }
             private set
             {
-                if (string.Equals(kmm, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(locationText, value, StringComparison.OrdinalIgnoreCase))
                 {
                     return;
                 }
-                kmm = value;
+                locationText = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => Location);
             }
@@ -201,14 +201,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public string RFID
         {
-            get { return kmn; }
+            get { return rfid; }
             private set
             {
-                if (string.Equals(kmn, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(rfid, value, StringComparison.OrdinalIgnoreCase))
                 {
                     return;
                 }
-                kmn = value;
+                rfid = value;
                 IsChanged = true;
                 // The button text falls back to the add label when there is no RFID, so it must
                 // refresh with the RFID value.
@@ -228,14 +228,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         public bool CanEditCost => CanEdit;
         public decimal? Cost
         {
-            get { return kmo; }
+            get { return cost; }
             set
             {
-                if (kmo == value)
+                if (cost == value)
                 {
                     return;
                 }
-                kmo = value;
+                cost = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => Cost);
             }
@@ -251,14 +251,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public int? Take
         {
-            get { return kmp; }
+            get { return take; }
             set
             {
-                if (kmp == value)
+                if (take == value)
                 {
                     return;
                 }
-                kmp = value;
+                take = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => Take);
             }
@@ -268,16 +268,16 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public string Comments
         {
-            get { return kmq; }
+            get { return comments; }
             set
             {
                 // Edits to comments that only change letter case are ignored, so such an edit is
                 // neither flagged nor saved.
-                if (string.Equals(kmq, value, StringComparison.OrdinalIgnoreCase))
+                if (string.Equals(comments, value, StringComparison.OrdinalIgnoreCase))
                 {
                     return;
                 }
-                kmq = value;
+                comments = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => Comments);
             }
@@ -312,14 +312,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public Location CurrentCoordinates
         {
-            get { return kmr; }
+            get { return currentCoordinates; }
             protected set
             {
-                if (object.Equals(kmr, value))
+                if (object.Equals(currentCoordinates, value))
                 {
                     return;
                 }
-                kmr = value;
+                currentCoordinates = value;
                 IsChanged = true;
                 // Both the pin list and the coordinate text are derived from this value, so they
                 // are raised along with it.
@@ -340,14 +340,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public IEnumerable<CustomFieldViewModel> CustomFields
         {
-            get { return kms; }
+            get { return customFields; }
             private set
             {
-                if (object.Equals(kms, value))
+                if (object.Equals(customFields, value))
                 {
                     return;
                 }
-                kms = value;
+                customFields = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => CustomFields);
             }
@@ -355,11 +355,11 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         protected bool IsAddingRFID
         {
-            get { return kmt; }
+            get { return isAddingRFID; }
             private set
             {
-                if (kmt == value) return;
-                kmt = value;
+                if (isAddingRFID == value) return;
+                isAddingRFID = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => IsAddingRFID);
             }
@@ -367,11 +367,11 @@ namespace Solvolix.Nursery.ViewModels.Inventory
 
         public bool HasFilterApplied
         {
-            get { return kmu; }
+            get { return hasFilterApplied; }
             private set
             {
-                if (kmu == value) return;
-                kmu = value;
+                if (hasFilterApplied == value) return;
+                hasFilterApplied = value;
                 IsChanged = true;
                 RaisePropertyChanged(() => HasFilterApplied);
             }

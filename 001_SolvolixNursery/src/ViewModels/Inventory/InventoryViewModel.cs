@@ -678,19 +678,14 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         private Location location;
         private IEnumerable<CustomFieldViewModel> customFieldValues;
         // Backing fields of the properties in InventoryViewModel.PropertiesAndLifecycle.cs.
-        private IEnumerable<Status> kmh;
-        private Status kmi;
-        private int? kmj;
-        private string kmk;
-        private bool kml;
-        private string kmm;
-        private string kmn;
-        private decimal? kmo;
-        private int? kmp;
-        private string kmq;
-        private Location kmr;
-        private IEnumerable<CustomFieldViewModel> kms;
-        private bool kmt;
-        private bool kmu;
+        private int? quantity;
+        private string selectedRow;
+        private bool canManageFiles;
+        private string locationText;
+        private string rfid;
+        private Location currentCoordinates;
+        private IEnumerable<CustomFieldViewModel> customFields;
+        private bool isAddingRFID;
+        private bool hasFilterApplied;
     }
 }

@@ -427,11 +427,11 @@ namespace Solvolix.Nursery.ViewModels.Menu
                 if (scanningModuleConfig.TryGetValue(AppResources.updateRFIDModemConfig, out JToken updateRFIDMode))
                     updateRFIDModeEnabled = (bool)updateRFIDMode;
 
-                if (scanningModuleConfig.TryGetValue(AppResources.createInventoryModemConfig, out JToken createConfig))
-                    createInventoryMode = (bool)createConfig;
+                if (scanningModuleConfig.TryGetValue(AppResources.createInventoryModemConfig, out JToken createMode))
+                    createInventoryMode = (bool)createMode;
 
-                if (scanningModuleConfig.TryGetValue(AppResources.speedModemConfig, out JToken createConfig2))
-                    speedModeEnabled = (bool)createConfig2;
+                if (scanningModuleConfig.TryGetValue(AppResources.speedModemConfig, out JToken speedMode))
+                    speedModeEnabled = (bool)speedMode;
             }
 
             //Scanning: Bulk "Checkpoint" Scan

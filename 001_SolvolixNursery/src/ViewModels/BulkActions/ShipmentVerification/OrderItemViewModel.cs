@@ -156,14 +156,14 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
                 // maps to unapproved and anything else to approved.
                 foreach (var item in LineHistory.Where(x => x.IsManualApproved != 2))
                 {
-                    var sss = LineItems.FirstOrDefault(x => x.LineId == item.LineId && x.LineId != null);
+                    var lineById = LineItems.FirstOrDefault(x => x.LineId == item.LineId && x.LineId != null);
                     // Lines without a LineId, such as scan-created lines, are matched by plant
                     // instead, and only the first such line per plant is updated.
-                    var aaas = LineItems.FirstOrDefault(x => x.LineId == null && x.PlantId == item.PlantId);
-                    if (sss != null)
-                        sss.Approved = Convert.ToBoolean(item.IsManualApproved);
-                    if (aaas != null)
-                        aaas.Approved = Convert.ToBoolean(item.IsManualApproved);
+                    var lineByPlant = LineItems.FirstOrDefault(x => x.LineId == null && x.PlantId == item.PlantId);
+                    if (lineById != null)
+                        lineById.Approved = Convert.ToBoolean(item.IsManualApproved);
+                    if (lineByPlant != null)
+                        lineByPlant.Approved = Convert.ToBoolean(item.IsManualApproved);
                 }
             }
             if (LineItems != null)
