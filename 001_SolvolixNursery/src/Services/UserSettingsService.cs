@@ -130,7 +130,7 @@ namespace Solvolix.Nursery.Services
         {
             // Compares against a fixed nursery id; with no one logged in the id is -1, so this
             // returns false.
-            return NurseryId == 27;
+            return NurseryId == Constants.NurseryIds.Talnorio;
         }
 
         public bool UpdateStatusOnSubstitute

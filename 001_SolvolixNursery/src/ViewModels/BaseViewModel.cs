@@ -96,8 +96,8 @@ namespace Solvolix.Nursery.ViewModels
         }
 
         public IMvxCommand Dismiss { get; }
-        protected bool IsTalnorio => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == 27;
-        protected bool IsBRIRIRIX => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == 6;
+        protected bool IsTalnorio => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == Constants.NurseryIds.Talnorio;
+        protected bool IsBRIRIRIX => MvvmCross.Mvx.Resolve<ICurrentUser>().NurseryId == Constants.NurseryIds.BRIRIRIX;
 
         bool isConnectedToNetwork;
         public bool IsConnectedToNetwork

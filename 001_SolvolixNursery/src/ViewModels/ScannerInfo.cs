@@ -186,7 +186,7 @@ namespace Solvolix.Nursery.ViewModels
             // Offer the inventory download only when speed mode applies, the app is online, and
             // the nursery id is not 27. Modes other than Caliper, CreateInventory and Stat never
             // get the offer.
-            if (_currentUser.NurseryId != 27 && !skipSpeedCheck && !_syncService.IsOffline)
+            if (_currentUser.NurseryId != Constants.NurseryIds.Talnorio && !skipSpeedCheck && !_syncService.IsOffline)
             {
                 if (mode == ScannerMode.Caliper || mode == ScannerMode.CreateInventory ||
                     mode == ScannerMode.Stat)

@@ -32,7 +32,7 @@ namespace Solvolix.Nursery.Infrastructure.Network
                 // A blank base address leaves BaseAddress null, so callers must then pass absolute
                 // URIs.
                 BaseAddress = string.IsNullOrWhiteSpace(baseAddress) ? null : new Uri(baseAddress),
-                Timeout = TimeSpan.FromSeconds(720)
+                Timeout = TimeSpan.FromSeconds(Constants.DefaultHttpTimeout)
             };
         }
 

@@ -300,11 +300,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         {
             if (!string.IsNullOrEmpty(RFID))
             {
-                var eventCategory = (int)Events.Inventory_ClearRFID;
-                var evenType = (int)EventProperties.InventoryItem;
                 var itemId = Item?.Id == 0 ? "N/A" : Item?.Id.ToString() ?? "N/A";
 
-                TrackEvent((Events)eventCategory, (EventProperties)evenType, itemId);
+                TrackEvent(Events.Inventory_ClearRFID, EventProperties.InventoryItem, itemId);
 
                 RFID = null;
                 IsChanged = true;

@@ -294,9 +294,9 @@ namespace Solvolix.Nursery.ViewModels.Inventory
         protected override async Task<Tuple<bool, List<InventoryResponse>>> HandleDataConflict(DataConflictException e)
         {
             if (e.Response != null)
-                if (e.Response.Messages.Any(x => x.Code == "00003"))
+                if (e.Response.Messages.Any(x => x.Code == Constants.ApiErrorCodes.DuplicateRFID))
                 {
-                    var duplicates = e.Response.Messages.Where(x => x.Code == "00003").Select(x => x.Metadata["rfid"].ToString()).ToArray();
+                    var duplicates = e.Response.Messages.Where(x => x.Code == Constants.ApiErrorCodes.DuplicateRFID).Select(x => x.Metadata["rfid"].ToString()).ToArray();
                     if (duplicates == null)
                         return await base.HandleDataConflict(e);
                     // When every scanned tag is a duplicate, nothing would remain after removing

@@ -348,14 +348,14 @@ namespace Solvolix.Nursery.ViewModels.Statistics
 
                     // Type id -1 is not a server type. TrySave checks for it and replaces it with
                     // three real requests.
-                    if (_settings.NurseryId == 6)
-                        statTypesList.Add(new StatisticType { id = -1, name = "P/A Rating & Notes", nursery = 6 });
+                    if (_settings.NurseryId == Constants.NurseryIds.BRIRIRIX)
+                        statTypesList.Add(new StatisticType { id = -1, name = "P/A Rating & Notes", nursery = Constants.NurseryIds.BRIRIRIX });
 
                     var oldImageStatTypeIds = new int[] { 3 };
 
                     // Type 3 is always hidden. For nursery 6, types 30 to 32 are also hidden, so
                     // they can only be written through the combined -1 entry.
-                    foreach (var type in statTypesList.Where(type => oldImageStatTypeIds.Contains(type.id) || (_settings.NurseryId == 6 && (type.id == 30 || type.id == 31 || type.id == 32))).ToList())
+                    foreach (var type in statTypesList.Where(type => oldImageStatTypeIds.Contains(type.id) || (_settings.NurseryId == Constants.NurseryIds.BRIRIRIX && (type.id == 30 || type.id == 31 || type.id == 32))).ToList())
                         statTypesList.Remove(type);
 
                     StatTypes = statTypesList;
@@ -437,7 +437,7 @@ namespace Solvolix.Nursery.ViewModels.Statistics
 
             // The -1 entry switches the form to the P/A and notes fields only for nursery 6. Every
             // other type uses the normal single-value form.
-            if (_settings.NurseryId == 6 && SelectedStatType?.id == -1)
+            if (_settings.NurseryId == Constants.NurseryIds.BRIRIRIX && SelectedStatType?.id == -1)
             {
                 IsCreateObvozoMode = true;
                 IsCreateNormalMode = false;

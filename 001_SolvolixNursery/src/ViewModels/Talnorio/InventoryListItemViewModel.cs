@@ -22,8 +22,8 @@ namespace Solvolix.Nursery.ViewModels.Talnorio
         /// <summary>
         /// Only IsTalnorio and IsBRIRIRIX depend on the nursery id; both compare against fixed ids.
         /// </summary>
-        bool IsTalnorio => _nurseryId == 27;
-        bool IsBRIRIRIX => _nurseryId == 6;
+        bool IsTalnorio => _nurseryId == Constants.NurseryIds.Talnorio;
+        bool IsBRIRIRIX => _nurseryId == Constants.NurseryIds.BRIRIRIX;
 
         /// <summary>
         /// Format is "start/end/quantity", e.g. " 12 ", "15", null quantity gives "12/15/0"; empty

@@ -253,7 +253,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
         /// <summary>
         /// Plant count is shown only for the plant tag type, and never for nursery id 27.
         /// </summary>
-        public bool ShowPlantCount => RFIDType == AppResources.Plantbool && !(_userSettings.NurseryId == 27);
+        public bool ShowPlantCount => RFIDType == AppResources.Plantbool && !(_userSettings.NurseryId == Constants.NurseryIds.Talnorio);
         public bool ShowRowCount => RFIDType == AppResources.Plantbool || RFIDType == AppResources.Rowlbl;
         public bool ShowRFID => RFIDType == AppResources.Zonebool && RFIDEnabled;
 
@@ -337,7 +337,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
 
                 // For this nursery id the row label is replaced and the tag type list has only one
                 // entry. When saving, rfid_type is forced to the row label for the same id.
-                if (_userSettings.NurseryId == 27)
+                if (_userSettings.NurseryId == Constants.NurseryIds.Talnorio)
                 {
                     RowDisplayName = AppResources.Riserrdn;
                     RFIDTypes = new List<string> { $"# {RowDisplayName}s" };
@@ -468,7 +468,7 @@ namespace Solvolix.Nursery.ViewModels.Zones
                     row = rowsInt,
                     col = plantNumberInt,
                     sort_order = SortOrder,
-                    rfid_type = _userSettings.NurseryId == 27 ? AppResources.Rowlbl : RFIDType,
+                    rfid_type = _userSettings.NurseryId == Constants.NurseryIds.Talnorio ? AppResources.Rowlbl : RFIDType,
                     type = _zoneTypes.First(x => x.name == ZoneType).id,
                     rfid = RFIDValue,
                     nursery = _userSettings.NurseryId,

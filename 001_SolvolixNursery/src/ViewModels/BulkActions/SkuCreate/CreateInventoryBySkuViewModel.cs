@@ -638,7 +638,7 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.SkuCreate
             _llrpService.StopReadingTags();
             // The tag download is skipped for this one nursery id. Only the tree, zone and status
             // lists are refreshed for it.
-            if (userSettingsService.NurseryId != 127)
+            if (userSettingsService.NurseryId != Constants.NurseryIds.EvsaLin)
             {
                 using (Dialogs.Loading(AppResources.LoadingDatada))
                 {
