@@ -42,8 +42,8 @@ namespace Solvolix.Nursery.ViewModels.Status
             {
                 if (Equals(status, value))
                     return;
-                // A copy is stored so form edits never change the caller's object; a null value
-                // would make Copy fail here.
+                // A copy is stored so form edits never change the caller's object; Copy gives
+                // null for a null value.
                 status = value.Copy();
                 IsChanged = true;
                 RaisePropertyChanged(() => Status);
