@@ -32,7 +32,7 @@ namespace Solvolix.Tests.App
 {
     /// <summary>
     /// Talnorio planting records, the Bluetooth, checkpoint and scale devices, and scans that open
-    /// a zone, row or item (J49-J54, J57, J58).
+    /// a zone, row or item.
     /// </summary>
     [Collection("app")]
     public class DevicesTests
@@ -124,7 +124,6 @@ namespace Solvolix.Tests.App
             await Until(done);
         }
 
-        // J49
         [Fact]
         public async Task PlantingRecordIsCreatedEditedAndDeletedFromItsZone() => await AsTalnorio(async () =>
         {
@@ -170,7 +169,7 @@ namespace Solvolix.Tests.App
             await Until(() => zone.Inventory.Count == 0);
         });
 
-        // J49: start and end risers must lie in the same farm, field and block.
+        // Start and end risers must lie in the same farm, field and block.
         [Fact]
         public async Task PlantingRecordNeedsBothRisersInOneZone() => await AsTalnorio(async () =>
         {
@@ -205,7 +204,7 @@ namespace Solvolix.Tests.App
             }
         });
 
-        // J50, J57 for Talnorio: a row tag opens the records planted across that row of the zone.
+        // For Talnorio, a row tag opens the records planted across that row of the zone.
         [Fact]
         public async Task RowTagOpensThePlantingRecordsAcrossThatRow() => await AsTalnorio(async () =>
         {
@@ -236,7 +235,6 @@ namespace Solvolix.Tests.App
             }
         });
 
-        // J51
         [Fact]
         public async Task ConnectBluetoothReaderOpensTheDeviceManager()
         {
@@ -257,7 +255,6 @@ namespace Solvolix.Tests.App
             Assert.Same(selected, menu.SelectedMenuItem);
         }
 
-        // J52
         [Fact]
         public async Task CheckpointReaderIsAddedConnectedEditedAndDeleted()
         {
@@ -311,7 +308,6 @@ namespace Solvolix.Tests.App
             }
         }
 
-        // J53
         [Fact]
         public async Task CheckpointTestPageConnectsAndDisconnectsAReader()
         {
@@ -341,7 +337,6 @@ namespace Solvolix.Tests.App
             (root is Button b ? new[] { b } : Enumerable.Empty<Button>())
                 .Concat(((IElementController)root).LogicalChildren.SelectMany(Buttons));
 
-        // J54
         [Fact]
         public async Task WeightScaleIsAddedConnectedDisconnectedAndDeleted()
         {
@@ -422,7 +417,6 @@ namespace Solvolix.Tests.App
             }
         }
 
-        // J57
         [Fact]
         public async Task ScannedTagOpensItsRowOrItemAndAnUnknownTagIsReported()
         {
@@ -452,7 +446,6 @@ namespace Solvolix.Tests.App
             Assert.True(Shown(dialogs, $"Inventory with EPC-RFID {RowTwoTag} was not found."));
         }
 
-        // J58
         [Fact]
         public async Task TypedEPCsBecomeScans()
         {

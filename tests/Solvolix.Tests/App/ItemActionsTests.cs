@@ -24,7 +24,7 @@ using static Solvolix.Tests.App.AppFixture;
 
 namespace Solvolix.Tests.App
 {
-    /// <summary>J21-J26: copy, move, split, statistics, files and map of an item.</summary>
+    /// <summary>Copy, move, split, statistics, files and map of an item.</summary>
     [Collection("app")]
     public class ItemActionsTests
     {

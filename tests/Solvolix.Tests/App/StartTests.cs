@@ -38,7 +38,7 @@ namespace Solvolix.Tests.App
         static MainMenuViewModel.MenuItemViewModel Item(MainMenuViewModel menu, string text) =>
             menu.MenuItems.SelectMany(g => g).First(i => i.Text == text);
 
-        /// <summary>Logs off through the menu, as J06 does, and returns the login page.</summary>
+        /// <summary>Logs off through the menu and returns the login page.</summary>
         async Task<LoginViewModel> LogOff(MainMenuViewModel menu)
         {
             UserDialogs.Answers.Enqueue(true);

@@ -86,7 +86,6 @@ namespace Solvolix.Tests.App
 
         IEnumerable<Newtonsoft.Json.Linq.JObject> Inventory(int zoneId) => app.Store["inventory"].Where(i => (int)i["zoneId"] == zoneId);
 
-        // J10
         [Fact]
         public async Task ZonesListShowsTheSeededZonesSearchesAndAddsAZone()
         {
@@ -119,7 +118,7 @@ namespace Solvolix.Tests.App
             await Until(() => zones.Zones.Any(z => z.DisplayName == name), "the new zone in the list");
         }
 
-        // J11 harmless mistakes
+        // Harmless mistakes
         [Fact]
         public async Task CreateZoneRefusesNoNameBadRowsAndATakenName()
         {
@@ -148,7 +147,7 @@ namespace Solvolix.Tests.App
             Assert.Same(create, app.Shown.Last().ViewModel);
         }
 
-        // J11 edit, with a tag from a scan
+        // Edit, with a tag from a scan
         [Fact]
         public async Task EditZoneTakesAScannedTag()
         {
@@ -179,7 +178,6 @@ namespace Solvolix.Tests.App
             Assert.Equal("Zone", (string)zone["rfidType"]);
         }
 
-        // J12
         [Fact]
         public async Task ZoneDetailGroupsNorthFieldByRowAndSearches()
         {
@@ -207,7 +205,7 @@ namespace Solvolix.Tests.App
             Assert.Equal(stored.Count, Items(detail).Count(i => i.Item.Id > 0));
         }
 
-        // J12: a scanned row tag opens the zone at that row
+        // A scanned row tag opens the zone at that row
         [Fact]
         public async Task ScannedRowTagOpensTheZoneAtThatRow()
         {
@@ -221,7 +219,7 @@ namespace Solvolix.Tests.App
             Assert.True(detail.CanEditRowRFIDs);
         }
 
-        // J12 + J13: a row filter narrows the grid and is kept for the zone; Clear filter drops it
+        // A row filter narrows the grid and is kept for the zone; Clear filter drops it
         [Fact]
         public async Task RowFilterIsKeptForTheZoneUntilCleared()
         {
@@ -244,7 +242,6 @@ namespace Solvolix.Tests.App
             Assert.Empty(JsonConvert.DeserializeObject<InventoryFilters>(Xamarin.Essentials.Preferences.Get("11", "")).Rows ?? new int[0]);
         }
 
-        // J13
         [Fact]
         public async Task GroupingByPlantIsSavedForTheZoneType()
         {
@@ -279,7 +276,7 @@ namespace Solvolix.Tests.App
             }
         }
 
-        // J13 harmless mistake
+        // Harmless mistake
         [Fact]
         public async Task RowZoneNeedsAGroupingOption()
         {
@@ -299,7 +296,6 @@ namespace Solvolix.Tests.App
             Assert.True(detail.ShowGroupedInventory);
         }
 
-        // J14
         [Fact]
         public async Task EditRowsSavesAScannedTagOnTheChosenRow()
         {
@@ -354,7 +350,7 @@ namespace Solvolix.Tests.App
             Assert.Equal(bedTag, (string)app.Store["rows"].Single(r => (int)r["zoneId"] == zoneId && (int)r["rowNumber"] == 2)["rfid"]);
         }
 
-        // J14 harmless mistake
+        // Harmless mistake
         [Fact]
         public async Task EditRowsAsksForARowBeforeSaving()
         {
