@@ -92,7 +92,7 @@ namespace Solvolix.Tests.App
             await app.Home();
             var settings = Mvx.IoCProvider.Resolve<IUserSettingsService>();
             var nursery = settings.NurseryId;
-            settings.NurseryId = 27;
+            settings.NurseryId = Constants.NurseryIds.Talnorio;
             try
             {
                 await test();

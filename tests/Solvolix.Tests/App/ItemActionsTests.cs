@@ -8,6 +8,7 @@ using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json.Linq;
 using Plugin.Media;
+using Solvolix.Nursery;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models.SDM;
 using Solvolix.Nursery.Resources.Text;
@@ -234,7 +235,7 @@ namespace Solvolix.Tests.App
             // The combined entry is saved as the server's types 30, 31 and 32.
             var types = new[] { 30, 31, 32 }.Where(id => app.Store.Find("statistictype", id) == null)
                 .Select(id => app.Store.Add("statistictype", new JObject { ["id"] = id, ["name"] = $"Rating {id}", ["type"] = "Text", ["isselection"] = false, ["nursery"] = 6 })).ToList();
-            settings.NurseryId = 6;
+            settings.NurseryId = Constants.NurseryIds.BRIRIRIX;
             try
             {
                 var stats = await Opened<StatisticsViewModel>(() => item.ViewStatistics.Execute(null));
