@@ -68,8 +68,8 @@ namespace Solvolix.Nursery.Repositories
 
             foreach (var key in keys)
             {
-                // Throws when the module list is not cached, since modules is null then.
-                bool supported = modules.Any(x => x.Key == key && !x.Disabled);
+                // With no module list cached, every key is reported unsupported.
+                bool supported = modules?.Any(x => x.Key == key && !x.Disabled) == true;
                 result.Add(key, supported);
             }
 

@@ -311,9 +311,10 @@ namespace Solvolix.Tests.App
 
             var remove = await app.Open<RemoveRfidsPageModel>(() => ship.RemoveRfids.Execute(null));
             await Task.Delay(300);
-            Scan(Tag204);
-            await Until(() => remove.ScannedRfids.Any());
-            remove.ScannedRfids.Single().IsSelected = true;
+            // A tag read again while the first look-up runs gives one row.
+            Scan(Tag204, Tag203, Tag204);
+            await Until(() => remove.ScannedRfids.Count() == 2 && !remove.IsLoadingInventory);
+            remove.ScannedRfids.Single(x => x.Rfid == Tag204).IsSelected = true;
             remove.Confirm.Execute(null);
             await Until(() => !ship.SelectedOrder.LineItems.Any(x => x.IsOverflow));
 

@@ -59,6 +59,9 @@ namespace Solvolix.Tests.App
 
         JObject Item => app.Store.Find("inventory", ItemId);
 
+        static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element element) =>
+            ((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(c => Descendants(c).Prepend(c));
+
         async Task<InventoryViewModel> OpenItem()
         {
             await app.Home();
@@ -220,8 +223,17 @@ namespace Solvolix.Tests.App
             await Until(() => item.LastStats?.Any(s => s.Value == "2.5") == true, "the item does not show the new statistic");
 
             stats = await Opened<StatisticsViewModel>(() => item.ViewStatistics.Execute(null));
-            var row = stats.Statistics.Single(s => s.GetItem().Id == (long)added["id"]);
-            stats.DeleteStatistic.Execute(row);
+            // One statistic saved and another deleted on the same screen: the list shown follows both.
+            stats.AddStatistic.Execute(null);
+            stats.SelectedStatType = stats.StatTypes.Single(t => t.id == 51);
+            stats.ValueText = "3.5";
+            await Run(stats.SaveNewStatistic);
+            var list = Descendants(app.Shown.Last(s => s.ViewModel == stats).Page).OfType<Xamarin.Forms.ListView>().Single();
+            Assert.Equal(stats.Statistics, list.TemplatedItems.Select(c => c.BindingContext));
+            stats.DeleteStatistic.Execute(stats.Statistics.First());
+            await Until(() => stats.Statistics.Count == shown + 1, "the statistic stays on screen");
+            Assert.Equal(stats.Statistics, list.TemplatedItems.Select(c => c.BindingContext));
+            stats.DeleteStatistic.Execute(stats.Statistics.Single(s => s.Value == "2.5" || s.Value == "3.5"));
             await Until(() => stats.Statistics.Count == shown, "the statistic stays on screen");
             Assert.Null(app.Store.Find("statistics", added["id"]));
         }

@@ -106,12 +106,14 @@ namespace Solvolix.Tests.App
             {
                 user["qbType"] = qbType;
             }
-            var terms = Mvx.IoCProvider.Resolve<IBarrel>().Get<List<Term>>("terms");
+            var barrel = Mvx.IoCProvider.Resolve<IBarrel>();
+            var terms = barrel.Get<List<Term>>("terms");
             Assert.Equal(app.Store["terms"].Select(t => (string)t["nameField"]), terms.Select(t => t.nameField));
 
             var nursery = app.Store.One("nursery");
             var name = (string)nursery["name"];
             nursery["name"] = "Renamed Nursery";
+            barrel.Empty("prices");
             try
             {
                 var load = await app.Open<LoadDataViewModel>(() => menu.SelectItem.Execute(Item(menu, AppResources.SyncDatanew)));
@@ -123,6 +125,7 @@ namespace Solvolix.Tests.App
             }
             var nurseries = Mvx.IoCProvider.Resolve<INurseryRepository>();
             Assert.Equal("Renamed Nursery", (await nurseries.GetNursery(false)).name);
+            await Until(() => barrel.Get<List<Price>>("prices")?.Count == app.Store["price"].Count, "the prices in the cache");
             await nurseries.GetNursery(true);
             Assert.True(Mvx.IoCProvider.Resolve<IModulesRepository>().IsModuleSupported("sales"));
         }

@@ -7,6 +7,7 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
 using Newtonsoft.Json;
+using Solvolix.Nursery;
 using Solvolix.Nursery.Messages.SDM;
 using Solvolix.Nursery.Models;
 using Solvolix.Nursery.Models.Configs;
@@ -203,6 +204,31 @@ namespace Solvolix.Tests.App
             Assert.Equal(new[] { 201, 202 }, Items(detail).Where(i => i.Item.Id > 0).Select(i => i.Item.Id).OrderBy(i => i));
             await Run(detail.ToggleSearch);
             Assert.Equal(stored.Count, Items(detail).Count(i => i.Item.Id > 0));
+
+            // Grouping by a custom field that is gone, and a search when the zone shows no text column.
+            var users = Mvx.IoCProvider.Resolve<IUserRepository>();
+            var nurseries = Mvx.IoCProvider.Resolve<INurseryRepository>();
+            var before = await users.GetUserConfig<ZoneGropuingPreferencesByType>(GroupPreferencesKey);
+            var preferences = new ZoneGropuingPreferencesByType();
+            preferences.SetPrefernece("Plant", new ZoneGroupingPreferences { GroupByFlag = (int)(GroupInventoryBy.Row | GroupInventoryBy.CustomField), GroupByCustomFields = new[] { 999 } });
+            await users.SaveUserConfig(GroupPreferencesKey, preferences);
+            await nurseries.SaveNurseryConfig(Constants.NurseryConfigKeys.ZoneDisplaySettings, new[] { "cost" });
+            try
+            {
+                detail = await OpenZone("North Field");
+                Assert.Equal(stored.Count, Items(detail).Count(i => i.Item.Id > 0));
+                int dialogs = DialogCount;
+                shown = detail.ItemsSource;
+                detail.SearchInventory.Execute("Maple");
+                await Until(() => detail.ItemsSource != shown, "the searched grid");
+                Assert.Empty(Items(detail).Where(i => i.Item.Id > 0));
+                Assert.Empty(DialogsSince(dialogs));
+            }
+            finally
+            {
+                await users.SaveUserConfig(GroupPreferencesKey, before ?? new ZoneGropuingPreferencesByType());
+                await nurseries.SaveNurseryConfig(Constants.NurseryConfigKeys.ZoneDisplaySettings, new string[0]);
+            }
         }
 
         // A scanned row tag opens the zone at that row

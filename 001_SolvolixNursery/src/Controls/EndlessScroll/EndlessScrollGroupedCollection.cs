@@ -169,8 +169,18 @@ namespace Solvolix.Nursery.Controls.EndlessScroll
         public async Task<bool> LoadMoreAsync()
         {
             // OnLoadMore must be set before calling. The method returns false when the page is
-            // null or empty and leaves the list unchanged.
-            var result = await OnLoadMore.Invoke();
+            // null or empty, or when fetching it throws (the error goes to OnError), and leaves
+            // the list unchanged.
+            IEnumerable<TGroup> result;
+            try
+            {
+                result = await OnLoadMore.Invoke();
+            }
+            catch (Exception ex)
+            {
+                OnError?.Invoke(ex);
+                return false;
+            }
             if (result != null && result.Any())
             {
                 if (!MergeExistingGroups)

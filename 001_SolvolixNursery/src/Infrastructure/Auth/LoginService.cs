@@ -198,11 +198,11 @@ namespace Solvolix.Nursery.Infrastructure.Auth
                 var url = ToRawIdentityUrl(options.EndUrl, authResult);
                 return new BrowserResult { Response = url };
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is System.Threading.Tasks.TaskCanceledException))
             {
-                // Exceptions, including a user cancel, come back as UnknownError with the
-                // exception text. LoginAsync then reports this as an error, which Login rethrows
-                // and classifies.
+                // Other exceptions come back as UnknownError with the exception text. LoginAsync
+                // then reports this as an error, which Login rethrows. A user cancel is left to
+                // reach Login, which reports it as a cancel.
                 var result = new BrowserResult { ResultType = BrowserResultType.UnknownError, Error = ex.ToString() };
                 return result;
             }

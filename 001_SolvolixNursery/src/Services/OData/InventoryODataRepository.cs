@@ -221,7 +221,8 @@ namespace Solvolix.Nursery.Services.OData
                 whereClause += "(" + col + " != null && " + col + ".Contains(@0))";
             }
 
-            var dynamicQuery = query.Where(whereClause, searchText);
+            // With no searchable column displayed, nothing matches.
+            var dynamicQuery = query.Where(whereClause.Length > 0 ? whereClause : "false", searchText);
 
             return dynamicQuery;
         }
@@ -265,6 +266,8 @@ namespace Solvolix.Nursery.Services.OData
                         foreach (var customFieldId in grouping.GroupByCustomFields)
                         {
                             var customField = customFieldResponses.FirstOrDefault(cf => cf.Id == customFieldId);
+                            if (customField == null)
+                                continue;
 
                             // Custom fields are sorted by their typed column (numeric, date or
                             // text) so that numbers and dates are not ordered as strings. The

@@ -252,7 +252,6 @@ namespace Solvolix.Nursery.ViewModels.Login
 							LoadUserConfig(),
 							LoadPreferences(),
 							LoadFeatureToggles(),
-							LoadPrice(),
 							LoadModules().ContinueWith(async t => { await LoadZones(); await LoadRows(); }).Unwrap(),
 						}.WaitAll();
 
@@ -266,6 +265,7 @@ namespace Solvolix.Nursery.ViewModels.Login
 						LoadCustomFields(),
 						LoadStatisticTypes(),
 						LoadZoneTypes(),
+						LoadPrice(),
 					};
 
 					if (IsTalnorio)

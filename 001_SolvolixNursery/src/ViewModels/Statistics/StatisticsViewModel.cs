@@ -539,7 +539,7 @@ namespace Solvolix.Nursery.ViewModels.Statistics
                 // Reassigning Statistics, instead of only adding to it, raises its change
                 // notification with the list sorted newest first. For example, dates 3 May, 1 May
                 // and 5 May show as 5, 3, 1.
-                Statistics = new List<StatisticsItemViewModel>(Statistics.OrderByDescending(x => x.Date));
+                Statistics = new ObservableCollection<StatisticsItemViewModel>(Statistics.OrderByDescending(x => x.Date));
                 IsChanged = false;
                 CancelCreate.Execute();
                 SelectedValue = null;

@@ -163,20 +163,26 @@ namespace Solvolix.Nursery.ViewModels.BulkActions.ShipmentVerification
                 // one to finish.
                 ++scanCount;
 
-                var item = (await sviRepo.FindBundles(new[] { scan.Barcode }))?.FirstOrDefault();
-
-                // A tag with no matching bundle is dropped silently.
-                if (item != null)
+                try
                 {
-                    scannedRfidsCollection.Add(new RemoveRfidsItemViewModel(item));
-                }
+                    var item = (await sviRepo.FindBundles(new[] { scan.Barcode }))?.FirstOrDefault();
 
-                if (scanCount <= 1)
+                    // A tag with no matching bundle is dropped silently, and a tag added while
+                    // this look-up ran is not added again.
+                    if (item != null && !scannedRfidsCollection.Any(x => x.Rfid == scan.Barcode))
+                    {
+                        scannedRfidsCollection.Add(new RemoveRfidsItemViewModel(item));
+                    }
+                }
+                finally
                 {
-                    IsLoadingInventory = false;
-                }
+                    if (scanCount <= 1)
+                    {
+                        IsLoadingInventory = false;
+                    }
 
-                --scanCount;
+                    --scanCount;
+                }
             }
         }
 
