@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using MvvmCross;
@@ -311,9 +312,17 @@ namespace Solvolix.Tests.App
 
             var remove = await app.Open<RemoveRfidsPageModel>(() => ship.RemoveRfids.Execute(null));
             await Task.Delay(300);
-            // A tag read again while the first look-up runs gives one row.
-            Scan(Tag204, Tag203, Tag204);
-            await Until(() => remove.ScannedRfids.Count() == 2 && !remove.IsLoadingInventory);
+            // A tag read again while the first look-up runs gives one row: the held database
+            // keeps the look-ups running until all three tags are read, and their ends run one at
+            // a time, as on a phone's main thread.
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new MainThread());
+            using (Mvx.IoCProvider.Resolve<Solvolix.Nursery.Infrastructure.DataAccess.RalmeBex>().SQLite.GetConnection().Lock())
+                Scan(Tag204, Tag203, Tag204);
+            SynchronizationContext.SetSynchronizationContext(context);
+            await Until(() => remove.ScannedRfids.Count() == 2);
+            await Task.Delay(500);
+            Assert.Equal(2, remove.ScannedRfids.Count());
             remove.ScannedRfids.Single(x => x.Rfid == Tag204).IsSelected = true;
             remove.Confirm.Execute(null);
             await Until(() => !ship.SelectedOrder.LineItems.Any(x => x.IsOverflow));
@@ -381,6 +390,22 @@ namespace Solvolix.Tests.App
             await Until(() => filter.ZoneFilter != null);
             await ((MvxAsyncCommand)filter.Apply).ExecuteAsync();
             await run;
+        }
+
+        /// <summary>Runs what is posted to it one piece at a time.</summary>
+        sealed class MainThread : SynchronizationContext
+        {
+            readonly object gate = new object();
+
+            public override void Post(SendOrPostCallback callback, object state) => ThreadPool.QueueUserWorkItem(_ =>
+            {
+                lock (gate)
+                {
+                    SetSynchronizationContext(this);
+                    callback(state);
+                    SetSynchronizationContext(null);
+                }
+            });
         }
 
         static void Scan(params string[] rfids)
