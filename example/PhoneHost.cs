@@ -1,6 +1,7 @@
 // Stand-in for the phone: the Forms platform an Android head would give Xamarin.Forms, the platform
 // services it would register, and the start of MvvmCross with the app. There are no native views:
-// nothing is drawn or measured, and main-thread work runs at once on the calling thread.
+// nothing is drawn or measured, and main-thread work runs at once on the calling thread, one piece
+// at a time, as on the phone's one main thread.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -63,7 +64,10 @@ namespace Solvolix.Example
     {
         static readonly HttpClient Http = new HttpClient();
 
-        public bool IsInvokeRequired => false;
+        /// <summary>Held while main-thread work runs, animation frames among it.</summary>
+        internal static readonly object MainThread = new object();
+
+        public bool IsInvokeRequired => !Monitor.IsEntered(MainThread);
 
         public string RuntimePlatform => Device.Android;
 
@@ -71,7 +75,10 @@ namespace Solvolix.Example
 
         public void BeginInvokeOnMainThread(Action action)
         {
-            action();
+            lock (MainThread)
+            {
+                action();
+            }
         }
 
         public Ticker CreateTicker()
@@ -204,7 +211,7 @@ namespace Solvolix.Example
         {
             _timer = new Timer(_ =>
             {
-                lock (this)
+                lock (PhonePlatformServices.MainThread)
                 {
                     SendSignals();
                 }
